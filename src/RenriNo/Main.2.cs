@@ -11,7 +11,6 @@ using System.Security.Cryptography;
 using Microsoft.Win32;
 using IxvoroHelper.UI;
 using System.Globalization;
-using IxvoroHelper.Models.Update;
 using IxvoroHelper.Models.SU;
 using RenriNo.Classes;
 using IxvoroHelper.Models;
@@ -262,6 +261,8 @@ namespace RenriNo
                     return;
 
                 SULogic.WriteConfigFile();
+                // Lets HandleFormClosing close the form instead of hiding it to the tray.
+                SULogic.AppSettings.ExitOnClose = true;
                 Application.Exit();
             }
             else
@@ -343,8 +344,8 @@ namespace RenriNo
             if (!LicenseInfo.IsVerified)
             {
                 // A recheck is attempted only while the license is unverified, a recheck is
-                // pending and the state is Registered.
-                if (LicenseInfo.RecheckPending && LicenseInfo.State == Shared.Registration.Registered)
+                // pending and the state is Premium.
+                if (LicenseInfo.RecheckPending && LicenseInfo.Registration == Shared.Registration.Premium)
                     LicenseInfo.Recheck(null);
             }
 
@@ -357,7 +358,7 @@ namespace RenriNo
             {
                 if (RenriNo.Classes.Turbo.IsActive)
                 {
-                    if (LicenseInfo.State == Shared.Registration.Trial || LicenseInfo.State == Shared.Registration.Registered)
+                    if (LicenseInfo.Registration == Shared.Registration.Trial || LicenseInfo.Registration == Shared.Registration.Premium)
                         RenriNo.Classes.Turbo.Refresh();
                 }
             }
@@ -473,31 +474,31 @@ namespace RenriNo
                     {
                         taskItems.Add($"{Strings.CMS_OneClickMaintenanceAnalyze}", null, new EventHandler(this.TurnOffMaintenanceMode));
                         taskItems.Add($"{Strings.CMS_OneClickMaintenanceOptimize}", null, new EventHandler(this.TurnOnMaintenanceMode));
-                        taskItems.Add($"{Strings.CMS_CreateSystemRestore}", null, new EventHandler(HandlerCache.Instance.RefreshSettings));
+                        taskItems.Add($"{Strings.CMS_CreateSystemRestore}", null, new EventHandler(RefreshSettings));
                     }
 
                     if (helpItems != null)
                     {
-                        helpItems.Add($"{Strings.CMS_QuickHelp}", null, new EventHandler(HandlerCache.Instance.RunAutomaticTasks));
-                        helpItems.Add($"{Strings.CMS_HelpFile}", null, new EventHandler(HandlerCache.Instance.OpenHelp));
-                        helpItems.Add("First-timer Tutorial", null, new EventHandler(HandlerCache.Instance.ShowFirstRun));
-                        helpItems.Add($"{Strings.CMS_VisitHomePage}", null, new EventHandler(HandlerCache.Instance.OpenWebsite));
-                        helpItems.Add($"{Strings.CMS_CheckForUpdate}", null, new EventHandler(HandlerCache.Instance.CheckForUpdates));
-                        helpItems.Add("EULA", null, new EventHandler(HandlerCache.Instance.OpenLicense));
+                        helpItems.Add($"{Strings.CMS_QuickHelp}", null, new EventHandler(RunAutomaticTasks));
+                        helpItems.Add($"{Strings.CMS_HelpFile}", null, new EventHandler(OpenHelp));
+                        helpItems.Add("First-timer Tutorial", null, new EventHandler(ShowFirstRun));
+                        helpItems.Add($"{Strings.CMS_VisitHomePage}", null, new EventHandler(OpenWebsite));
+                        helpItems.Add($"{Strings.CMS_CheckForUpdate}", null, new EventHandler(CheckForUpdates));
+                        helpItems.Add("EULA", null, new EventHandler(OpenLicense));
                         helpItems.Add("Registration Details", null, new EventHandler(this.QueueDeferredAction));
-                        helpItems.Add($"{Strings.CMS_SendFeedback}", null, new EventHandler(HandlerCache.Instance.SendFeedback));
-                        helpItems.Add($"{Strings.CMS_About}", null, new EventHandler(HandlerCache.Instance.ShowAbout));
+                        helpItems.Add($"{Strings.CMS_SendFeedback}", null, new EventHandler(SendFeedback));
+                        helpItems.Add($"{Strings.CMS_About}", null, new EventHandler(ShowAbout));
                     }
 
                     IxvoroHelper.Models.LangHelper.AvailableLanguage().ForEach(delegate (string[] language)
                     {
-                        var s = new ToolStripMenuItem(language[1]);
+                        var s = new ToolStripMenuItem(language[1], null, this.OnToolStripItemClick);
 
                         languageItems.Add(s);
                     });
 
                     // The entry for the current culture is shown in bold.
-                    foreach (ToolStripItem item in languageItems.Cast<ToolStripItem>().Where(HandlerCache.Instance.IsCurrentCultureItem))
+                    foreach (ToolStripItem item in languageItems.Cast<ToolStripItem>().Where(IsCurrentCultureItem))
                     {
                         item.Font = new Font(item.Font, FontStyle.Bold);
                     }

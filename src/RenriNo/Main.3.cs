@@ -7,8 +7,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using a;
-using g;
+using App.Licensing;
+using App.Services;
 using App.Resources;
 using IxvoroHelper.Models.SU;
 using IxvoroHelper.UI;
@@ -304,7 +304,7 @@ namespace RenriNo
 				}
 				// Rows still waiting are logged as cancelled and the status is updated before the
 				// defrag processes are killed.
-				this.defragGrid.Rows.Cast<DataGridViewRow>().Where(HandlerCache.Instance.IsPleaseWaitRow).ToList().ForEach(new Action<DataGridViewRow>(this.LogDefragCancelled));
+				this.defragGrid.Rows.Cast<DataGridViewRow>().Where(this.IsPleaseWaitRow).ToList().ForEach(new Action<DataGridViewRow>(this.LogDefragCancelled));
 				this.HandleStatusMessage("SSU-Status|Defragmentor|Defrag Operation Cancelled...|0/0");
 				SULogic.KillDefragProcesses();
 			}
@@ -318,7 +318,7 @@ namespace RenriNo
 				Color color = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
 				Color color2 = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
 				label.ForeColor = color2;
-				label.Image = ThemeColors2.RecolorImage(label.Image, color, color2, 100);
+				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace RenriNo
 				Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
 				Color color2 = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
 				label.ForeColor = color2;
-				label.Image = ThemeColors2.RecolorImage(label.Image, color, color2, 100);
+				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
 			}
 		}
 
@@ -356,13 +356,13 @@ namespace RenriNo
 		private void OnPictureHoverEnter(object sender, EventArgs e)
 		{
 			PictureBox pictureBox = sender as PictureBox;
-			pictureBox.Image = ThemeColors2.RecolorImage(pictureBox.Image, Color.FromArgb(98, 98, 98), Color.FromArgb(56, 200, 177), 100);
+			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(98, 98, 98), Color.FromArgb(56, 200, 177), 100);
 		}
 
 		private void OnPictureHoverLeave(object sender, EventArgs e)
 		{
 			PictureBox pictureBox = sender as PictureBox;
-			pictureBox.Image = ThemeColors2.RecolorImage(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
+			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
 		}
 
 		private void OnLabelHoverLight(object s, EventArgs e)
@@ -402,7 +402,7 @@ namespace RenriNo
 				label.ForeColor = newColor;
 				if (label.Image != null)
 				{
-					label.Image = ThemeColors2.RecolorImage(label.Image, foreColor, newColor, 100);
+					label.Image = ThemeColors2.Highlite(label.Image, foreColor, newColor, 100);
 				}
 			}
 		}
@@ -422,7 +422,7 @@ namespace RenriNo
 					label.ForeColor = targetColor;
 					if (label.Image != null)
 					{
-						label.Image = ThemeColors2.RecolorImage(label.Image, currentColor, targetColor, 100);
+						label.Image = ThemeColors2.Highlite(label.Image, currentColor, targetColor, 100);
 					}
 				}
 			}
@@ -586,6 +586,16 @@ namespace RenriNo
 					this.tipLabelFour,
 					this.processTitleLabel
 				};
+			case LabelGroup.LogPanel:
+				return new List<Label>
+				{
+					this.processHintLabel
+				};
+			case LabelGroup.LogPanelHelp:
+				return new List<Label>
+				{
+					this.memoryValueLabel
+				};
 			}
 			// Groups not listed here give null rather than an empty list.
 			return null;
@@ -658,14 +668,14 @@ namespace RenriNo
 				// the defaults.
 				if (appName == SULogic.App.ScheduleManager)
 				{
-					process.Exited += HandlerCache.Instance.ApplyDefaults;
+					process.Exited += this.ApplyDefaults;
 				}
 				process.Start();
 				process.BeginOutputReadLine();
 				// CleanRam gets 300000 ms, which is 5 minutes. If it is still running then, it is
 				// killed and started again with "-full" removed and " -normal" added, and that
 				// second run has no time limit.
-				if (appName == SULogic.App.CleanRam)
+				if (appName == SULogic.App.MemoryCleaner)
 				{
 					if (!process.WaitForExit(300000))
 					{
@@ -736,7 +746,7 @@ namespace RenriNo
 			if (appName == SULogic.App.SpywareDefender)
 			{
 				// SpywareDefender always receives the license argument, appended after a space.
-				args = args + " " + LicenseInfo.GetLicenseArgument();
+				args = args + " " + LicenseInfo.ActivationParams();
 			}
 			Thread thread = new Thread(new ParameterizedThreadStart(this.RunProcessWorker))
 			{

@@ -1,4 +1,6 @@
 using App.Resources;
+using App.Licensing;
+using App.Services;
 using IxvoroHelper.Models;
 using RenriNo.Classes;
 using System;
@@ -25,7 +27,15 @@ namespace RenriNo
             Downloading = 2,
             Installing = 3,
             Finished = 4,
-            Failed = 5
+            Failed = 5,
+            Headers,
+            AppTiles,
+            Links,
+            Captions,
+            StatusList,
+            Switches,
+            LogPanel,
+            LogPanelHelp
         }
 
         #endregion

@@ -7,6 +7,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using App.Resources;
+using App.Licensing;
+using App.Links;
 using IxvoroHelper;
 using IxvoroHelper.Models;
 using IxvoroHelper.Models.SU;
@@ -151,13 +153,13 @@ namespace RenriNo
         private Label dimLabel;
         private Label backLabel;
         private Label ItemLabel8;
-        private TorrovioSwitchbox pcCleanerSwitch;
-        private TorrovioSwitchbox startupSwitch;
-        private TorrovioSwitchbox SwitchTwo;
-        private TorrovioSwitchbox SwitchThree;
-        private TorrovioSwitchbox notifySwitch;
-        private TorrovioSwitchbox bootSwitch;
-        private TorrovioSwitchbox cacheSwitch;
+        private PegaSwitchbox pcCleanerSwitch;
+        private PegaSwitchbox startupSwitch;
+        private PegaSwitchbox SwitchTwo;
+        private PegaSwitchbox SwitchThree;
+        private PegaSwitchbox notifySwitch;
+        private PegaSwitchbox bootSwitch;
+        private PegaSwitchbox cacheSwitch;
         private Label diskValueLabel;
         private DataGridViewTextBoxColumn logDateColumn;
         private DataGridViewTextBoxColumn logTextColumn;
@@ -305,6 +307,12 @@ namespace RenriNo
             // Started only after ItemLabel8 has the version appended, because the completion
             // handler builds the pending-update text from ItemLabel8.Text.
             RunOsInfoWorker();
+
+            LoadSettingsFile();
+            // -optimize runs Analyze and Optimize once the form has loaded; FinishOptimization
+            // then exits.
+            if (exitOnComplete)
+                StartScanAsync(true);
         }
 
         /// <summary>
@@ -317,6 +325,7 @@ namespace RenriNo
                 // FirstRun is shown modeless, so startup continues while it is open.
                 var r = new FirstRun();
                 r.Show();
+                SULogic.PromptRestorePointOnce();
             }
         }
 
@@ -324,27 +333,29 @@ namespace RenriNo
         {
             var worker = new BackgroundWorker();
 
-            worker.DoWork += new DoWorkEventHandler(HandlerCache.Instance.RunBackgroundSetup);
+            worker.DoWork += new DoWorkEventHandler(RunBackgroundSetup);
             // RunWorkerCompleted is raised on the thread that started the worker, here the UI
             // thread, so controls can be touched directly.
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler((object sender, RunWorkerCompletedEventArgs e) =>
             {
+                // 1-Click Maintenance waits for the schedules and the licence state.
+                oneClickButton.Enabled = true;
                 if (SULogic.AppSettings.EnableUpgradeButton)
                 {
                     // An installed upgrade package suppresses the upgrade button entirely.
                     if (InstalledPackage.GetPackages().Any(x => x.Contains("ixvoro-ssu-upgrade"))) return;
                     // The button appears only for two or more pending updates; with exactly one
                     // nothing is shown. For example, 3 gives "3 " followed by ItemLabel8's text.
-                    if (a.LicenseInfo.PendingUpdates > 1)
+                    if (LicenseInfo.PendingUpdates > 1)
                     {
-                        selectedLabel.Text = $"{a.LicenseInfo.PendingUpdates} {ItemLabel8.Text}";
+                        selectedLabel.Text = $"{LicenseInfo.PendingUpdates} {ItemLabel8.Text}";
                         toggleButton.Visible = true;
                         FadeAnimation.FadeInAsync(toggleButton, 3000);
                     }
                 }
                 else
                 {
-                    SimpleUpdate.HandleCheckUpdate(this);
+                    if (!SULogic.AppSettings.UpdateChecked) CheckForUpdates();
                 }
             });
             worker.RunWorkerAsync();
@@ -409,7 +420,7 @@ namespace RenriNo
             {
                 case ThemeColorType.LabelForeground:
                     var highliteColor = ThemeColors2.Highlite(bannerLabel.Image);
-                    var controls = GetLabelGroup(LabelGroup.Status);
+                    var controls = GetLabelGroup(LabelGroup.Headers);
                     foreach (var control in controls)
                     {
                         var img = ThemeColors2.Highlite(control.Image, highliteColor, color, 100);
@@ -436,7 +447,7 @@ namespace RenriNo
                     // the button colour has changed.
                     OnSectionLabelClick(selectedLabel, EventArgs.Empty);
                     helpButton.FlatAppearance.MouseOverBackColor = color;
-                    foreach (var accent in GetLabelGroup(LabelGroup.Accent))
+                    foreach (var accent in GetLabelGroup(LabelGroup.Captions))
                         accent.ForeColor = labelColor;
                     versionLabel.ForeColor = labelColor;
                     accentLabel.ForeColor = labelColor;
@@ -531,23 +542,23 @@ namespace RenriNo
                 // label. Each label's icon must be a TorrovioCheckbox, otherwise the cast throws
                 // and ApplyTheme reports it.
                 case ThemeColorType.CategorySwitchboxForeground:
-                    foreach (var label in GetLabelGroup(LabelGroup.SettingsMain))
+                    foreach (var label in GetLabelGroup(LabelGroup.AppTiles))
                     {
-                        var chk = (TorrovioCheckbox)GetLabelIcon(label, true);
+                        var chk = (PegaSwitchbox)GetLabelIcon(label, true);
                         if (chk.Checked)
                         {
                             label.ForeColor = color;
                         }
                     }
 
-                    var labels = GetLabelGroup(LabelGroup.Description);
+                    var labels = GetLabelGroup(LabelGroup.Links);
                     foreach (Label label1 in labels)
                     {
                         label1.ForeColor = color;
                         label1.Image = ThemeColors2.Highlite(label1.Image, ThemeColors2.Highlite(label1.Image), color, 100);
                     }
 
-                    var labels1 = GetLabelGroup(LabelGroup.About);
+                    var labels1 = GetLabelGroup(LabelGroup.StatusList);
                     foreach (Label label in labels1)
                     {
                         // The selected About label keeps its own colour.
@@ -567,9 +578,9 @@ namespace RenriNo
                 case ThemeColorType.CategorySwitchboxBackground:
                     sectionLabel.ForeColor = color;
                     gamingLabel.ForeColor = color;
-                    GetLabelGroup(LabelGroup.SettingsMain).ToList().ForEach(i =>
+                    GetLabelGroup(LabelGroup.AppTiles).ToList().ForEach(i =>
                     {
-                        var chk = (TorrovioCheckbox)GetLabelIcon(i, true);
+                        var chk = (PegaSwitchbox)GetLabelIcon(i, true);
 
                         if (!chk.Checked)
                         {
@@ -619,7 +630,7 @@ namespace RenriNo
                             // then neither stored nor applied below. Only lines that match their
                             // switch, or name no switch, reach AddConfigEntry.
                             if (item != null)
-                                if (((TorrovioCheckbox)item).Checked != bool.Parse(val[1]))
+                                if (((PegaSwitchbox)item).Checked != bool.Parse(val[1]))
                                 {
                                     ToggleSwitch(item, true);
                                     isCorrect = false;
@@ -675,9 +686,9 @@ namespace RenriNo
                         if (ReportFormatter.Matches(split[0], "ssu-headerMessage"))
                             HandleStatusMessage(text);
                         else if (ReportFormatter.Matches(split[0], "ssu-sprice"))
-                            a.LicenseInfo.Price = split[1];
+                            LicenseInfo.Price = split[1];
                         else if (ReportFormatter.Matches(split[0], "MenuItem"))
-                            SULogic.PendingItems.Add(new j.ToolLink { Description = split[1], Url = split[2] });
+                            SULogic.PendingItems.Add(new ToolLink { Description = split[1], Url = split[2] });
                     }
                     catch
                     {
@@ -873,12 +884,12 @@ namespace RenriNo
         {
             // At zero the label is hidden; this method never shows it again for a later non-zero
             // count.
-            if (a.LicenseInfo.PendingUpdates == 0)
+            if (LicenseInfo.PendingUpdates == 0)
             {
                 emptyStateLabel.Visible = false;
             }
 
-            logCountLabel.Text = a.LicenseInfo.PendingUpdates.ToString();
+            logCountLabel.Text = LicenseInfo.PendingUpdates.ToString();
         }
 
         #endregion

@@ -1,4 +1,4 @@
-using a;
+using App.Licensing;
 using App.Resources;
 using IxvoroHelper.Models;
 using RenriNo.Classes;
@@ -66,7 +66,7 @@ namespace RenriNo
       TopMost = false;
       IxvoroLogoPB.BackColor = Color.Transparent;
       Reg_MessageLbl.Text     = _trialExpireInformation;
-      ssuPrice.Text           = LicenseInfo.SUUpgradePrice;
+      ssuPrice.Text           = LicenseInfo.Price;
       UpdateLicenseInformationLables();
 
       // Texts are only reloaded when a culture is set and it is not "en".

@@ -21,6 +21,208 @@ namespace App.Resources
         {
         }
 
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceManager, null))
+                {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("RenriNo.App.Resources.Strings", typeof(Strings).Assembly);
+                    resourceManager = temp;
+                }
+                return resourceManager;
+            }
+        }
+
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture
+        {
+            get
+            {
+                return resourceCulture;
+            }
+            set
+            {
+                resourceCulture = value;
+            }
+        }
+
+        internal static string ApplicationErrorOccurred
+        {
+            get
+            {
+                return ResourceManager.GetString("ApplicationErrorOccurred", resourceCulture);
+            }
+        }
+
+        internal static string BinDirectoryNotFound
+        {
+            get
+            {
+                return ResourceManager.GetString("BinDirectoryNotFound", resourceCulture);
+            }
+        }
+
+        internal static string ButtonFinish
+        {
+            get
+            {
+                return ResourceManager.GetString("ButtonFinish", resourceCulture);
+            }
+        }
+
+        internal static string ButtonNext
+        {
+            get
+            {
+                return ResourceManager.GetString("ButtonNext", resourceCulture);
+            }
+        }
+
+        internal static string ClearLogHistoryWarning
+        {
+            get
+            {
+                return ResourceManager.GetString("ClearLogHistoryWarning", resourceCulture);
+            }
+        }
+
+        internal static string CMS_About
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_About", resourceCulture);
+            }
+        }
+
+        internal static string CMS_AnalyzeOnly
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_AnalyzeOnly", resourceCulture);
+            }
+        }
+
+        internal static string CMS_AnalyzeOptimize
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_AnalyzeOptimize", resourceCulture);
+            }
+        }
+
+        internal static string CMS_CheckForUpdate
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_CheckForUpdate", resourceCulture);
+            }
+        }
+
+        internal static string CMS_CreateSystemRestore
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_CreateSystemRestore", resourceCulture);
+            }
+        }
+
+        internal static string CMS_Exit
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_Exit", resourceCulture);
+            }
+        }
+
+        internal static string CMS_HelpFile
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_HelpFile", resourceCulture);
+            }
+        }
+
+        internal static string CMS_HideToTray
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_HideToTray", resourceCulture);
+            }
+        }
+
+        internal static string CMS_OneClickMaintenanceAnalyze
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_OneClickMaintenanceAnalyze", resourceCulture);
+            }
+        }
+
+        internal static string CMS_OneClickMaintenanceOptimize
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_OneClickMaintenanceOptimize", resourceCulture);
+            }
+        }
+
+        internal static string CMS_QuickHelp
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_QuickHelp", resourceCulture);
+            }
+        }
+
+        internal static string CMS_SendFeedback
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_SendFeedback", resourceCulture);
+            }
+        }
+
+        internal static string CMS_Settings
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_Settings", resourceCulture);
+            }
+        }
+
+        internal static string CMS_VisitHomePage
+        {
+            get
+            {
+                return ResourceManager.GetString("CMS_VisitHomePage", resourceCulture);
+            }
+        }
+
+        internal static string CriticalError
+        {
+            get
+            {
+                return ResourceManager.GetString("CriticalError", resourceCulture);
+            }
+        }
+
+        internal static string DefragCancelWarning
+        {
+            get
+            {
+                return ResourceManager.GetString("DefragCancelWarning", resourceCulture);
+            }
+        }
+
         internal static string ErrorTitle
         {
             get
@@ -269,6 +471,198 @@ namespace App.Resources
             }
         }
 
+        internal static string Main_OpenProcessBtnClick_File_not_found_error
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_OpenProcessBtnClick_File_not_found_error", resourceCulture);
+            }
+        }
+
+        internal static string Main_OpenProcessBtnClick_Open_Registry_Cleaner_
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_OpenProcessBtnClick_Open_Registry_Cleaner_", resourceCulture);
+            }
+        }
+
+        internal static string Main_SettingsShow_File_not_found_error_
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_SettingsShow_File_not_found_error_", resourceCulture);
+            }
+        }
+
+        internal static string Main_StatusButtonClicked_Cancel_Defrag_Operation
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_StatusButtonClicked_Cancel_Defrag_Operation", resourceCulture);
+            }
+        }
+
+        internal static string Main_TurboMode_Turn_ON
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_TurboMode_Turn_ON", resourceCulture);
+            }
+        }
+
+        internal static string Main_TurboModeTurnOff_Configuration_File_Not_Found
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_TurboModeTurnOff_Configuration_File_Not_Found", resourceCulture);
+            }
+        }
+
+        internal static string Main_TurboModeTurnOn_Turbo_Mode__Turn_OFF
+        {
+            get
+            {
+                return ResourceManager.GetString("Main_TurboModeTurnOn_Turbo_Mode__Turn_OFF", resourceCulture);
+            }
+        }
+
+        internal static string MoneyBack30Days
+        {
+            get
+            {
+                return ResourceManager.GetString("MoneyBack30Days", resourceCulture);
+            }
+        }
+
+        internal static string OneClickMaintenanceMessage
+        {
+            get
+            {
+                return ResourceManager.GetString("OneClickMaintenanceMessage", resourceCulture);
+            }
+        }
+
+        internal static string OneCMBadCond
+        {
+            get
+            {
+                return ResourceManager.GetString("OneCMBadCond", resourceCulture);
+            }
+        }
+
+        internal static string OneCMCompletedSummary
+        {
+            get
+            {
+                return ResourceManager.GetString("OneCMCompletedSummary", resourceCulture);
+            }
+        }
+
+        internal static string OneCMCompletedText
+        {
+            get
+            {
+                return ResourceManager.GetString("OneCMCompletedText", resourceCulture);
+            }
+        }
+
+        internal static string OneCMCriticalCond
+        {
+            get
+            {
+                return ResourceManager.GetString("OneCMCriticalCond", resourceCulture);
+            }
+        }
+
+        internal static string OneCMExcellentCond
+        {
+            get
+            {
+                return ResourceManager.GetString("OneCMExcellentCond", resourceCulture);
+            }
+        }
+
+        internal static string OneCMGoodCond
+        {
+            get
+            {
+                return ResourceManager.GetString("OneCMGoodCond", resourceCulture);
+            }
+        }
+
+        internal static string PCStatus
+        {
+            get
+            {
+                return ResourceManager.GetString("PCStatus", resourceCulture);
+            }
+        }
+
+        internal static string PCStatusExcellent
+        {
+            get
+            {
+                return ResourceManager.GetString("PCStatusExcellent", resourceCulture);
+            }
+        }
+
+        internal static string PCStatusSatisfactory
+        {
+            get
+            {
+                return ResourceManager.GetString("PCStatusSatisfactory", resourceCulture);
+            }
+        }
+
+        internal static string PleaseWaitText
+        {
+            get
+            {
+                return ResourceManager.GetString("PleaseWaitText", resourceCulture);
+            }
+        }
+
+        internal static string RamCleanedUpSuccess
+        {
+            get
+            {
+                return ResourceManager.GetString("RamCleanedUpSuccess", resourceCulture);
+            }
+        }
+
+        internal static string RegisterForm_UpgradeBtnPB_Click_Buy_more_license_
+        {
+            get
+            {
+                return ResourceManager.GetString("RegisterForm_UpgradeBtnPB_Click_Buy_more_license_", resourceCulture);
+            }
+        }
+
+        internal static string RegisterHeaderString
+        {
+            get
+            {
+                return ResourceManager.GetString("RegisterHeaderString", resourceCulture);
+            }
+        }
+
+        internal static string RegistryCleanerOpenWarning
+        {
+            get
+            {
+                return ResourceManager.GetString("RegistryCleanerOpenWarning", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTaskStarted
+        {
+            get
+            {
+                return ResourceManager.GetString("ScheduledTaskStarted", resourceCulture);
+            }
+        }
+
         internal static string ScheduledTaskStartedSuffix
         {
             get
@@ -514,6 +908,22 @@ namespace App.Resources
             get
             {
                 return ResourceManager.GetString("UrlNavigateErrorMessage", resourceCulture);
+            }
+        }
+
+        internal static string WatchVideoQuestion
+        {
+            get
+            {
+                return ResourceManager.GetString("WatchVideoQuestion", resourceCulture);
+            }
+        }
+
+        internal static string WatchVideoTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("WatchVideoTitle", resourceCulture);
             }
         }
     }

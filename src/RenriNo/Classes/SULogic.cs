@@ -1,5 +1,7 @@
 using IxvoroHelper.Models.SU;
-using RenriNo.App.Resources;
+using App.Licensing;
+using App.Links;
+using App.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -311,9 +313,9 @@ namespace RenriNo.Classes
 		internal static void LoadScheduleFile()
 		{
 			List<ScheduledTask> list = SULogic.ScheduledTasks;
-			// Only tasks flagged time24Hour are dropped before the file is reparsed. Tasks parsed
+			// Only tasks flagged IsRepeatable are dropped before the file is reparsed. Tasks parsed
 			// from "in:" entries have it false and stay in the list.
-			list.RemoveAll((ScheduledTask task) => task.time24Hour);
+			list.RemoveAll((ScheduledTask task) => task.IsRepeatable);
 			if (File.Exists(SULogic.DataFolder + "SSU-Schedule.ini"))
 			{
 				using (StreamReader streamReader = new StreamReader(SULogic.DataFolder + "SSU-Schedule.ini"))
@@ -355,7 +357,7 @@ namespace RenriNo.Classes
 					{
 						array[0] = array[0].Replace(" ", string.Empty);
 						ScheduledTask scheduledTask = new ScheduledTask();
-						scheduledTask.weeksSet = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0 || array[5].IndexOf("in:", StringComparison.OrdinalIgnoreCase) >= 0);
+						scheduledTask.IsOneTime = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0 || array[5].IndexOf("in:", StringComparison.OrdinalIgnoreCase) >= 0);
 						SULogic.App app;
 						if (array[0] == "1-ClickMaintenance")
 						{
@@ -376,15 +378,15 @@ namespace RenriNo.Classes
 							}
 							app = (SULogic.App)Enum.Parse(typeof(SULogic.App), array[0], true);
 						}
-						if (!scheduledTask.weeksSet)
+						if (!scheduledTask.IsOneTime)
 						{
-							scheduledTask.weeks = array[5];
-							scheduledTask.timesToRun = array[4];
-							scheduledTask.time24Hour = true;
+							scheduledTask.Content = array[5];
+							scheduledTask.TimeToDo = array[4];
+							scheduledTask.IsRepeatable = true;
 						}
 						else
 						{
-							scheduledTask.time24Hour = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0);
+							scheduledTask.IsRepeatable = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0);
 							// The number sits between the colon and the first dash, so "every:3-x"
 							// gives 3. A non-numeric value throws FormatException, and the line is
 							// logged and skipped.
@@ -395,17 +397,17 @@ namespace RenriNo.Classes
 							{
 								'-'
 							})[0]);
-							scheduledTask.time12Hour = num;
-							// time24hour, with a lower-case h, is filled only for "every:"; "in:"
-							// sets time12Hour alone.
-							if (scheduledTask.time24Hour)
+							scheduledTask.Counter = num;
+							// SetTime is filled only for "every:"; "in:"
+							// sets Counter alone.
+							if (scheduledTask.IsRepeatable)
 							{
-								scheduledTask.time24hour = num;
+								scheduledTask.SetTime = num;
 							}
 						}
-						scheduledTask.activity = app;
-						scheduledTask.customData = array[2];
-						scheduledTask.dayOfWeek = array[3];
+						scheduledTask.Report = app;
+						scheduledTask.Method = array[2];
+						scheduledTask.DayOfWeek = array[3];
 						SULogic.ScheduledTasks.Add(scheduledTask);
 					}
 				}
@@ -1019,9 +1021,9 @@ namespace RenriNo.Classes
 			switch (name)
 			{
 			case "tlsRegistryCleaner":
-				return "RegistryCleaner," + a.LicenseInfo.ActivationParams();
+				return "RegistryCleaner," + LicenseInfo.ActivationParams();
 			case "tlsBrowserBooster":
-				return "sHelper,-browser " + a.LicenseInfo.ActivationParams();
+				return "sHelper,-browser " + LicenseInfo.ActivationParams();
 			case "tlsStartupManager":
 				return "StartupManager";
 			case "tlsRegistryBackup":
@@ -1035,13 +1037,13 @@ namespace RenriNo.Classes
 			case "tlsForceDeleter":
 				return "sHelper,-forcedeleter";
 			case "tlsPrivacyGuard":
-				return "PrivacyGuardian," + a.LicenseInfo.ActivationParams();
+				return "PrivacyGuardian," + LicenseInfo.ActivationParams();
 			case "tlsScheduleMngr":
 				return "ScheduleManager";
 			case "tlsSpyDefender":
-				return "SpywareDefender," + a.LicenseInfo.ActivationParams();
+				return "SpywareDefender," + LicenseInfo.ActivationParams();
 			case "tlsCleanMemory":
-				return "sHelper,-ram " + a.LicenseInfo.ActivationParams();
+				return "sHelper,-ram " + LicenseInfo.ActivationParams();
 			case "tlsDeepCleaner":
 				return "PCCleaner,-deepcleaner";
 			case "tlsEncryptFile":
@@ -1156,13 +1158,13 @@ namespace RenriNo.Classes
 
 		internal static bool IsRegistrationRequired()
 		{
-			// Returns true for every RegStatus other than Free and TrialExpired. Only those two
+			// Returns true for every Registration other than Free and TrialExpired. Only those two
 			// fall through, and then the form opens if TrialOver is set.
-			if (a.LicenseInfo.RegStatus != Shared.Registration.Free && a.LicenseInfo.RegStatus != Shared.Registration.TrialExpired)
+			if (LicenseInfo.Registration != Shared.Registration.Free && LicenseInfo.Registration != Shared.Registration.TrialExpired)
 			{
 				return true;
 			}
-			if (a.LicenseInfo.TrialOver)
+			if (LicenseInfo.TrialOver)
 			{
 				SULogic.ShowRegisterForm(null);
 			}
@@ -1358,7 +1360,7 @@ namespace RenriNo.Classes
 		/// </summary>
 		internal static readonly List<string[]> ConfigEntries = new List<string[]>();
 
-		internal static readonly List<j.ToolLink> PendingItems = new List<j.ToolLink>();
+		internal static readonly List<ToolLink> PendingItems = new List<ToolLink>();
 
 		private static string SettingsFilePath = SULogic.DataFolder + "ssu-settings.json";
 

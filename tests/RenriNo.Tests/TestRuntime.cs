@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RenriNo.Tests
+{
+    /// <summary>
+    /// A runtime folder laid out by stubs/start (the tools' and Windows' stand-ins, the licence
+    /// server stand-in), made the current folder, with its own data folder (XDG_CONFIG_HOME).
+    /// </summary>
+    internal static class TestRuntime
+    {
+        internal static readonly string Repo = FindRepo();
+        internal static readonly string Root = Path.Combine(Path.GetTempPath(), "renrino-tests-" + Process.GetCurrentProcess().Id);
+        internal static readonly string Run = Path.Combine(Root, "run");
+        internal static readonly string ConfigHome = Path.Combine(Root, "config");
+
+        static TestRuntime()
+        {
+            var psi = new ProcessStartInfo("bash", "\"" + Path.Combine(Repo, "stubs", "start") + "\" --layout-only") { UseShellExecute = false };
+            psi.EnvironmentVariables["RENRINO_RUN"] = Run;
+            using (var layout = Process.Start(psi))
+            {
+                layout.WaitForExit();
+                Assert.Equal(0, layout.ExitCode);
+            }
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", ConfigHome);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Run, "path") + ":" + Path.Combine(Run, "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.CurrentDirectory = Run;
+        }
+
+        /// <summary>The program's data folder, %AppData%\Ixvoro\Common\.</summary>
+        internal static string DataFolder => Path.Combine(ConfigHome, "Ixvoro", "Common");
+
+        /// <summary>The settings tool's folder, %AppData%\Ixvoro\SystemUtilities\.</summary>
+        internal static string UtilityFolder => Path.Combine(ConfigHome, "Ixvoro", "SystemUtilities");
+
+        internal static string ToolCalls => ReadLog("tool-calls.log");
+
+        internal static string WindowsCalls => ReadLog("windows-calls.log");
+
+        /// <summary>Empties the data folders and the stand-ins' logs and outputs.</summary>
+        internal static void Reset()
+        {
+            foreach (string dir in new[] { ConfigHome, Path.Combine(Run, "tool-output"), Path.Combine(Run, "sc-state") })
+            {
+                if (Directory.Exists(dir))
+                {
+                    Directory.Delete(dir, true);
+                }
+            }
+            Directory.CreateDirectory(Path.Combine(Run, "tool-output"));
+            File.Delete(Path.Combine(Run, "tool-calls.log"));
+            File.Delete(Path.Combine(Run, "windows-calls.log"));
+        }
+
+        /// <summary>What the tool stand-in prints for that tool.</summary>
+        internal static void SetToolOutput(string tool, params string[] lines)
+        {
+            File.WriteAllLines(Path.Combine(Run, "tool-output", tool + ".txt"), lines);
+        }
+
+        /// <summary>
+        /// Waits up to the timeout for the condition, handling this thread's window messages
+        /// unless the windows belong to another thread.
+        /// </summary>
+        internal static bool WaitFor(Func<bool> condition, int milliseconds = 10000, bool pump = true)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > milliseconds)
+                {
+                    return false;
+                }
+                if (pump)
+                {
+                    Application.DoEvents();
+                }
+                Thread.Sleep(50);
+            }
+            return true;
+        }
+
+        private static string ReadLog(string name)
+        {
+            string path = Path.Combine(Run, name);
+            return File.Exists(path) ? File.ReadAllText(path) : string.Empty;
+        }
+
+        private static string FindRepo()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "start")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return dir;
+        }
+    }
+}
