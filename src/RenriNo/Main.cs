@@ -515,7 +515,7 @@ namespace RenriNo
                     sideImage.BackColor = color;
                     subtitleLabel.ForeColor = mutedLabel.ForeColor = textColor;
                     dimLabel.ForeColor = countLabel.ForeColor = ControlPaint.Light(textColor, 0.7f);
-                    var headerColor = IsDarkColor(dividerColor) ? Color.Gainsboro : Color.FromArgb(33);
+                    var headerColor = IsDarkColor(dividerColor) ? Color.Gainsboro : Color.FromArgb(33, 33, 33);
                     logCountLabel.ForeColor = headerColor;
                     clockLabel.ForeColor = headerLabel.ForeColor = headerColor;
                     break;
@@ -538,8 +538,8 @@ namespace RenriNo
                     break;
 
                 // Checked settings labels take this colour and unchecked ones take
-                // CategorySwitchboxBackground, so the two cases together colour every SettingsMain
-                // label. Each label's icon must be a TorrovioCheckbox, otherwise the cast throws
+                // CategorySwitchboxBackground, so the two cases together colour every AppTiles
+                // label. Each label's icon must be a PegaSwitchbox, otherwise the cast throws
                 // and ApplyTheme reports it.
                 case ThemeColorType.CategorySwitchboxForeground:
                     foreach (var label in GetLabelGroup(LabelGroup.AppTiles))

@@ -10,14 +10,15 @@ namespace IxvoroHelper.UI
     {
         /// <summary>
         /// Marks newButton as the selected side button: it takes the selected button's back
-        /// colour, the old one takes the plain colour, and the pointer moves beside it.
+        /// colour, the old one takes the plain colour, and the pointer moves by as much as the
+        /// selection does, keeping its place beside the button.
         /// </summary>
         public static void ChangeSideSelectedMenuButton(Button oldButton, Button newButton, PictureBox pointer)
         {
             Color selected = oldButton.BackColor;
             oldButton.BackColor = newButton.BackColor;
             newButton.BackColor = selected;
-            pointer.Top = newButton.Top + (newButton.Height - pointer.Height) / 2;
+            pointer.Top += newButton.Top - oldButton.Top;
         }
     }
 }

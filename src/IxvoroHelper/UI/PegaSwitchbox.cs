@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace IxvoroHelper.UI
 {
     /// <summary>
-    /// An on/off switch drawn over its picture. A click does not flip it: the form toggles
-    /// Checked in its own Click handler.
+    /// An on/off switch drawn over its picture. A click flips Checked before the Click handlers
+    /// run, so the form's handler reads the new state (and may set it back).
     /// </summary>
     public class PegaSwitchbox : PictureBox
     {
@@ -22,6 +22,12 @@ namespace IxvoroHelper.UI
                 _checked = value;
                 Invalidate();
             }
+        }
+
+        protected override void OnClick(System.EventArgs e)
+        {
+            Checked = !Checked;
+            base.OnClick(e);
         }
 
         protected override void OnPaint(PaintEventArgs pe)
