@@ -79,6 +79,10 @@ namespace RenriNo
             this.osLabel.Text = Strings.PleaseWaitText;
             this.RunScheduledTask((Image)LocalizedResources.Q1);
             this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
+            // Under Mono a handle belongs to the thread that creates it, and InvokeRequired does not
+            // look at the parents: the worker would create the busy indicator's handle on its own
+            // thread, and a later run's Invoke would wait on it for ever. It is made here instead.
+            _ = this.busyIndicator.Handle;
 
             SULogic.StatusEntries.Clear();
             SULogic.AddonEntries.Clear();

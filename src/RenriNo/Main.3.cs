@@ -672,7 +672,7 @@ namespace RenriNo
 				}
 				process.Start();
 				process.BeginOutputReadLine();
-				// CleanRam gets 300000 ms, which is 5 minutes. If it is still running then, it is
+				// MemoryCleaner gets 300000 ms, which is 5 minutes. If it is still running then, it is
 				// killed and started again with "-full" removed and " -normal" added, and that
 				// second run has no time limit.
 				if (appName == SULogic.App.MemoryCleaner)

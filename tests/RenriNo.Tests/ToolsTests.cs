@@ -1,0 +1,271 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using App.Licensing;
+using App.Resources;
+using IxvoroHelper.UI;
+using RenriNo.Classes;
+using Xunit;
+
+namespace RenriNo.Tests
+{
+    /// <summary>1-Click Maintenance, the Status panel, the Toolbox, the tools' lines and the history logs (issue 4).</summary>
+    public class ToolsTests
+    {
+        private static string LogFile => Path.Combine(TestRuntime.DataFolder, "SU-Logs.ini");
+
+        /// <summary>
+        /// Lays out the runtime before a test method is compiled: Mono runs SULogic's static
+        /// initializer (DataFolder, from XDG_CONFIG_HOME) when it compiles a method that uses it.
+        /// </summary>
+        public ToolsTests() => TestRuntime.Reset();
+
+        /// <summary>
+        /// The main window once its background setup has run (it sets flag 2 near its end: its
+        /// completion, posted to the first UI thread of the process under Mono, may never come).
+        /// </summary>
+        private static Main Open()
+        {
+            Assert.StartsWith(TestRuntime.ConfigHome, SULogic.DataFolder);
+            Directory.CreateDirectory(TestRuntime.DataFolder);
+            File.WriteAllText(Path.Combine(TestRuntime.DataFolder, "SRCheck800.ini"), ""); // no first-run wizard
+            SULogic.StateFlags[0] = 0;
+            SULogic.StateFlags[2] = -1;
+            SULogic.StatusEntries.Clear();
+            var main = new Main();
+            Assert.True(TestRuntime.WaitFor(() => SULogic.StateFlags[2] != -1));
+            return main;
+        }
+
+        private static Label L(Main main, string label) => Reflect.Get<Label>(main, label);
+
+        private static void Click(Main main, string control) => Reflect.Call(Reflect.Get<Control>(main, control), "OnClick", EventArgs.Empty);
+
+        private static void Handle(Main main, params string[] lines) => Array.ForEach(lines, l => Reflect.Call(main, "HandleStatusMessage", l));
+
+        private static string[] Calls() => TestRuntime.ToolCalls.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split('\t')[0] + " " + l.Split('\t')[1]).ToArray();
+
+        private static string[] Rows(Main main, string grid) => Reflect.Get<DataGridView>(main, grid).Rows.Cast<DataGridViewRow>()
+            .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).OfType<string>())).ToArray();
+
+        /// <summary>Runs the action, answering the message box it shows with the button; gives the box's caption and text.</summary>
+        private static string Answer(string button, Action action)
+        {
+            string shown = string.Empty;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                {
+                    timer.Stop();
+                    shown = box.Text + "|" + Reflect.Get<string>(box, "msgbox_text");
+                    box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+            return shown;
+        }
+
+        [Fact]
+        public void OneClickAnalyzesThenOptimizesWithTheSwitchedOnTools()
+        {
+            using (Main main = Open())
+            {
+                TestRuntime.SetToolOutput("PCCleaner", "SSU-Status|PCCleaner|Junk files|8/10");
+                TestRuntime.SetToolOutput("StartupManager", "SSU-Status|StartupManager|Startup items|3/5");
+                TestRuntime.SetToolOutput("ServiceManager", "SSU-Status|ServiceManager|Services|0/4");
+                Reflect.Get<PegaSwitchbox>(main, "cacheSwitch").Checked = true;
+                var busy = new System.Collections.Generic.List<bool>();
+                var indicator = Reflect.Get<PictureBox>(main, "busyIndicator");
+                indicator.VisibleChanged += delegate { busy.Add(indicator.Visible); };
+                Label status = L(main, "osLabel"), summary = L(main, "processTitleLabel");
+
+                Reflect.Call(main, "TurnOffMaintenanceAlt", null, EventArgs.Empty);
+                Assert.True(TestRuntime.WaitFor(() => status.Text.EndsWith("%")));
+                Assert.Equal(Strings.PCStatus + "57.9%", status.Text); // (8 + 3 + 0) / (10 + 5 + 4)
+                Assert.Equal(Strings.OneCMBadCond, summary.Text);
+                Assert.Equal(new[] { "PC Cleaner|Junk files|80.0%", "Startup Manager|Startup items|60.0%", "Service Manager|Services|0.0%" }, Rows(main, "detailsGrid"));
+                Assert.Equal(new[] { "PCCleaner -scannow -autoclose -hide -normal", "StartupManager -scannow -autoclose -hide -uc -nn -df", "ServiceManager -scannow -autoclose -hide -nb", "TuneUP -scannow -autoclose -hide" }, Calls());
+                Assert.Equal(new[] { true, false }, busy);
+
+                Reflect.Call(main, "TurnOnMaintenanceAlt", null, EventArgs.Empty);
+                Assert.True(TestRuntime.WaitFor(() => File.Exists(LogFile)));
+                Assert.Contains("SystemUtilities|Optimize|Successfully performed 1-Click Optimization.|", File.ReadAllText(LogFile));
+                Assert.Equal(Strings.OneCMCompletedText + "|" + Strings.OneCMCompletedSummary, status.Text + "|" + summary.Text);
+                Assert.Contains("MemoryCleaner|" + Strings.RamCleanedUpSuccess + "|100.0%", Rows(main, "detailsGrid"));
+                Assert.Equal(new[] { "PCCleaner -cleannow", "StartupManager -optimizenow", "ServiceManager -optimizenow", "TuneUP -optimizenow" }, Calls().Skip(4).Select(c => c.Substring(0, c.IndexOf(" -autoclose"))));
+                Assert.Equal(new[] { true, false, true, false }, busy);
+            }
+        }
+
+        [Theory]
+        [InlineData("19/20", "PCStatusExcellent", "95.0%", "OneCMExcellentCond")]
+        [InlineData("9/10", "PCStatusSatisfactory", "90.0%", "OneCMGoodCond")]
+        [InlineData("13/20", "PCStatus", "65.0%", "OneCMBadCond")]
+        [InlineData("8/25", "PCStatus", "32.0%", "OneCMCriticalCond")]
+        [InlineData("0/0", null, "PC Status: ...", null)]
+        public void TheOverallStatusFallsInItsBand(string score, string prefix, string text, string summary)
+        {
+            using (Main main = Open())
+            {
+                SULogic.StatusEntries.Add("PCCleaner|Checked|" + score);
+                SULogic.AppSettings.OneCMS_OverallSummary = string.Empty;
+                Reflect.Call(main, "RefreshHealthStatus");
+                Assert.Equal((prefix == null ? "" : Strings.ResourceManager.GetString(prefix)) + text, L(main, "osLabel").Text);
+                Assert.Equal(summary == null ? "" : Strings.ResourceManager.GetString(summary), SULogic.AppSettings.OneCMS_OverallSummary);
+            }
+        }
+
+        [Fact]
+        public void TheStatusPanelShowsEachToolAndOpensIt()
+        {
+            using (Main main = Open())
+            {
+                Handle(main, "SSU-Status|StartupManager|Startup items|3/5", "SSU-Add|StartupManager|Run key|Not needed");
+                Label summary = L(main, "processTitleLabel"), open = L(main, "themeLabel");
+                Click(main, "tipLabelFive");
+                Assert.Equal("Startup items", summary.Text);
+                Assert.Equal(new[] { "Run key|Not needed" }, Rows(main, "defragGrid"));
+                Assert.Equal("Open Startup Manager", open.Text);
+                Click(main, "themeLabel");
+                Assert.True(TestRuntime.WaitFor(() => Calls().Contains("StartupManager -scannow -autoclose -hide -uc -nn -df")));
+
+                Click(main, "summaryLabel");
+                Assert.False(open.Visible);
+                Assert.Equal(new[] { "Startup Manager|Startup items|60.0%" }, Rows(main, "detailsGrid"));
+            }
+        }
+
+        [Fact]
+        public void CancellingTheDefragLogsWaitingDrivesAsCancelledAndStopsIt()
+        {
+            string copy = Path.Combine(TestRuntime.Root, "defrag");
+            File.Copy("/bin/sleep", copy, true);
+            using (Process defrag = Process.Start(copy, "60"))
+            using (Main main = Open())
+            {
+                Click(main, "tipLabelThree");
+                Handle(main, "SSU-Add|Defragmentor|C:|Please Wait...", "SSU-Add|Defragmentor|D:|Done");
+                Assert.Contains(Strings.DefragCancelWarning, Answer("No", () => Click(main, "themeLabel")));
+                Assert.Equal(new[] { "C:|Please Wait...", "D:|Done" }, Rows(main, "defragGrid"));
+                Assert.False(defrag.HasExited);
+
+                Answer("Yes", () => Click(main, "themeLabel"));
+                Assert.Equal(new[] { "D:|Done", "C:|Cancelled..." }, Rows(main, "defragGrid"));
+                Assert.Equal("Defrag Operation Cancelled...", L(main, "processTitleLabel").Text);
+                Assert.True(defrag.WaitForExit(5000));
+            }
+        }
+
+        [Fact]
+        public void ToolboxLabelsStartTheirToolsWithTheirArguments()
+        {
+            using (Main main = Open())
+            {
+                File.WriteAllText(Path.Combine(TestRuntime.Run, "bin", "FolderProtector.lnk"), "");
+                foreach (string label in new[] { "quickLinkLabel2", "quickLinkLabel4", "optimizeLabel", "scheduleLabel", "repairLabel", "cpuValueLabel", "fontLabel" })
+                {
+                    Click(main, label);
+                }
+                Assert.Contains(Strings.RegistryCleanerOpenWarning, Answer("No", () => Click(main, "RegistryCleanerLabel")));
+                Answer("Yes", () => Click(main, "RegistryCleanerLabel"));
+                Assert.True(TestRuntime.WaitFor(() => Calls().Length == 6));
+                Assert.Equal(new[] { "PrivacyGuardian -license=Trial", "RegistryCleaner -license=Trial", "ScheduleManager ", "ScheduleManager -autoshut", "StartupManager ", "sHelper -browser -license=Trial" }, Calls().OrderBy(c => c, StringComparer.Ordinal));
+                Assert.Contains("Appwiz.cpl\n", TestRuntime.WindowsCalls);
+                Assert.Contains("explorer.exe " + TestRuntime.Run + "binFolderProtector.lnk\n", TestRuntime.WindowsCalls); // Mono drops the backslashes
+                File.Delete(Path.Combine(TestRuntime.Run, "bin", "FolderProtector.lnk"));
+            }
+        }
+
+        [Fact]
+        public void AToolMissingFromBinIsReported()
+        {
+            using (Main main = Open())
+            {
+                string empty = Path.Combine(TestRuntime.Root, "empty");
+                Directory.CreateDirectory(Path.Combine(empty, "bin"));
+                Environment.CurrentDirectory = empty;
+                try
+                {
+                    Assert.EndsWith(Strings.Main_OpenProcessBtnClick_File_not_found__ + "IxvoroCD", Answer("OK", () => Click(main, "defragCaptionLabel")));
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = TestRuntime.Run;
+                }
+                Assert.Empty(Calls());
+            }
+        }
+
+        [Fact]
+        public void ToolLinesDoWhatTheirKindSays()
+        {
+            using (Main main = Open())
+            {
+                string errors = Path.Combine(TestRuntime.Run, "bin", "SSU-ErrorLogs.txt");
+                File.Delete(errors);
+                File.WriteAllText(Path.Combine(TestRuntime.DataFolder, "EnableMC.ini"), "");
+                Directory.CreateDirectory(TestRuntime.UtilityFolder);
+                File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Update-Data.ini"), "MenuItem|Guide|http://127.0.0.1/guide");
+                SULogic.StateFlags[2] = 0;
+                Handle(main, "SSU-SPrice|$29", "SSU-Log|SystemUtilities|Backup|Done", "SSU|ReloadMC", "SSU-Update|Reload", "SSU-Add|PCCleaner",
+                    "scheduleadd|PC Cleaner|yes|Clean|Everyday|02:05:pm|weekly", "SSU-HeaderMessage|Offer|Half price|http://127.0.0.1/offer");
+                Assert.Equal("$29", LicenseInfo.Price);
+                Assert.StartsWith("SystemUtilities|Backup|Done|", File.ReadAllText(LogFile));
+                Assert.Equal(1, SULogic.StateFlags[2]);
+                Assert.Equal("Guide", SULogic.PendingItems.Single().Description);
+                Assert.Contains("SSU E:ASC1", File.ReadAllText(errors));
+                Assert.Contains(SULogic.ScheduledTasks, t => t.Report == SULogic.App.PCCleaner && t.Method == "Clean" && t.TimeToDo == "02:05:pm");
+                Assert.Equal("Offer|Half price", L(main, "cleanupLabel").Text + "|" + L(main, "cleanupValueLabel").Text);
+                Assert.Contains("http://127.0.0.1/offer", Answer("OK", () => Click(main, "cleanupValueLabel")));
+            }
+        }
+
+        [Fact]
+        public void ToolLinesThatRunOrAskStartWhatTheySay()
+        {
+            using (Main main = Open())
+            {
+                TestRuntime.SetToolOutput("TuneUP", "SSU-Status|TuneUP|Tuned|2/2");
+                Assert.Contains("9.1.0", Answer("Yes", () => Handle(main, "SSU-Update|Available|9.1.0|Faster scans")));
+                Handle(main, "SSU|ShowRegistration");
+                Application.OpenForms.OfType<RegisterForm>().Single().Dispose();
+                Handle(main, "schedulerunnow|PCCleaner|Clean|Now", "schedulerunnow|1-Click Maintenance|Analyze|Dont Optimize");
+                Assert.True(TestRuntime.WaitFor(() => L(main, "osLabel").Text.EndsWith("100.0%") && Calls().Length == 6));
+                Assert.Contains("sHelper -update -now", Calls());
+                Assert.Contains("PCCleaner -cleannow -autoclose -hide -normal", Calls());
+                Assert.Contains("TuneUP -scannow -autoclose -hide", Calls());
+                Assert.Contains("PCCleaner|Clean|Scheduled Task: Now|", File.ReadAllText(LogFile));
+                Assert.Contains("1-Click Maintenance|Analyze|Schedule: Dont Optimize|", File.ReadAllText(LogFile));
+                // Mono shows the scheduled task's balloon as a form of the worker thread, which never closes it.
+                Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "BalloonWindow").ToList().ForEach(f => f.Dispose());
+            }
+        }
+
+        [Fact]
+        public void HistoryLogsListNewestFirstAndClearOnlyOnYes()
+        {
+            using (Main main = Open())
+            {
+                File.WriteAllLines(LogFile, new[] { "PCCleaner|Clean|Scheduled Task: Now|01/02d", "Unknown|Task|Done|01/03d",
+                    "1-Click Maintenance|Analyze|Schedule: Weekly|01/04d", "SystemUtilities|Optimize|Done|01/05d" });
+                Click(main, "systemCaptionLabel");
+                Assert.True(Reflect.Get<Panel>(main, "contentPanel").Visible);
+                Assert.Equal(new[] { "SystemUtilities|Optimize|Done|01/05d", "1-Click Maintenance|Analyze|Schedule: Weekly|01/04d",
+                    "PCCleaner|Clean|Scheduled Task: Now|01/02d" }, Rows(main, "logGrid"));
+                Assert.All(Reflect.Get<DataGridView>(main, "logGrid").Rows.Cast<DataGridViewRow>(), r => Assert.NotNull(r.Cells[0].Value));
+                Assert.EndsWith(Strings.LogsPanelHelpMessage, Answer("OK", () => Click(main, "memoryValueLabel")));
+
+                Assert.Contains(Strings.ClearLogHistoryWarning, Answer("No", () => Click(main, "helpButton")));
+                Assert.Equal(3, Rows(main, "logGrid").Length);
+                Answer("Yes", () => Click(main, "helpButton"));
+                Assert.Empty(Rows(main, "logGrid"));
+                Assert.False(File.Exists(LogFile));
+            }
+        }
+    }
+}
