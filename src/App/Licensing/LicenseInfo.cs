@@ -136,8 +136,9 @@ namespace App.Licensing
             }
             else
             {
+                // A trial start that can't be read can't show days left, and counts as over too.
                 RemainingTime = 999;
-                TrialOver = false;
+                TrialOver = true;
             }
             Registration = TrialOver ? Shared.Registration.TrialExpired : Shared.Registration.Trial;
         }
