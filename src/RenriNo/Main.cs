@@ -213,14 +213,13 @@ namespace RenriNo
         {
             // show once invisibly so the window handle exists, then hide
             Opacity = 0d;
-            // Turned off before Show so the brief invisible show adds no taskbar button.
-            ShowInTaskbar = false;
+            // ShowInTaskbar is left alone: changing it recreates the window handle, which Mono
+            // then shows again and loads a second time.
             Show();
             Hide();
             // Opacity is a 0–1 fraction and WinForms clamps larger values, so 100 restores full
             // opacity.
             Opacity = 100d;
-            ShowInTaskbar = true;
         }
 
         protected override void WndProc(ref Message m)
@@ -307,12 +306,6 @@ namespace RenriNo
             // Started only after ItemLabel8 has the version appended, because the completion
             // handler builds the pending-update text from ItemLabel8.Text.
             RunOsInfoWorker();
-
-            LoadSettingsFile();
-            // -optimize runs Analyze and Optimize once the form has loaded; FinishOptimization
-            // then exits.
-            if (exitOnComplete)
-                StartScanAsync(true);
         }
 
         /// <summary>
@@ -340,6 +333,11 @@ namespace RenriNo
             {
                 // 1-Click Maintenance waits for the schedules and the licence state.
                 oneClickButton.Enabled = true;
+                // So do the config's switch and Turbo lines, which consult the licence; -optimize
+                // then runs Analyze and Optimize, and FinishOptimization exits.
+                LoadSettingsFile();
+                if (exitOnComplete)
+                    StartScanAsync(true);
                 if (SULogic.AppSettings.EnableUpgradeButton)
                 {
                     // An installed upgrade package suppresses the upgrade button entirely.

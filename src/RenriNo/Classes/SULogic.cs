@@ -205,7 +205,7 @@ namespace RenriNo.Classes
 
 		internal static void LoadSettings()
 		{
-			SULogic.AppSettings = Settings.GetLoadedSettings(SULogic.DataFolder + "SSU-Settings.json");
+			SULogic.AppSettings = Settings.GetLoadedSettings(SULogic.SettingsFilePath);
 			// ExitOnClose is recomputed on every load as the inverse of HideToTray, overriding any
 			// stored value.
 			SULogic.AppSettings.ExitOnClose = !SULogic.AppSettings.HideToTray;

@@ -10,7 +10,8 @@ namespace IxvoroHelper.Models.SU
     {
         #region Window
         public bool StartSystemUtilitiesHidden { get; set; }
-        public bool HideToTray { get; set; }
+        /// <summary>Closing the window hides it to the tray (the one-time balloon tells a new user so).</summary>
+        public bool HideToTray { get; set; } = true;
         public bool HideToTrayWarningShown { get; set; }
         /// <summary>Not stored: recomputed from HideToTray at every load.</summary>
         [JsonIgnore]
