@@ -24,7 +24,7 @@ namespace RenriNo.Tests
         {
             Directory.CreateDirectory(TestRuntime.DataFolder);
             File.WriteAllText(Path.Combine(TestRuntime.DataFolder, "SRCheck800.ini"), "");
-            Settings.SaveSettingsToFile(Path.Combine(TestRuntime.DataFolder, "SSU-Settings.json"), new Settings { ThemeSettings = theme });
+            Settings.SaveSettingsToFile(Path.Combine(TestRuntime.DataFolder, "ssu-settings.json"), new Settings { ThemeSettings = theme });
             SULogic.StateFlags[5] = 154;
             SULogic.StateFlags[6] = 151;
             return new Main();

@@ -192,11 +192,7 @@ namespace RenriNo.Tests
                 Main main = null;
                 try
                 {
-                    // Mono posts every WindowsFormsSynchronizationContext callback to the one control
-                    // that the process's first control made: make it on this thread, the program's only one.
-                    var poster = new Control();
-                    poster.CreateControl();
-                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, poster);
+                    TestRuntime.TakeCallbacks();
                     early?.Invoke();
                     main = new Main();
                     Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "oneClickButton").Enabled));

@@ -33,6 +33,24 @@ namespace RenriNo.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", ConfigHome);
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Run, "path") + ":" + Path.Combine(Run, "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.CurrentDirectory = Run;
+            // Under Mono the thread that makes the first control owns the hidden window where
+            // Application.Exit and ExitThread post their quit, and the control every
+            // WindowsFormsSynchronizationContext callback goes to. Made on a thread that then ends,
+            // neither reaches a later test's thread (TakeCallbacks brings the callbacks back).
+            var first = new Thread(() => new WindowsFormsSynchronizationContext().Dispose());
+            first.Start();
+            first.Join();
+        }
+
+        /// <summary>
+        /// Makes the BackgroundWorker completions and other synchronization-context callbacks run
+        /// on this thread, as they would on the program's only thread.
+        /// </summary>
+        internal static void TakeCallbacks()
+        {
+            var poster = new Control();
+            poster.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, poster);
         }
 
         /// <summary>The program's data folder, %AppData%\Ixvoro\Common\.</summary>
