@@ -309,7 +309,7 @@ namespace RenriNo
         /// <param name="e">The <see cref="EventArgs"/></param>
         private void OnScheduleTick(object sender, EventArgs e)
         {
-            SULogic.ScheduledTasks.ForEach(this.ProcessScheduledTask);
+            SULogic.ScheduledTasks.ToList().ForEach(this.ProcessScheduledTask);
 
             // Despite the name, this holds the current minute, 0 to 59. The checks below fire on
             // every tick that falls in a matching minute.

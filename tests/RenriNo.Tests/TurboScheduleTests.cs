@@ -1,0 +1,262 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using App.Licensing;
+using App.Services;
+using RenriNo.Classes;
+using Xunit;
+
+namespace RenriNo.Tests
+{
+    /// <summary>Turbo Mode, scheduled tasks, back-office options and memory trimming.</summary>
+    public class TurboScheduleTests
+    {
+        // Set up here: Mono sets SULogic's folders when it compiles a method that names SULogic.
+        public TurboScheduleTests()
+        {
+            TestRuntime.Reset();
+            Directory.CreateDirectory(TestRuntime.DataFolder);
+            File.WriteAllText(Data("SRCheck800.ini"), "");
+            Process.Start("rm", "-f bin/Turbo-Config.ini 'bin\\Turbo-Config.ini'").WaitForExit();
+        }
+
+        private static string Data(string file) => Path.Combine(TestRuntime.DataFolder, file);
+
+        /// <summary>The main window once its start-up work is done, its clock stopped (tests tick).</summary>
+        private static Main Start()
+        {
+            SULogic.ScheduledTasks.Clear();
+            BackOfficeService.Reload();
+            // Mono posts BackgroundWorker completions to one control made on the first thread that
+            // showed a form (maybe another test's, now ended): make it this thread's.
+            var marshal = new Control();
+            marshal.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, marshal);
+            var main = new Main();
+            Reflect.Get<System.Windows.Forms.Timer>(main, "refreshTimer").Stop();
+            Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "oneClickButton").Enabled));
+            return main;
+        }
+
+        private static void Tick(Main main) => Reflect.Call(main, "OnScheduleTick", null, EventArgs.Empty);
+
+        private static int Calls(string line) => TestRuntime.ToolCalls.Split('\n').Count(l => l.StartsWith(line));
+
+        /// <summary>The time as schedules write it, not in a minute's last seconds.</summary>
+        private static string Now()
+        {
+            while (DateTime.Now.Second > 57)
+            {
+                Thread.Sleep(500);
+            }
+            return DateTime.Now.ToString("hh:mm:tt", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>bin/Turbo-Config.ini, linked as the start command links it.</summary>
+        private static void WriteTurboConfig(params string[] services)
+        {
+            File.WriteAllLines(Path.Combine(TestRuntime.Run, "bin", "Turbo-Config.ini"), services);
+            Process.Start("ln", "-s bin/Turbo-Config.ini 'bin\\Turbo-Config.ini'").WaitForExit();
+        }
+
+        [Fact]
+        public void TurboPanelTurnsOnAndTrayItemTurnsOffTheListedServices()
+        {
+            WriteTurboConfig("SvcA", "SvcB");
+            using (Main main = Start())
+            {
+                var label = Reflect.Get<Label>(main, "taskLabel");
+                var tray = Reflect.Get<ToolStripMenuItem>(main, "languageMenuItem");
+                Reflect.Get<Button>(main, "secondNavButton").PerformClick();
+                Reflect.Get<Button>(main, "UninstallButton").PerformClick();
+                Reflect.Get<Button>(main, "UninstallButton").PerformClick();
+                Assert.True(TestRuntime.WaitFor(() => label.Text == "ON"));
+                Assert.Equal("sc stop SvcA\nsc stop SvcB\n", TestRuntime.WindowsCalls);
+                Assert.Equal("Turbo Mode: Turn OFF", tray.Text);
+
+                tray.PerformClick();
+                Assert.True(TestRuntime.WaitFor(() => label.Text == "OFF"));
+                Assert.EndsWith("sc stop SvcB\nsc start SvcA\nsc start SvcB\n", TestRuntime.WindowsCalls);
+                Assert.Equal("Turbo Mode: Turn ON", tray.Text);
+            }
+        }
+
+        [Fact]
+        public void TurboWithoutItsListShowsTheBox()
+        {
+            using (Main main = Start())
+            using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                string box = null;
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => { box = f.Text; f.Close(); });
+                closer.Start();
+                Reflect.Call(main, "OnTurboToggleClick", null, EventArgs.Empty);
+                Assert.Equal("Configuration File Not Found", box);
+            }
+        }
+
+        [Fact]
+        public void TurboStaysOffOnceTheTrialIsOver()
+        {
+            WriteTurboConfig("SvcA");
+            using (Main main = Start())
+            {
+                File.WriteAllText(Data("SSU-Trial.ini"), DateTime.Now.AddDays(-40).ToString("MM-dd-yyyy", CultureInfo.InvariantCulture));
+                LicenseInfo.GetVariables_Registration_TrialElapsedTime_TrialRemainingTime_RegisteredDate__AndParse_LicenseKey(LicenseInfo.Registration);
+                Reflect.Call(main, "OnTurboToggleClick", null, EventArgs.Empty);
+                // It may open the registration form (unless a tray balloon counts as a second form).
+                Application.OpenForms.OfType<RegisterForm>().ToList().ForEach(f => f.Dispose());
+                Assert.Equal("OFF", Reflect.Get<Label>(main, "taskLabel").Text);
+                Assert.Equal(string.Empty, TestRuntime.WindowsCalls);
+            }
+        }
+
+        [Fact]
+        public void TurboRefreshStopsAgainOnlyTheListedServicesThatRun()
+        {
+            WriteTurboConfig("SvcA", "SvcB");
+            Directory.CreateDirectory(Path.Combine(TestRuntime.Run, "sc-state"));
+            File.WriteAllText(Path.Combine(TestRuntime.Run, "sc-state", "svcb"), "STOPPED");
+            Turbo.Refresh();
+            Assert.Equal("sc query SvcA\nsc stop SvcA\nsc query SvcB\n", TestRuntime.WindowsCalls);
+        }
+
+        [Fact]
+        public void ScheduleFileIsReadAtStartAndAgainWhenScheduleManagerExitsWhichAddsTasks()
+        {
+            File.WriteAllText(Data("SSU-Schedule.ini"), "Defragmentor|yes|Old|Every Monday|01:00:AM|1\n");
+            using (Main main = Start())
+            {
+                Assert.Equal("Old", SULogic.ScheduledTasks.Single().Method);
+                TestRuntime.SetToolOutput("ScheduleManager", "scheduleadd|TuneUP|yes|Added|Everyday|01:00:AM|in:3");
+                File.WriteAllText(Data("SSU-Schedule.ini"), "Defragmentor|yes|Saved|Every Monday|01:00:AM|1\n");
+                Reflect.Call(main, "OnNoJoinClick", null, EventArgs.Empty);
+                Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Method).OrderBy(m => m).SequenceEqual(new[] { "Added", "Saved" })));
+            }
+        }
+
+        [Theory]
+        [InlineData("Everyday", 0, 0, true)]
+        [InlineData("Every", 0, 0, true)]
+        [InlineData("Every", 1, 0, false)]
+        [InlineData("Everyday", 0, 2, false)]
+        public void WeeklyAndEverydayTasksFireOnTheirDayAndMinute(string day, int daysLater, int minutesLater, bool fires)
+        {
+            using (Main main = Start())
+            {
+                Now();
+                DateTime at = DateTime.Now.AddDays(daysLater).AddMinutes(minutesLater);
+                string days = day == "Every" ? "Every " + at.DayOfWeek : day;
+                SULogic.ParseScheduleLine("PC Cleaner|yes|Task|" + days + "|" + at.ToString("hh:mm:tt", CultureInfo.InvariantCulture) + "|1");
+                Tick(main);
+                string log = Data("SU-Logs.ini");
+                Assert.Equal(fires, TestRuntime.WaitFor(() => Calls("PCCleaner\t-cleannow -autoclose -hide") == 1 && File.Exists(log) && File.ReadAllText(log).StartsWith("PCCleaner|Task|Scheduled Task: 1|"), fires ? 10000 : 1000));
+            }
+        }
+
+        [Theory]
+        [InlineData("every:2", 2, true)]
+        [InlineData("in:2", 1, false)]
+        public void CountdownTasksRunAfterTheirTicks(string when, int runs, bool stays)
+        {
+            using (Main main = Start())
+            {
+                SULogic.ParseScheduleLine("Startup Manager|yes|Task|Everyday|01:00:AM|" + when);
+                Tick(main);
+                Assert.Equal(0, Calls("StartupManager"));
+                Tick(main);
+                // One run at a time: Mono's tray balloons, shown from the runs' threads, can deadlock.
+                Assert.True(TestRuntime.WaitFor(() => Calls("StartupManager\t-optimizenow") == 1 && SULogic.StateFlags[0] == 0));
+                Tick(main);
+                Tick(main);
+                Assert.True(TestRuntime.WaitFor(() => Calls("StartupManager\t-optimizenow") == runs && SULogic.StateFlags[0] == 0));
+                Assert.Equal(stays, SULogic.ScheduledTasks.Count == 1);
+            }
+        }
+
+        [Theory]
+        [InlineData("1-Click Maintenance", "Dont Optimize", "PCCleaner\t-scannow")]
+        [InlineData("1-Click Maintenance", "Optimize", "PCCleaner\t-cleannow")]
+        [InlineData("Custom Application", "Use=\"{0}/bin/IxvoroCD.exe*-custom\"", "IxvoroCD\t-custom")]
+        public void ADueTaskRunsOneClickMaintenanceOrACustomApplication(string task, string schedule, string call)
+        {
+            using (Main main = Start())
+            {
+                Reflect.Call(main, "HandleStatusMessage", "scheduleadd|" + task + "|yes|Task|Everyday|" + Now() + "|" + string.Format(schedule, TestRuntime.Run));
+                Tick(main);
+                Assert.True(TestRuntime.WaitFor(() => Calls(call) == 1 && SULogic.StateFlags[0] == 0 && Reflect.Get<Label>(main, "osLabel").Text != "Please wait..."));
+            }
+        }
+
+        [Fact]
+        public void TheOneClickButtonCancelsAScheduledRestartDuringItsCountdown()
+        {
+            Assert.StartsWith(Path.Combine(TestRuntime.Run, "path") + ":", Environment.GetEnvironmentVariable("PATH"));
+            Assert.True(File.Exists(Path.Combine(TestRuntime.Run, "path", "shutdown")));
+            using (Main main = Start())
+            {
+                var button = Reflect.Get<Button>(main, "oneClickButton");
+                SULogic.ParseScheduleLine("AutomaticShutdown|yes|Restart|Everyday|" + Now() + "|Normal Mode");
+                Tick(main);
+                Assert.Equal("Cancel Shutdown", button.Text);
+                TestRuntime.WaitFor(() => false, 1500);
+                button.PerformClick();
+                Assert.Equal("1-Click Maintenance", button.Text);
+                Assert.True(TestRuntime.WaitFor(() => SULogic.StateFlags[0] == 0, 3000));
+                Assert.DoesNotContain("shutdown", TestRuntime.WindowsCalls);
+            }
+        }
+
+        [Fact]
+        public void BackOfficeOptionsRunEveryTickIntervalTicksOnceReloaded()
+        {
+            using (Main main = Start())
+            {
+                File.WriteAllText(Data("SSU-BackOffice.ini"), "TickInterval=2\nTuneUP\n");
+                Reflect.Call(main, "HandleStatusMessage", "SSU|ReloadBO");
+                Tick(main);
+                Tick(main);
+                Assert.True(TestRuntime.WaitFor(() => Calls("TuneUP\t-optimizenow -autoclose -hide") == 1));
+                Tick(main);
+                Assert.False(TestRuntime.WaitFor(() => Calls("TuneUP") > 1, 500));
+                Tick(main);
+                Assert.True(TestRuntime.WaitFor(() => Calls("TuneUP") == 2));
+            }
+        }
+
+        [Fact]
+        public void TheStartRemovesOnlyTheProgramsErrorReports()
+        {
+            string[] before = Directory.GetFiles(Path.GetTempPath(), "*.tmp");
+            string mark = Guid.NewGuid().ToString();
+            Reflect.CallStatic(typeof(SULogic), "PrepareError", new Exception(mark));
+            string report = Directory.GetFiles(Path.GetTempPath(), "*.tmp").Except(before).Single(f => File.ReadAllText(f).Contains(mark));
+            string other = Path.GetTempFileName();
+            using (Start())
+            {
+                Assert.False(File.Exists(report));
+                Assert.True(File.Exists(other));
+            }
+            File.Delete(other);
+        }
+
+        [Fact]
+        public void ReloadMCSwitchesMemoryTrimmingWithEnableMC()
+        {
+            using (Main main = Start())
+            {
+                File.WriteAllText(Data("EnableMC.ini"), "");
+                Reflect.Call(main, "HandleStatusMessage", "SSU|ReloadMC");
+                Assert.Equal(1, SULogic.StateFlags[2]);
+                File.Delete(Data("EnableMC.ini"));
+                Reflect.Call(main, "HandleStatusMessage", "SSU|ReloadMC");
+                Assert.Equal(0, SULogic.StateFlags[2]);
+            }
+        }
+    }
+}
