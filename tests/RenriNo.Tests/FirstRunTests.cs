@@ -23,7 +23,7 @@ namespace RenriNo.Tests
         }
 
         [Fact]
-        public void TheWizardOpensAtTheFirstStartOnlyAndFromTheHelpMenu()
+        public void TheWizardOpensAtTheFirstStartOnlyAndFromTheHelpMenu() => TestRuntime.Ui(() =>
         {
             TestRuntime.Reset();
             Run();
@@ -35,10 +35,10 @@ namespace RenriNo.Tests
             Assert.False(TestRuntime.WaitFor(() => Open<FirstRun>() != null, 2000));
             Reflect.Call(main, "ShowFirstRun", null, EventArgs.Empty);
             Assert.NotNull(Open<FirstRun>());
-        }
+        });
 
         [Fact]
-        public void NextBackAndSkipStepThroughThePanelsAndFinishAsksAboutTheNewsletter()
+        public void NextBackAndSkipStepThroughThePanelsAndFinishAsksAboutTheNewsletter() => TestRuntime.Ui(() =>
         {
             var wizard = ShowWizard();
             var next = Reflect.Get<Button>(wizard, "NextBtn");
@@ -66,13 +66,13 @@ namespace RenriNo.Tests
                 Click(next);
             }
             Assert.True(wizard.IsDisposed);
-        }
+        });
 
         [Theory]
         [InlineData("abc", false)]
         [InlineData("jo.doe", false)]
         [InlineData("jo.doe@mail.example", true)]
-        public void SignUpChecksTheAddressThenThanksAndFinishNoLongerAsks(string address, bool valid)
+        public void SignUpChecksTheAddressThenThanksAndFinishNoLongerAsks(string address, bool valid) => TestRuntime.Ui(() =>
         {
             var wizard = ShowWizard();
             var email = Reflect.Get<TextBox>(wizard, "SubscribeEmlTb");
@@ -93,10 +93,10 @@ namespace RenriNo.Tests
                 Assert.Equal(valid ? 0 : 1, boxes.Texts.Count);
             }
             Assert.True(wizard.IsDisposed);
-        }
+        });
 
         [Fact]
-        public void CreateRestorePointStartsSHelperOrSaysItIsMissing()
+        public void CreateRestorePointStartsSHelperOrSaysItIsMissing() => TestRuntime.Ui(() =>
         {
             TestRuntime.Reset();
             var wizard = ShowWizard();
@@ -117,10 +117,10 @@ namespace RenriNo.Tests
             {
                 File.Move(helper + ".away", helper);
             }
-        }
+        });
 
         [Fact]
-        public void TheClosePictureRecoloursOnHoverAndCloses()
+        public void TheClosePictureRecoloursOnHoverAndCloses() => TestRuntime.Ui(() =>
         {
             var wizard = ShowWizard();
             var close = Reflect.Get<PictureBox>(wizard, "ClosePB");
@@ -133,10 +133,10 @@ namespace RenriNo.Tests
             Assert.Equal(Color.FromArgb(98, 98, 98).ToArgb(), ((Bitmap)close.Image).GetPixel(0, 0).ToArgb());
             Click(close);
             Assert.True(wizard.IsDisposed);
-        }
+        });
 
         [Fact]
-        public void QuickHelpAsksAboutTheVideoAndNoShowsHowToUse()
+        public void QuickHelpAsksAboutTheVideoAndNoShowsHowToUse() => TestRuntime.Ui(() =>
         {
             var main = Start();
             using (var boxes = new Boxes("No"))
@@ -144,18 +144,18 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "RunAutomaticTasks", null, EventArgs.Empty);
                 Assert.Equal(new[] { Strings.WatchVideoQuestion, Strings.HowToUse }, boxes.Texts);
             }
-        }
+        });
 
         [Theory]
         [InlineData("OpenHelp", "hh.exe ./bin/Ixvoro-Help.chm::/Pages/System_Utilities.htm")]
         [InlineData("OpenLicense", "sHelper\t-license\t")]
         [InlineData("SendFeedback", "sHelper\t-feedback\t")]
         [InlineData("ShowAbout", "sHelper\t-info+RenriNo%8.0%Complete care package for your computer.")]
-        public void HelpMenuItemsStartWhatTheyName(string handler, string call)
+        public void HelpMenuItemsStartWhatTheyName(string handler, string call) => TestRuntime.Ui(() =>
         {
             var main = Start();
             Reflect.Call(main, handler, null, EventArgs.Empty);
             Assert.True(TestRuntime.WaitFor(() => (TestRuntime.WindowsCalls + TestRuntime.ToolCalls).Contains(call)));
-        }
+        });
     }
 }

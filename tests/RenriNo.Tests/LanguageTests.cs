@@ -15,7 +15,7 @@ namespace RenriNo.Tests
     public class LanguageTests
     {
         [Fact]
-        public void MenuLanguageListsTheShippedOnesAndChoosingOneAppliesIt()
+        public void MenuLanguageListsTheShippedOnesAndChoosingOneAppliesIt() => TestRuntime.Ui(() =>
         {
             Main main = Open(null);
             try
@@ -44,12 +44,12 @@ namespace RenriNo.Tests
             {
                 Close(main);
             }
-        }
+        });
 
         [Theory]
         [InlineData(null, "Clean Computer", null)]
         [InlineData("de", "Computer reinigen", "de")]
-        public void TheNextStartAppliesTheSavedLanguageAndEnglishNeedsNoReload(string saved, string text, string culture)
+        public void TheNextStartAppliesTheSavedLanguageAndEnglishNeedsNoReload(string saved, string text, string culture) => TestRuntime.Ui(() =>
         {
             Main main = Open(saved);
             try
@@ -61,10 +61,10 @@ namespace RenriNo.Tests
             {
                 Close(main);
             }
-        }
+        });
 
         [Fact]
-        public void TheRegistrationDialogOpensInTheSavedLanguage()
+        public void TheRegistrationDialogOpensInTheSavedLanguage() => TestRuntime.Ui(() =>
         {
             Main main = Open("de");
             try
@@ -80,10 +80,10 @@ namespace RenriNo.Tests
             {
                 Close(main);
             }
-        }
+        });
 
         [Fact]
-        public void ASavedLanguageWithoutFileIsReportedAndTheWindowStaysUsable()
+        public void ASavedLanguageWithoutFileIsReportedAndTheWindowStaysUsable() => TestRuntime.Ui(() =>
         {
             var reported = new List<object>();
             using (var timer = new Timer { Interval = 200 })
@@ -110,12 +110,12 @@ namespace RenriNo.Tests
                     Close(main);
                 }
             }
-        }
+        });
 
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void ALabelFitsALongerTextBesideItsImageAndGetsItsDesignedWidthBack(bool autoSize)
+        public void ALabelFitsALongerTextBesideItsImageAndGetsItsDesignedWidthBack(bool autoSize) => TestRuntime.Ui(() =>
         {
             using (var form = new Form())
             {
@@ -129,7 +129,7 @@ namespace RenriNo.Tests
                 LangHelper.ResizeLabel(form, label, "Short");
                 Assert.Equal(60, width());
             }
-        }
+        });
 
         /// <summary>Starts the main window with that culture saved (none: null), without the first-run wizard.</summary>
         private static Main Open(string saved)

@@ -21,7 +21,7 @@ namespace RenriNo.Tests
         private static void SetTrialStart(int daysAgo) => File.WriteAllText(TrialFile, DateTime.Now.AddDays(-daysAgo).ToString("MM-dd-yyyy", CultureInfo.InvariantCulture));
 
         [Fact]
-        public void TheTrialAllowsThePremiumSwitchesAndTurboUntilItEndsThenTheDialogOpens()
+        public void TheTrialAllowsThePremiumSwitchesAndTurboUntilItEndsThenTheDialogOpens() => TestRuntime.Ui(() =>
         {
             var main = Start();
             Assert.True(File.Exists(TrialFile));
@@ -45,10 +45,10 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "OnTurboOnClick", null, EventArgs.Empty);
                 Assert.Empty(boxes.Texts);
             }
-        }
+        });
 
         [Fact]
-        public void TheDialogFromUpgradeAndTheHelpMenuShowsTheTrialAndPriceAndCloses()
+        public void TheDialogFromUpgradeAndTheHelpMenuShowsTheTrialAndPriceAndCloses() => TestRuntime.Ui(() =>
         {
             var main = Start();
             LicenseInfo.Price = "$23";
@@ -67,10 +67,10 @@ namespace RenriNo.Tests
             form = Open<RegisterForm>();
             Click(Reflect.Get<PictureBox>(form, "FreeBtnPB"));
             Assert.True(form.IsDisposed);
-        }
+        });
 
         [Fact]
-        public void RegisterAsksTheServerOffTheUiThreadAndARefusedKeyGivesTheInputBack()
+        public void RegisterAsksTheServerOffTheUiThreadAndARefusedKeyGivesTheInputBack() => TestRuntime.Ui(() =>
         {
             TestRuntime.Reset();
             LicenseInfo.ScanApplications(LicenseInfo.ScanMode.Default);
@@ -89,10 +89,10 @@ namespace RenriNo.Tests
             Assert.Equal((Strings.RegisterHeaderString, Shared.Registration.Trial, false), (message.Text, LicenseInfo.Registration, form.IsDisposed));
             // The server answered, and refused: nothing is stored, nothing is left to ask again.
             Assert.False(File.Exists(KeyFile) || LicenseInfo.RecheckPending || LicenseInfo.IsVerified);
-        }
+        });
 
         [Fact]
-        public void TheToolsGetTheLicenceArgumentAndOneCanAskForTheDialog()
+        public void TheToolsGetTheLicenceArgumentAndOneCanAskForTheDialog() => TestRuntime.Ui(() =>
         {
             var main = Start();
             TestRuntime.SetToolOutput("SpywareDefender", "SSU|ShowRegistration");
@@ -101,7 +101,7 @@ namespace RenriNo.Tests
             Click(Find(main, "tlsPrivacyGuard"));
             Assert.True(TestRuntime.WaitFor(() => TestRuntime.ToolCalls.Contains("PrivacyGuardian\t-license=Trial\t")));
             Assert.Contains("SpywareDefender\t-license=Trial\t", TestRuntime.ToolCalls);
-        }
+        });
 
         [Theory]
         [InlineData("0", false, 30)]
@@ -109,7 +109,7 @@ namespace RenriNo.Tests
         [InlineData("30", true, 0)]
         [InlineData("-1", true, 0)]
         [InlineData("not a date", true, 999)]
-        public void TheTrialLastsThirtyDaysFromItsRecordedStart(string start, bool over, int daysLeft)
+        public void TheTrialLastsThirtyDaysFromItsRecordedStart(string start, bool over, int daysLeft) => TestRuntime.Ui(() =>
         {
             TestRuntime.Reset();
             Directory.CreateDirectory(TestRuntime.DataFolder);
@@ -124,12 +124,12 @@ namespace RenriNo.Tests
             LicenseInfo.ScanApplications(LicenseInfo.ScanMode.Default);
             Assert.Equal((over ? Shared.Registration.TrialExpired : Shared.Registration.Trial, daysLeft, over), (LicenseInfo.Registration, LicenseInfo.RemainingTime, LicenseInfo.TrialOver));
             Assert.Equal(!over, SULogic.IsRegistrationRequired());
-        }
+        });
 
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void AStoredKeyIsAskedAgainAtTheScanAndNeverReadAsPremium(bool serverUp)
+        public void AStoredKeyIsAskedAgainAtTheScanAndNeverReadAsPremium(bool serverUp) => TestRuntime.Ui(() =>
         {
             TestRuntime.Reset();
             Directory.CreateDirectory(TestRuntime.DataFolder);
@@ -150,7 +150,7 @@ namespace RenriNo.Tests
             Assert.Equal((Shared.Registration.Trial, false), (LicenseInfo.Registration, LicenseInfo.IsVerified));
             // A refused key is forgotten; one the server could not be asked about is kept to ask again.
             Assert.Equal((!serverUp, !serverUp), (File.Exists(KeyFile), LicenseInfo.RecheckPending));
-        }
+        });
 
         /// <summary>Points the LicenseServerUrl setting elsewhere in the configuration Mono has loaded.</summary>
         private static void SetServer(string url)

@@ -49,7 +49,7 @@ namespace RenriNo.Tests
         private static void Click(Control control) => Reflect.Call(control, "OnClick", EventArgs.Empty);
 
         [Fact]
-        public void SideButtonsShowTheirPanelsAndMoveThePointer()
+        public void SideButtonsShowTheirPanelsAndMoveThePointer() => TestRuntime.Ui(() =>
         {
             using (var main = Open())
             {
@@ -69,10 +69,10 @@ namespace RenriNo.Tests
                 Assert.Equal(Color.SeaGreen.ToArgb(), F<Button>(main, "toggleButton").BackColor.ToArgb());
                 Assert.True(F<Panel>(main, "healthPanel").Visible);
             }
-        }
+        });
 
         [Fact]
-        public void ASwitchOrItsLabelTurnsItOnOrOffOnceAndRecordsIt()
+        public void ASwitchOrItsLabelTurnsItOnOrOffOnceAndRecordsIt() => TestRuntime.Ui(() =>
         {
             using (var main = Open())
             {
@@ -87,12 +87,12 @@ namespace RenriNo.Tests
                     Assert.Equal((!was).ToString(), SULogic.ConfigEntries.Single(c => c[0] == "PCCleanerSB")[1]);
                 }
             }
-        }
+        });
 
         [Theory]
         [InlineData(0, true)]
         [InlineData(60, false)]
-        public void SpywareAndMemorySwitchesTurnOnOnlyWhileRegistrationIsRequired(int trialDaysAgo, bool on)
+        public void SpywareAndMemorySwitchesTurnOnOnlyWhileRegistrationIsRequired(int trialDaysAgo, bool on) => TestRuntime.Ui(() =>
         {
             // The trial start is written first, so that the start's own licence check reads it too.
             Directory.CreateDirectory(TestRuntime.DataFolder);
@@ -110,10 +110,10 @@ namespace RenriNo.Tests
                 // Past the trial, the registration window is offered instead.
                 Assert.Equal(!on, offered.Any());
             }
-        }
+        });
 
         [Fact]
-        public void WithNoSavedThemeTheWindowHasTheDesignersColours()
+        public void WithNoSavedThemeTheWindowHasTheDesignersColours() => TestRuntime.Ui(() =>
         {
             using (var main = Open())
             {
@@ -130,10 +130,10 @@ namespace RenriNo.Tests
                     Assert.True(colour.ToArgb() == (back ? control.BackColor : control.ForeColor).ToArgb(), field);
                 }
             }
-        }
+        });
 
         [Fact]
-        public void ASavedThemeAppliesEveryColourAndABadOneShowsOneBox()
+        public void ASavedThemeAppliesEveryColourAndABadOneShowsOneBox() => TestRuntime.Ui(() =>
         {
             var theme = new ThemeSettings();
             foreach (ThemeColorType t in Enum.GetValues(typeof(ThemeColorType)))
@@ -150,12 +150,12 @@ namespace RenriNo.Tests
                 SULogic.AppSettings.ThemeSettings.ThemeColors[nameof(ThemeColorType.SessionBackground)] = "no colour";
                 Assert.Equal(1, Boxes(() => Reflect.Call(main, "ApplyTheme")));
             }
-        }
+        });
 
         [Theory]
         [InlineData("pcCleanerLabel")]
         [InlineData("bannerLabel")]
-        public void HoverRecoloursTextAndIconAndLeaveRestoresThem(string field)
+        public void HoverRecoloursTextAndIconAndLeaveRestoresThem(string field) => TestRuntime.Ui(() =>
         {
             using (var main = Open())
             {
@@ -170,10 +170,10 @@ namespace RenriNo.Tests
                 Assert.Equal(before.ToArgb(), label.ForeColor.ToArgb());
                 Assert.Equal(before.ToArgb(), ((Bitmap)label.Image).GetPixel(4, 4).ToArgb());
             }
-        }
+        });
 
         [Fact]
-        public void LongerTextWidensTheFormByWhatItNeedsAndEnglishGivesItsDesignedWidth()
+        public void LongerTextWidensTheFormByWhatItNeedsAndEnglishGivesItsDesignedWidth() => TestRuntime.Ui(() =>
         {
             using (var main = Open())
             {
@@ -195,6 +195,6 @@ namespace RenriNo.Tests
                 Assert.Equal(width, main.Width);
                 Assert.Equal(235, F<PictureBox>(main, "SwitchThree").Left);
             }
-        }
+        });
     }
 }

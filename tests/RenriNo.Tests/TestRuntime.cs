@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -43,6 +44,36 @@ namespace RenriNo.Tests
         }
 
         /// <summary>
+        /// Runs a test on a thread of its own, as the program's only thread: its windows, message
+        /// boxes and BackgroundWorker completions belong to it, and what it leaves queued or open
+        /// ends with it.
+        /// </summary>
+        internal static void Ui(Action test)
+        {
+            ExceptionDispatchInfo error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    TakeCallbacks();
+                    test();
+                }
+                catch (Exception e)
+                {
+                    error = ExceptionDispatchInfo.Capture(e);
+                }
+                finally
+                {
+                    Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Dispose());
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            error?.Throw();
+        }
+
+        /// <summary>
         /// Makes the BackgroundWorker completions and other synchronization-context callbacks run
         /// on this thread, as they would on the program's only thread.
         /// </summary>
@@ -74,6 +105,8 @@ namespace RenriNo.Tests
                 }
             }
             Directory.CreateDirectory(Path.Combine(Run, "tool-output"));
+            // Turbo Mode's list and its literal link, which MONO_IOMAP would map back to the list.
+            Process.Start("rm", "-f bin/Turbo-Config.ini 'bin\\Turbo-Config.ini'").WaitForExit();
             File.Delete(Path.Combine(Run, "tool-calls.log"));
             File.Delete(Path.Combine(Run, "windows-calls.log"));
         }

@@ -71,7 +71,7 @@ namespace RenriNo.Tests
         }
 
         [Fact]
-        public void OneClickAnalyzesThenOptimizesWithTheSwitchedOnTools()
+        public void OneClickAnalyzesThenOptimizesWithTheSwitchedOnTools() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -100,7 +100,7 @@ namespace RenriNo.Tests
                 Assert.Equal(new[] { "PCCleaner -cleannow", "StartupManager -optimizenow", "ServiceManager -optimizenow", "TuneUP -optimizenow" }, Calls().Skip(4).Select(c => c.Substring(0, c.IndexOf(" -autoclose"))));
                 Assert.Equal(new[] { true, false, true, false }, busy);
             }
-        }
+        });
 
         [Theory]
         [InlineData("19/20", "PCStatusExcellent", "95.0%", "OneCMExcellentCond")]
@@ -108,7 +108,7 @@ namespace RenriNo.Tests
         [InlineData("13/20", "PCStatus", "65.0%", "OneCMBadCond")]
         [InlineData("8/25", "PCStatus", "32.0%", "OneCMCriticalCond")]
         [InlineData("0/0", null, "PC Status: ...", null)]
-        public void TheOverallStatusFallsInItsBand(string score, string prefix, string text, string summary)
+        public void TheOverallStatusFallsInItsBand(string score, string prefix, string text, string summary) => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -118,10 +118,10 @@ namespace RenriNo.Tests
                 Assert.Equal((prefix == null ? "" : Strings.ResourceManager.GetString(prefix)) + text, L(main, "osLabel").Text);
                 Assert.Equal(summary == null ? "" : Strings.ResourceManager.GetString(summary), SULogic.AppSettings.OneCMS_OverallSummary);
             }
-        }
+        });
 
         [Fact]
-        public void TheStatusPanelShowsEachToolAndOpensIt()
+        public void TheStatusPanelShowsEachToolAndOpensIt() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -138,10 +138,10 @@ namespace RenriNo.Tests
                 Assert.False(open.Visible);
                 Assert.Equal(new[] { "Startup Manager|Startup items|60.0%" }, Rows(main, "detailsGrid"));
             }
-        }
+        });
 
         [Fact]
-        public void CancellingTheDefragLogsWaitingDrivesAsCancelledAndStopsIt()
+        public void CancellingTheDefragLogsWaitingDrivesAsCancelledAndStopsIt() => TestRuntime.Ui(() =>
         {
             string copy = Path.Combine(TestRuntime.Root, "defrag");
             File.Copy("/bin/sleep", copy, true);
@@ -159,10 +159,10 @@ namespace RenriNo.Tests
                 Assert.Equal("Defrag Operation Cancelled...", L(main, "processTitleLabel").Text);
                 Assert.True(defrag.WaitForExit(5000));
             }
-        }
+        });
 
         [Fact]
-        public void ToolboxLabelsStartTheirToolsWithTheirArguments()
+        public void ToolboxLabelsStartTheirToolsWithTheirArguments() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -179,10 +179,10 @@ namespace RenriNo.Tests
                 Assert.Contains("explorer.exe " + TestRuntime.Run + "binFolderProtector.lnk\n", TestRuntime.WindowsCalls); // Mono drops the backslashes
                 File.Delete(Path.Combine(TestRuntime.Run, "bin", "FolderProtector.lnk"));
             }
-        }
+        });
 
         [Fact]
-        public void AToolMissingFromBinIsReported()
+        public void AToolMissingFromBinIsReported() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -199,10 +199,10 @@ namespace RenriNo.Tests
                 }
                 Assert.Empty(Calls());
             }
-        }
+        });
 
         [Fact]
-        public void ToolLinesDoWhatTheirKindSays()
+        public void ToolLinesDoWhatTheirKindSays() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -223,10 +223,10 @@ namespace RenriNo.Tests
                 Assert.Equal("Offer|Half price", L(main, "cleanupLabel").Text + "|" + L(main, "cleanupValueLabel").Text);
                 Assert.Contains("http://127.0.0.1/offer", Answer("OK", () => Click(main, "cleanupValueLabel")));
             }
-        }
+        });
 
         [Fact]
-        public void ToolLinesThatRunOrAskStartWhatTheySay()
+        public void ToolLinesThatRunOrAskStartWhatTheySay() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -244,10 +244,10 @@ namespace RenriNo.Tests
                 // Mono shows the scheduled task's balloon as a form of the worker thread, which never closes it.
                 Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "BalloonWindow").ToList().ForEach(f => f.Dispose());
             }
-        }
+        });
 
         [Fact]
-        public void HistoryLogsListNewestFirstAndClearOnlyOnYes()
+        public void HistoryLogsListNewestFirstAndClearOnlyOnYes() => TestRuntime.Ui(() =>
         {
             using (Main main = Open())
             {
@@ -266,6 +266,6 @@ namespace RenriNo.Tests
                 Assert.Empty(Rows(main, "logGrid"));
                 Assert.False(File.Exists(LogFile));
             }
-        }
+        });
     }
 }

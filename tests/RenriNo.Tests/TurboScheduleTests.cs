@@ -22,7 +22,6 @@ namespace RenriNo.Tests
             TestRuntime.Reset();
             Directory.CreateDirectory(TestRuntime.DataFolder);
             File.WriteAllText(Data("SRCheck800.ini"), "");
-            Process.Start("rm", "-f bin/Turbo-Config.ini 'bin\\Turbo-Config.ini'").WaitForExit();
         }
 
         private static string Data(string file) => Path.Combine(TestRuntime.DataFolder, file);
@@ -32,11 +31,6 @@ namespace RenriNo.Tests
         {
             SULogic.ScheduledTasks.Clear();
             BackOfficeService.Reload();
-            // Mono posts BackgroundWorker completions to one control made on the first thread that
-            // showed a form (maybe another test's, now ended): make it this thread's.
-            var marshal = new Control();
-            marshal.CreateControl();
-            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, marshal);
             var main = new Main();
             Reflect.Get<System.Windows.Forms.Timer>(main, "refreshTimer").Stop();
             Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "oneClickButton").Enabled));
@@ -65,7 +59,7 @@ namespace RenriNo.Tests
         }
 
         [Fact]
-        public void TurboPanelTurnsOnAndTrayItemTurnsOffTheListedServices()
+        public void TurboPanelTurnsOnAndTrayItemTurnsOffTheListedServices() => TestRuntime.Ui(() =>
         {
             WriteTurboConfig("SvcA", "SvcB");
             using (Main main = Start())
@@ -84,10 +78,10 @@ namespace RenriNo.Tests
                 Assert.EndsWith("sc stop SvcB\nsc start SvcA\nsc start SvcB\n", TestRuntime.WindowsCalls);
                 Assert.Equal("Turbo Mode: Turn ON", tray.Text);
             }
-        }
+        });
 
         [Fact]
-        public void TurboWithoutItsListShowsTheBox()
+        public void TurboWithoutItsListShowsTheBox() => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
@@ -98,10 +92,10 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "OnTurboToggleClick", null, EventArgs.Empty);
                 Assert.Equal("Configuration File Not Found", box);
             }
-        }
+        });
 
         [Fact]
-        public void TurboStaysOffOnceTheTrialIsOver()
+        public void TurboStaysOffOnceTheTrialIsOver() => TestRuntime.Ui(() =>
         {
             WriteTurboConfig("SvcA");
             using (Main main = Start())
@@ -114,20 +108,20 @@ namespace RenriNo.Tests
                 Assert.Equal("OFF", Reflect.Get<Label>(main, "taskLabel").Text);
                 Assert.Equal(string.Empty, TestRuntime.WindowsCalls);
             }
-        }
+        });
 
         [Fact]
-        public void TurboRefreshStopsAgainOnlyTheListedServicesThatRun()
+        public void TurboRefreshStopsAgainOnlyTheListedServicesThatRun() => TestRuntime.Ui(() =>
         {
             WriteTurboConfig("SvcA", "SvcB");
             Directory.CreateDirectory(Path.Combine(TestRuntime.Run, "sc-state"));
             File.WriteAllText(Path.Combine(TestRuntime.Run, "sc-state", "svcb"), "STOPPED");
             Turbo.Refresh();
             Assert.Equal("sc query SvcA\nsc stop SvcA\nsc query SvcB\n", TestRuntime.WindowsCalls);
-        }
+        });
 
         [Fact]
-        public void ScheduleFileIsReadAtStartAndAgainWhenScheduleManagerExitsWhichAddsTasks()
+        public void ScheduleFileIsReadAtStartAndAgainWhenScheduleManagerExitsWhichAddsTasks() => TestRuntime.Ui(() =>
         {
             File.WriteAllText(Data("SSU-Schedule.ini"), "Defragmentor|yes|Old|Every Monday|01:00:AM|1\n");
             using (Main main = Start())
@@ -138,14 +132,14 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "OnNoJoinClick", null, EventArgs.Empty);
                 Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Method).OrderBy(m => m).SequenceEqual(new[] { "Added", "Saved" })));
             }
-        }
+        });
 
         [Theory]
         [InlineData("Everyday", 0, 0, true)]
         [InlineData("Every", 0, 0, true)]
         [InlineData("Every", 1, 0, false)]
         [InlineData("Everyday", 0, 2, false)]
-        public void WeeklyAndEverydayTasksFireOnTheirDayAndMinute(string day, int daysLater, int minutesLater, bool fires)
+        public void WeeklyAndEverydayTasksFireOnTheirDayAndMinute(string day, int daysLater, int minutesLater, bool fires) => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
@@ -157,12 +151,12 @@ namespace RenriNo.Tests
                 string log = Data("SU-Logs.ini");
                 Assert.Equal(fires, TestRuntime.WaitFor(() => Calls("PCCleaner\t-cleannow -autoclose -hide") == 1 && File.Exists(log) && File.ReadAllText(log).StartsWith("PCCleaner|Task|Scheduled Task: 1|"), fires ? 10000 : 1000));
             }
-        }
+        });
 
         [Theory]
         [InlineData("every:2", 2, true)]
         [InlineData("in:2", 1, false)]
-        public void CountdownTasksRunAfterTheirTicks(string when, int runs, bool stays)
+        public void CountdownTasksRunAfterTheirTicks(string when, int runs, bool stays) => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
@@ -177,13 +171,13 @@ namespace RenriNo.Tests
                 Assert.True(TestRuntime.WaitFor(() => Calls("StartupManager\t-optimizenow") == runs && SULogic.StateFlags[0] == 0));
                 Assert.Equal(stays, SULogic.ScheduledTasks.Count == 1);
             }
-        }
+        });
 
         [Theory]
         [InlineData("1-Click Maintenance", "Dont Optimize", "PCCleaner\t-scannow")]
         [InlineData("1-Click Maintenance", "Optimize", "PCCleaner\t-cleannow")]
         [InlineData("Custom Application", "Use=\"{0}/bin/IxvoroCD.exe*-custom\"", "IxvoroCD\t-custom")]
-        public void ADueTaskRunsOneClickMaintenanceOrACustomApplication(string task, string schedule, string call)
+        public void ADueTaskRunsOneClickMaintenanceOrACustomApplication(string task, string schedule, string call) => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
@@ -191,10 +185,10 @@ namespace RenriNo.Tests
                 Tick(main);
                 Assert.True(TestRuntime.WaitFor(() => Calls(call) == 1 && SULogic.StateFlags[0] == 0 && Reflect.Get<Label>(main, "osLabel").Text != "Please wait..."));
             }
-        }
+        });
 
         [Fact]
-        public void TheOneClickButtonCancelsAScheduledRestartDuringItsCountdown()
+        public void TheOneClickButtonCancelsAScheduledRestartDuringItsCountdown() => TestRuntime.Ui(() =>
         {
             Assert.StartsWith(Path.Combine(TestRuntime.Run, "path") + ":", Environment.GetEnvironmentVariable("PATH"));
             Assert.True(File.Exists(Path.Combine(TestRuntime.Run, "path", "shutdown")));
@@ -210,10 +204,10 @@ namespace RenriNo.Tests
                 Assert.True(TestRuntime.WaitFor(() => SULogic.StateFlags[0] == 0, 3000));
                 Assert.DoesNotContain("shutdown", TestRuntime.WindowsCalls);
             }
-        }
+        });
 
         [Fact]
-        public void BackOfficeOptionsRunEveryTickIntervalTicksOnceReloaded()
+        public void BackOfficeOptionsRunEveryTickIntervalTicksOnceReloaded() => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
@@ -227,10 +221,10 @@ namespace RenriNo.Tests
                 Tick(main);
                 Assert.True(TestRuntime.WaitFor(() => Calls("TuneUP") == 2));
             }
-        }
+        });
 
         [Fact]
-        public void TheStartRemovesOnlyTheProgramsErrorReports()
+        public void TheStartRemovesOnlyTheProgramsErrorReports() => TestRuntime.Ui(() =>
         {
             string[] before = Directory.GetFiles(Path.GetTempPath(), "*.tmp");
             string mark = Guid.NewGuid().ToString();
@@ -243,10 +237,10 @@ namespace RenriNo.Tests
                 Assert.True(File.Exists(other));
             }
             File.Delete(other);
-        }
+        });
 
         [Fact]
-        public void ReloadMCSwitchesMemoryTrimmingWithEnableMC()
+        public void ReloadMCSwitchesMemoryTrimmingWithEnableMC() => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
@@ -257,6 +251,6 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "HandleStatusMessage", "SSU|ReloadMC");
                 Assert.Equal(0, SULogic.StateFlags[2]);
             }
-        }
+        });
     }
 }
