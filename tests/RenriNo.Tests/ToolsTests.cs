@@ -234,7 +234,10 @@ namespace RenriNo.Tests
                 Assert.Contains("9.1.0", Answer("Yes", () => Handle(main, "SSU-Update|Available|9.1.0|Faster scans")));
                 Handle(main, "SSU|ShowRegistration");
                 Application.OpenForms.OfType<RegisterForm>().Single().Dispose();
-                Handle(main, "schedulerunnow|PCCleaner|Clean|Now", "schedulerunnow|1-Click Maintenance|Analyze|Dont Optimize");
+                Handle(main, "schedulerunnow|PCCleaner|Clean|Now");
+                // One run at a time: two log lines written at once may lose one (LogMessage drops what fails).
+                Assert.True(TestRuntime.WaitFor(() => File.Exists(LogFile) && File.ReadAllText(LogFile).Contains("PCCleaner|Clean|")));
+                Handle(main, "schedulerunnow|1-Click Maintenance|Analyze|Dont Optimize");
                 Assert.True(TestRuntime.WaitFor(() => L(main, "osLabel").Text.EndsWith("100.0%") && Calls().Length == 6));
                 Assert.Contains("sHelper -update -now", Calls());
                 Assert.Contains("PCCleaner -cleannow -autoclose -hide -normal", Calls());
