@@ -29,7 +29,7 @@ namespace RenriNo.Tests
             Run();
             Assert.True(TestRuntime.WaitFor(() => Open<FirstRun>() != null));
             Assert.True(File.Exists(Path.Combine(TestRuntime.DataFolder, "SRCheck800.ini")));
-            Dispose();
+            TestRuntime.DisposeWindows();
 
             var main = Run();
             Assert.False(TestRuntime.WaitFor(() => Open<FirstRun>() != null, 2000));

@@ -85,23 +85,12 @@ namespace RenriNo.Tests
         [Fact]
         public void ASavedLanguageWithoutFileIsReportedAndTheWindowStaysUsable() => TestRuntime.Ui(() =>
         {
-            var reported = new List<object>();
-            using (var timer = new Timer { Interval = 200 })
+            using (var boxes = new Boxes())
             {
-                // Closes the report, a modal MessageBox, keeping the texts it holds.
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Main)).ToList())
-                    {
-                        reported.AddRange(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(box)).OfType<string>());
-                        box.Close();
-                    }
-                };
-                timer.Start();
                 Main main = Open("fr");
                 try
                 {
-                    Assert.Contains(Strings.SULogic_LoadNewLanguage_Language_File_not_found__ + Path.Combine("Languages", "fr.ini"), reported);
+                    Assert.Contains(Strings.SULogic_LoadNewLanguage_Language_File_not_found__ + Path.Combine("Languages", "fr.ini"), boxes.Texts);
                     Assert.True(main.Visible);
                     Assert.Equal("Clean Computer", Reflect.Get<Label>(main, "ItemLabel1").Text);
                 }

@@ -35,15 +35,12 @@ namespace RenriNo.Tests
         /// <summary>Runs the action, closing and counting the message boxes it shows.</summary>
         private static int Boxes(Action action)
         {
-            int boxes = 0;
-            using (var timer = new Timer { Interval = 100 })
+            using (var boxes = new Boxes())
             {
-                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => { boxes++; f.Close(); });
-                timer.Start();
                 action();
                 TestRuntime.WaitFor(() => false, 300);
+                return boxes.Texts.Count;
             }
-            return boxes;
         }
 
         private static void Click(Control control) => Reflect.Call(control, "OnClick", EventArgs.Empty);

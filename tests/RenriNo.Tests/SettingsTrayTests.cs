@@ -4,8 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using App.Licensing;
 using IxvoroHelper.Models.SU;
@@ -186,35 +184,25 @@ namespace RenriNo.Tests
             {
                 File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, file.Item1), file.Item2);
             }
-            Exception error = null;
-            var thread = new Thread(() =>
+            TestRuntime.Ui(() =>
             {
                 Main main = null;
                 try
                 {
-                    TestRuntime.TakeCallbacks();
                     early?.Invoke();
                     main = new Main();
                     Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "oneClickButton").Enabled));
                     test(main);
                 }
-                catch (Exception e)
+                finally
                 {
-                    error = e;
-                }
-                if (main != null && !main.IsDisposed)
-                {
-                    SULogic.AppSettings.ExitOnClose = true;
-                    main.Close();
+                    if (main != null && !main.IsDisposed)
+                    {
+                        SULogic.AppSettings.ExitOnClose = true;
+                        main.Close();
+                    }
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null)
-            {
-                ExceptionDispatchInfo.Capture(error).Throw();
-            }
         }
 
         /// <summary>Clicks a control or menu item through its wired handlers.</summary>

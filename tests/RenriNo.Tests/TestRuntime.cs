@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -64,13 +65,19 @@ namespace RenriNo.Tests
                 }
                 finally
                 {
-                    Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Dispose());
+                    DisposeWindows();
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
             error?.Throw();
+        }
+
+        /// <summary>Disposes every window left open.</summary>
+        internal static void DisposeWindows()
+        {
+            Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Dispose());
         }
 
         /// <summary>
@@ -154,5 +161,41 @@ namespace RenriNo.Tests
             }
             return dir;
         }
+    }
+
+    /// <summary>
+    /// While alive, notes the caption and text of each message box shown on this thread and answers it with
+    /// the named button (or its only one).
+    /// </summary>
+    internal sealed class Boxes : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+
+        internal readonly List<string> Texts = new List<string>();
+
+        internal readonly List<string> Captions = new List<string>();
+
+        internal Boxes(string answer = "OK")
+        {
+            // What is queued for this thread goes first: under Mono it can hold the quit that
+            // another thread's Application.ExitThread posts here, which would end the box at once.
+            for (int i = 0; i < 3; i++)
+            {
+                Application.DoEvents();
+            }
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                {
+                    Texts.Add(Reflect.Get<string>(box, "msgbox_text"));
+                    Captions.Add(box.Text);
+                    var buttons = box.Controls.OfType<Button>().ToList();
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", string.Empty) == answer) ?? buttons.First()).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() => timer.Dispose();
     }
 }

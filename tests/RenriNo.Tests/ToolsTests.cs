@@ -50,24 +50,14 @@ namespace RenriNo.Tests
         private static string[] Rows(Main main, string grid) => Reflect.Get<DataGridView>(main, grid).Rows.Cast<DataGridViewRow>()
             .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).OfType<string>())).ToArray();
 
-        /// <summary>Runs the action, answering the message box it shows with the button; gives the box's caption and text.</summary>
+        /// <summary>Runs the action, answering the message box it shows with the button; gives the texts of the boxes.</summary>
         private static string Answer(string button, Action action)
         {
-            string shown = string.Empty;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            using (var boxes = new Boxes(button))
             {
-                Form box = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null)
-                {
-                    timer.Stop();
-                    shown = box.Text + "|" + Reflect.Get<string>(box, "msgbox_text");
-                    box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-                }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Dispose(); }
-            return shown;
+                action();
+                return string.Join("|", boxes.Texts);
+            }
         }
 
         [Fact]

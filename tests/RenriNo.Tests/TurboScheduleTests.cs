@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using App.Licensing;
@@ -84,13 +83,10 @@ namespace RenriNo.Tests
         public void TurboWithoutItsListShowsTheBox() => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
-            using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var boxes = new Boxes())
             {
-                string box = null;
-                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => { box = f.Text; f.Close(); });
-                closer.Start();
                 Reflect.Call(main, "OnTurboToggleClick", null, EventArgs.Empty);
-                Assert.Equal("Configuration File Not Found", box);
+                Assert.Equal("Configuration File Not Found", boxes.Captions.Last());
             }
         });
 
