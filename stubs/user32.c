@@ -7,7 +7,6 @@
  *   RegisterWindowMessage(name) -> a stable id in 0xC000..0xFFFF (same name, same id),
  *   EmptyWorkingSet -> TRUE.
  * Win32 BOOL is a 4-byte int, which is how Mono marshals a bool return by default.
- * A/W-suffixed aliases are exported too, in case the runtime probes those names.
  */
 #include <stdint.h>
 
@@ -17,29 +16,15 @@ BOOL ReleaseCapture(void) { return 1; }
 
 int SendMessage(void *hWnd, int msg, int wParam, int lParam)
 { (void)hWnd; (void)msg; (void)wParam; (void)lParam; return 0; }
-int SendMessageA(void *h, int m, int w, int l) { return SendMessage(h, m, w, l); }
-int SendMessageW(void *h, int m, int w, int l) { return SendMessage(h, m, w, l); }
 
 BOOL PostMessage(void *hWnd, int msg, intptr_t wParam, intptr_t lParam)
 { (void)hWnd; (void)msg; (void)wParam; (void)lParam; return 1; }
-BOOL PostMessageA(void *h, int m, intptr_t w, intptr_t l) { return PostMessage(h, m, w, l); }
-BOOL PostMessageW(void *h, int m, intptr_t w, intptr_t l) { return PostMessage(h, m, w, l); }
 
 /* FNV-1a over 16-bit code units, folded into the registered-message range. */
 static int fold(uint32_t h) { return 0xC000 + (int)(h % 0x4000); }
 
 /* CharSet.Unicode: Mono passes the string as NUL-terminated UTF-16. */
 int RegisterWindowMessage(const uint16_t *name)
-{
-    uint32_t h = 2166136261u;
-    if (name)
-        for (; *name; name++) { h ^= *name; h *= 16777619u; }
-    return fold(h);
-}
-int RegisterWindowMessageW(const uint16_t *name) { return RegisterWindowMessage(name); }
-
-/* 8-bit variant: each byte counts as one code unit, so ASCII names get the same id. */
-int RegisterWindowMessageA(const unsigned char *name)
 {
     uint32_t h = 2166136261u;
     if (name)
