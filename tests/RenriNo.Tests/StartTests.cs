@@ -11,6 +11,7 @@ namespace RenriNo.Tests
         public void TheStartShowsTheMainWindowUntilExit()
         {
             TestRuntime.Reset();
+            int idle = TestRuntime.BusyWorkers();
             // The start runs the message loop on its own thread, as the program's only thread.
             var thread = new Thread(() => Reflect.CallStatic(typeof(Program), "Main")) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
@@ -22,6 +23,8 @@ namespace RenriNo.Tests
 
             main.Invoke(new MethodInvoker(() => Reflect.Get<ToolStripMenuItem>(main, "showMenuItem").PerformClick()));
             Assert.True(TestRuntime.WaitFor(() => main.IsDisposed, pump: false));
+            // The start-up worker ends here, or the next test's thread would take its completion.
+            TestRuntime.WaitFor(() => TestRuntime.BusyWorkers() <= idle, pump: false);
         }
     }
 }

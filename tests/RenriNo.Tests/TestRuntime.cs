@@ -52,6 +52,7 @@ namespace RenriNo.Tests
         internal static void Ui(Action test)
         {
             ExceptionDispatchInfo error = null;
+            int idle = BusyWorkers();
             var thread = new Thread(() =>
             {
                 try
@@ -65,6 +66,7 @@ namespace RenriNo.Tests
                 }
                 finally
                 {
+                    Settle(idle);
                     DisposeWindows();
                 }
             });
@@ -72,6 +74,44 @@ namespace RenriNo.Tests
             thread.Start();
             thread.Join();
             error?.Throw();
+        }
+
+        /// <summary>
+        /// Lets the work the test started end while its windows are still there: the tools and
+        /// Windows programs it ran, and its BackgroundWorkers and output readers, whose completions
+        /// and status lines this thread handles (answering the message boxes they show). Left
+        /// running, they would reach a disposed window, or the next test's thread and files.
+        /// </summary>
+        private static void Settle(int idle)
+        {
+            string self = Process.GetCurrentProcess().Id.ToString();
+            using (new Boxes())
+            {
+                WaitFor(() => BusyWorkers() <= idle && !Directory.GetDirectories("/proc").Any(dir => ParentOf(dir) == self));
+                WaitFor(() => false, 100);
+            }
+        }
+
+        /// <summary>The thread-pool threads at work.</summary>
+        internal static int BusyWorkers()
+        {
+            ThreadPool.GetMaxThreads(out int max, out _);
+            ThreadPool.GetAvailableThreads(out int available, out _);
+            return max - available;
+        }
+
+        /// <summary>The parent's process id, from /proc/&lt;pid&gt;/stat, or null once it has ended.</summary>
+        private static string ParentOf(string procDir)
+        {
+            try
+            {
+                string stat = File.ReadAllText(Path.Combine(procDir, "stat"));
+                return stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1];
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                return null;
+            }
         }
 
         /// <summary>Disposes every window left open.</summary>
