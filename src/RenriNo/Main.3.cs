@@ -783,10 +783,11 @@ namespace RenriNo
 							'|'
 						});
 						// Spaces are removed so a display name such as "Service Manager" matches
-						// the App enum member ServiceManager.
+						// the App enum member ServiceManager, and the tool's line is handed on so.
 						data[1] = data[1].Replace(" ", string.Empty);
 						if (Enum.IsDefined(typeof(SULogic.App), data[1]))
 						{
+							response = string.Join("|", data);
 							SULogic.App appName2 = (SULogic.App)Enum.Parse(typeof(SULogic.App), data[1]);
 							if (string.Equals(data[0], "ssu-add", StringComparison.OrdinalIgnoreCase))
 							{
@@ -810,10 +811,10 @@ namespace RenriNo
 						}
 						else if (data[1] == "1-ClickMaintenance")
 						{
-							// "1-Click Maintenance" is renamed to the enum name and dispatched
-							// again; execution then falls through to the SSU checks below, which
-							// do not match it.
-							this.HandleStatusMessage(response.Replace("1-Click Maintenance", "OneClickCM"));
+							// "1-Click Maintenance", with or without its space, is renamed to the
+							// enum name and dispatched again; execution then falls through to the
+							// SSU checks below, which do not match it.
+							this.HandleStatusMessage(string.Join("|", data).Replace("1-ClickMaintenance", "OneClickCM"));
 						}
 						if (response == "SSU|ShowRegistration")
 						{

@@ -293,6 +293,7 @@ namespace RenriNo
             // Any result other than "11", including an empty one, is shown as Windows 10.
             var osVer = os == "11" ? "11" : "10";
             os = osVer;
+            headerLabel.Text = "Windows " + os;
             #endregion
 
             #region Windows Version
@@ -719,13 +720,15 @@ namespace RenriNo
             e.Cancel = true;
             Hide();
             // The tray balloon is shown once. The flag is saved to ssu-settings.json before the
-            // tip is shown, so later runs stay silent.
+            // tip is shown, so later runs stay silent. The start flag is saved as the file has
+            // it, not as this run's -hide or -optimize set it.
             if (SULogic.AppSettings.HideToTrayWarningShown)
             {
                 return;
             }
             var path = SULogic.DataFolder + "\\ssu-settings.json";
             SULogic.AppSettings.HideToTrayWarningShown = true;
+            SULogic.AppSettings.StartSystemUtilitiesHidden = IxvoroHelper.Models.SU.Settings.GetLoadedSettings(path).StartSystemUtilitiesHidden;
             IxvoroHelper.Models.SU.Settings.SaveSettingsToFile(path, SULogic.AppSettings);
             trayIcon.ShowBalloonTip(3000, "Hidden to tray:", Strings.HideToTrayWarning, ToolTipIcon.Info);
         }

@@ -79,17 +79,37 @@ namespace RenriNo.Tests
         {
             WithMain(main =>
             {
+                Reflect.CallStatic(typeof(Main), "ApplyCommandLineArg", "-hide"); // as a -hide start sets it, for this run only
                 main.Close();
                 Assert.Equal(!hideToTray, main.IsDisposed);
                 if (hideToTray)
                 {
                     Assert.False(OnScreen(main));
-                    SULogic.LoadSettings(); // the balloon's flag is saved where the next start reads it
-                    Assert.True(SULogic.AppSettings.HideToTrayWarningShown);
+                    SULogic.LoadSettings(); // the balloon's flag is saved where the next start reads it, -hide is not
+                    Assert.True(SULogic.AppSettings.HideToTrayWarningShown && !SULogic.AppSettings.StartSystemUtilitiesHidden);
                     return;
                 }
                 Assert.True(File.Exists(Path.Combine(TestRuntime.UtilityFolder, "Utility-Config.ini")));
             }, hideToTray ? null : new Settings { HideToTray = false });
+        }
+
+        [Fact]
+        public void SwitchesAndTheUpdateCheckDateOfOneRunHoldAtTheNextStart()
+        {
+            Func<bool> checkedNow = () => TestRuntime.ToolCalls.Contains("sHelper\t-update -check\t");
+            SULogic.ConfigEntries.Clear();
+            WithMain(main =>
+            {
+                Assert.True(TestRuntime.WaitFor(checkedNow));
+                Click(main, "bootSwitch");
+            }, new Settings { AutoUpdate = true });
+            SULogic.ConfigEntries.Clear(); // as in a new process
+            File.Delete(Path.Combine(TestRuntime.Run, "tool-calls.log"));
+            WithMain(main =>
+            {
+                Assert.True(Reflect.Get<PegaSwitchbox>(main, "bootSwitch").Checked);
+                Assert.False(TestRuntime.WaitFor(checkedNow, 1500));
+            });
         }
 
         [Fact]
@@ -104,6 +124,7 @@ namespace RenriNo.Tests
                 Click(main, "settingsMenuItem"); // Restore Form
                 Assert.True(TestRuntime.WaitFor(() => OnScreen(main)));
                 Assert.Equal("Debloat/Slim Windows 10", Reflect.Get<Label>(main, "ItemLabel8").Text); // loaded once
+                Assert.Equal("Windows 10", Reflect.Get<Label>(main, "headerLabel").Text); // the OS: value
                 Click(main, "hideMenuItem");
                 Assert.True(TestRuntime.WaitFor(() => !OnScreen(main)));
                 Reflect.Call(main, "ShowFromTray", null, EventArgs.Empty); // the icon's double-click
@@ -118,6 +139,8 @@ namespace RenriNo.Tests
         [Fact]
         public void OptimizeRunsWritesTheConfigLogsAndExitsByItself()
         {
+            Directory.CreateDirectory(TestRuntime.UtilityFolder);
+            File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Utility-Config.ini"), "DefraggerSB:True\nTurboLoadStartup:0\n");
             using (var program = Process.Start(new ProcessStartInfo("mono", "RenriNo.exe -optimize") { UseShellExecute = false, WorkingDirectory = TestRuntime.Run }))
             {
                 bool exited = program.WaitForExit(60000);
@@ -129,7 +152,7 @@ namespace RenriNo.Tests
             }
             Assert.Contains("PCCleaner\t-cleannow", TestRuntime.ToolCalls);
             Assert.Contains("SystemUtilities|Optimize|", File.ReadAllText(Path.Combine(TestRuntime.DataFolder, "SU-Logs.ini")));
-            Assert.True(File.Exists(Path.Combine(TestRuntime.UtilityFolder, "Utility-Config.ini")));
+            Assert.Empty(new[] { "DefraggerSB:True", "TurboLoadStartup:0" }.Except(File.ReadAllLines(Path.Combine(TestRuntime.UtilityFolder, "Utility-Config.ini"))));
         }
 
         [Fact]

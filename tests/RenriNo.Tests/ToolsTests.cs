@@ -115,7 +115,7 @@ namespace RenriNo.Tests
         {
             using (Main main = Open())
             {
-                Handle(main, "SSU-Status|StartupManager|Startup items|3/5", "SSU-Add|StartupManager|Run key|Not needed");
+                Handle(main, "SSU-Status|Startup Manager|Startup items|3/5", "SSU-Add|Startup Manager|Run key|Not needed"); // a name with its space
                 Label summary = L(main, "processTitleLabel"), open = L(main, "themeLabel");
                 Click(main, "tipLabelFive");
                 Assert.Equal("Startup items", summary.Text);
@@ -202,10 +202,23 @@ namespace RenriNo.Tests
                 Directory.CreateDirectory(TestRuntime.UtilityFolder);
                 File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Update-Data.ini"), "MenuItem|Guide|http://127.0.0.1/guide");
                 SULogic.StateFlags[2] = 0;
-                Handle(main, "SSU-SPrice|$29", "SSU-Log|SystemUtilities|Backup|Done", "SSU|ReloadMC", "SSU-Update|Reload", "SSU-Add|PCCleaner",
-                    "scheduleadd|PC Cleaner|yes|Clean|Everyday|02:05:pm|weekly", "SSU-HeaderMessage|Offer|Half price|http://127.0.0.1/offer");
+                // In a zone where it is now 3 p.m., so the log's 24-hour time shows.
+                int offset = ((15 - DateTime.UtcNow.Hour) % 24 + 24) % 24;
+                offset = offset > 14 ? offset - 24 : offset;
+                Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (offset > 0 ? "-" : "+") + Math.Abs(offset));
+                TimeZoneInfo.ClearCachedData();
+                try
+                {
+                    Handle(main, "SSU-SPrice|$29", "SSU-Log|SystemUtilities|Backup|Done", "SSU|ReloadMC", "SSU-Update|Reload", "SSU-Add|PCCleaner",
+                        "scheduleadd|PC Cleaner|yes|Clean|Everyday|02:05:pm|weekly", "SSU-HeaderMessage|Offer|Half price|http://127.0.0.1/offer");
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("TZ", null);
+                    TimeZoneInfo.ClearCachedData();
+                }
                 Assert.Equal("$29", LicenseInfo.Price);
-                Assert.StartsWith("SystemUtilities|Backup|Done|", File.ReadAllText(LogFile));
+                Assert.Matches(@"^SystemUtilities\|Backup\|Done\|.*-1[456]:\d\d:\d\d$", File.ReadAllLines(LogFile)[0]);
                 Assert.Equal(1, SULogic.StateFlags[2]);
                 Assert.Equal("Guide", SULogic.PendingItems.Single().Description);
                 Assert.Contains("SSU E:ASC1", File.ReadAllText(errors));
@@ -227,7 +240,7 @@ namespace RenriNo.Tests
                 Handle(main, "schedulerunnow|PCCleaner|Clean|Now");
                 // One run at a time: two log lines written at once may lose one (LogMessage drops what fails).
                 Assert.True(TestRuntime.WaitFor(() => File.Exists(LogFile) && File.ReadAllText(LogFile).Contains("PCCleaner|Clean|")));
-                Handle(main, "schedulerunnow|1-Click Maintenance|Analyze|Dont Optimize");
+                Handle(main, "schedulerunnow|1-ClickMaintenance|Analyze|Dont Optimize"); // as with the space
                 Assert.True(TestRuntime.WaitFor(() => L(main, "osLabel").Text.EndsWith("100.0%") && Calls().Length == 6));
                 Assert.Contains("sHelper -update -now", Calls());
                 Assert.Contains("PCCleaner -cleannow -autoclose -hide -normal", Calls());

@@ -150,21 +150,21 @@ namespace RenriNo.Tests
         });
 
         [Theory]
-        [InlineData("every:2", 2, true)]
-        [InlineData("in:2", 1, false)]
-        public void CountdownTasksRunAfterTheirTicks(string when, int runs, bool stays) => TestRuntime.Ui(() =>
+        [InlineData("Startup Manager", "every:2", "StartupManager\t-optimizenow", 2, true)]
+        [InlineData("BackupManager", "in:2", "BackupManager\t-autoclose -backup", 1, false)]
+        public void CountdownTasksRunAfterTheirTicks(string task, string when, string call, int runs, bool stays) => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
-                SULogic.ParseScheduleLine("Startup Manager|yes|Task|Everyday|01:00:AM|" + when);
+                SULogic.ParseScheduleLine(task + "|yes|Task|Everyday|01:00:AM|" + when);
                 Tick(main);
-                Assert.Equal(0, Calls("StartupManager"));
+                Assert.Equal(0, Calls(call));
                 Tick(main);
                 // One run at a time: Mono's tray balloons, shown from the runs' threads, can deadlock.
-                Assert.True(TestRuntime.WaitFor(() => Calls("StartupManager\t-optimizenow") == 1 && SULogic.StateFlags[0] == 0));
+                Assert.True(TestRuntime.WaitFor(() => Calls(call) == 1 && SULogic.StateFlags[0] == 0));
                 Tick(main);
                 Tick(main);
-                Assert.True(TestRuntime.WaitFor(() => Calls("StartupManager\t-optimizenow") == runs && SULogic.StateFlags[0] == 0));
+                Assert.True(TestRuntime.WaitFor(() => Calls(call) == runs && SULogic.StateFlags[0] == 0));
                 Assert.Equal(stays, SULogic.ScheduledTasks.Count == 1);
             }
         });
@@ -173,7 +173,9 @@ namespace RenriNo.Tests
         [InlineData("1-Click Maintenance", "Dont Optimize", "PCCleaner\t-scannow")]
         [InlineData("1-Click Maintenance", "Optimize", "PCCleaner\t-cleannow")]
         [InlineData("Custom Application", "Use=\"{0}/bin/IxvoroCD.exe*-custom\"", "IxvoroCD\t-custom")]
-        public void ADueTaskRunsOneClickMaintenanceOrACustomApplication(string task, string schedule, string call) => TestRuntime.Ui(() =>
+        [InlineData("TuneUP", "1", "TuneUP\t-optimizenow -autoclose -hide")]
+        [InlineData("Spyware Defender", "1", "SpywareDefender\t-protect -autoclose -hide")]
+        public void ADueTaskRunsOneClickMaintenanceACustomApplicationOrItsTool(string task, string schedule, string call) => TestRuntime.Ui(() =>
         {
             using (Main main = Start())
             {
@@ -201,6 +203,15 @@ namespace RenriNo.Tests
                 Assert.DoesNotContain("shutdown", TestRuntime.WindowsCalls);
             }
         });
+
+        [Theory]
+        [InlineData("Shutdown", "Normal Mode", "shutdown /s /t 0")]
+        [InlineData("Restart", "Forced", "shutdown /r /f /t 0")]
+        public void AShutdownTaskForcesOnlyWhenNotInNormalMode(string task, string mode, string call)
+        {
+            Reflect.CallStatic(typeof(SULogic), "RunShutdownCommand", task, mode);
+            Assert.True(TestRuntime.WaitFor(() => TestRuntime.WindowsCalls == call + "\n", pump: false));
+        }
 
         [Fact]
         public void BackOfficeOptionsRunEveryTickIntervalTicksOnceReloaded() => TestRuntime.Ui(() =>

@@ -249,14 +249,14 @@ namespace RenriNo.Classes
 			{
 				Directory.CreateDirectory(text);
 			}
-			// The file is rewritten on every call with only the current entries.
+			// The file is rewritten on every call with the current entries.
 			using (StreamWriter streamWriter = new StreamWriter(text + "Utility-Config.ini", false))
 			{
 				SULogic.ConfigEntries.ForEach(delegate(string[] item)
 				{
 					// This switch is exact and case-sensitive, although AddConfigEntry matches
-					// names ignoring case. Entries whose name differs in case, or any other name,
-					// are not written.
+					// names ignoring case. Every other entry is written as the Name:Value line
+					// that LoadSettingsFile reads.
 					switch (item[0])
 					{
 					case "QKPMRun.bat":
@@ -283,6 +283,9 @@ namespace RenriNo.Classes
 					case "SMRun.bat":
 						streamWriter.WriteLine("SMArgument=" + item[1]);
 						break;
+					default:
+						streamWriter.WriteLine(item[0] + ":" + item[1]);
+						break;
 					}
 				});
 			}
@@ -290,9 +293,9 @@ namespace RenriNo.Classes
 
 		private static string GetLogDateString()
 		{
-			// hh is a 12-hour clock with no AM/PM marker, so 1 a.m. and 1 p.m. log alike. In a
-			// custom format, '/' is replaced by the current culture's date separator.
-			return DateTime.Now.ToString("MM/dd/yyyy") + "-" + DateTime.Now.ToString("hh:mm:ss");
+			// HH is the 24-hour clock. In a custom format, '/' is replaced by the current culture's
+			// date separator.
+			return DateTime.Now.ToString("MM/dd/yyyy") + "-" + DateTime.Now.ToString("HH:mm:ss");
 		}
 
 		internal static void LogMessage(string message)
@@ -378,9 +381,9 @@ namespace RenriNo.Classes
 							}
 							app = (SULogic.App)Enum.Parse(typeof(SULogic.App), array[0], true);
 						}
+						scheduledTask.Content = array[5];
 						if (!scheduledTask.IsOneTime)
 						{
-							scheduledTask.Content = array[5];
 							scheduledTask.TimeToDo = array[4];
 							scheduledTask.IsRepeatable = true;
 						}
@@ -424,14 +427,16 @@ namespace RenriNo.Classes
 			nIcon.ShowBalloonTip(3000, "Scheduled Task", Strings.ScheduledTaskStarted + activity.ToString() + Strings.ScheduledTaskStartedSuffix, ToolTipIcon.Info);
 			if (activity != SULogic.App.AutomaticShutdown)
 			{
-				// Activities not listed here, such as TuneUP, SpywareDefender and OneClickCM,
-				// leave arguments empty, so nothing is started below. MemoryCleaner trims
-				// in-process and also starts nothing.
+				// Activities not listed here, such as OneClickCM, leave arguments empty, so
+				// nothing is started below. MemoryCleaner trims in-process and also starts
+				// nothing.
 				switch (activity)
 				{
 				case SULogic.App.PCCleaner:
 				case SULogic.App.StartupManager:
 				case SULogic.App.ServiceManager:
+				case SULogic.App.TuneUP:
+				case SULogic.App.SpywareDefender:
 				{
 					arguments = SULogic.BuildCommandArgs(activity, true);
 					break;
@@ -592,9 +597,8 @@ namespace RenriNo.Classes
 			{
 				string fileName2 = "shutdown";
 				string arguments2;
-				// Compared as "Normal mode" with a lower-case m, unlike the restart branch; any
-				// other text adds /f.
-				if (taskDescription == "Normal mode")
+				// Compared exactly, as in the restart branch; any other text adds /f.
+				if (taskDescription == "Normal Mode")
 				{
 					arguments2 = "/s /t 0";
 				}

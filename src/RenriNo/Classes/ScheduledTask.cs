@@ -12,7 +12,7 @@ namespace RenriNo.Classes
 		/// <summary>The task's name, third field of the line.</summary>
 		internal string Method { get; set; }
 
-		/// <summary>The sixth field of a weekly or everyday task, handed to the run as its schedule.</summary>
+		/// <summary>The sixth field of the line, handed to the run as its schedule.</summary>
 		internal string Content { get; set; }
 
 		/// <summary>"Every Monday" style weekday, or "Everyday".</summary>
