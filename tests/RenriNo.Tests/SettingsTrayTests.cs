@@ -97,13 +97,11 @@ namespace RenriNo.Tests
         public void SwitchesAndTheUpdateCheckDateOfOneRunHoldAtTheNextStart()
         {
             Func<bool> checkedNow = () => TestRuntime.ToolCalls.Contains("sHelper\t-update -check\t");
-            SULogic.ConfigEntries.Clear();
             WithMain(main =>
             {
                 Assert.True(TestRuntime.WaitFor(checkedNow));
                 Click(main, "bootSwitch");
             }, new Settings { AutoUpdate = true });
-            SULogic.ConfigEntries.Clear(); // as in a new process
             File.Delete(Path.Combine(TestRuntime.Run, "tool-calls.log"));
             WithMain(main =>
             {

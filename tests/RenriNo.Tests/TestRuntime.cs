@@ -47,7 +47,7 @@ namespace RenriNo.Tests
         /// <summary>
         /// Runs a test on a thread of its own, as the program's only thread: its windows, message
         /// boxes and BackgroundWorker completions belong to it, and what it leaves queued or open
-        /// ends with it.
+        /// ends with it. It starts with no config entries, as the program does.
         /// </summary>
         internal static void Ui(Action test)
         {
@@ -57,6 +57,7 @@ namespace RenriNo.Tests
             {
                 try
                 {
+                    RenriNo.Classes.SULogic.ConfigEntries.Clear();
                     TakeCallbacks();
                     test();
                 }
@@ -217,12 +218,6 @@ namespace RenriNo.Tests
 
         internal Boxes(string answer = "OK")
         {
-            // What is queued for this thread goes first: under Mono it can hold the quit that
-            // another thread's Application.ExitThread posts here, which would end the box at once.
-            for (int i = 0; i < 3; i++)
-            {
-                Application.DoEvents();
-            }
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
@@ -234,6 +229,13 @@ namespace RenriNo.Tests
                 }
             };
             timer.Start();
+            // What is queued for this thread goes next, its boxes answered: under Mono it can hold
+            // the quit that another thread's Application.ExitThread posts here, which would end a
+            // later box at once.
+            for (int i = 0; i < 3; i++)
+            {
+                Application.DoEvents();
+            }
         }
 
         public void Dispose() => timer.Dispose();
