@@ -127,7 +127,7 @@ namespace RenriNo
 			}
 
 			Uri URL = new Uri("https://Ixvoro.example/items/other/subscribe-email");
-			string Paraments = $"email={SubscribeEmlTb.Text}";
+			string Paraments = $"email={Uri.EscapeDataString(SubscribeEmlTb.Text)}";
 			// This is process-wide and affects every later request made through
 			// ServicePointManager.
 			ServicePointManager.Expect100Continue = false;
@@ -604,7 +604,7 @@ namespace RenriNo
 			this.SubscribeEmlTb.Size = new Size(249, 23);
 			this.SubscribeEmlTb.TabIndex = 77;
 			this.SubscribeEmlTb.Text = "Email Address";
-			this.SubscribeEmlTb.Click += new EventHandler(this.EmailTB_GotFocus);
+			this.SubscribeEmlTb.GotFocus += new EventHandler(this.EmailTB_GotFocus);
 			// 
 			// SubscribeSendBtn
 			// 

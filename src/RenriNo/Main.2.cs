@@ -427,6 +427,8 @@ namespace RenriNo
         private void ShowContextMenu(string menuName)
         {
             var menu = new ContextMenuStrip();
+            // Released once it closes and its click has been handled.
+            menu.Closed += delegate { menu.BeginInvoke(new MethodInvoker(menu.Dispose)); };
 
             try
             {

@@ -760,10 +760,12 @@ namespace RenriNo
                     };
                     proc.EnableRaisingEvents = true;
                     // When the settings tool exits, both the config and the update data are
-                    // reread.
+                    // reread, on this window's thread, since that touches its controls.
+                    proc.SynchronizingObject = this;
                     proc.Exited += (object o, EventArgs e) =>
                     {
                         LoadSettingsFile();
+                        proc.Dispose();
                     };
                     proc.Start();
                 }
@@ -907,7 +909,7 @@ namespace RenriNo
             // remove the previous row of this disk before adding the new one
             if (lb.Name == "spDiskDefraglbl")
             {
-                for (var i = 0; i < defragGrid.Rows.Count; i++)
+                for (var i = defragGrid.Rows.Count - 1; i >= 0; i--)
                     if (defragGrid.Rows[i].Cells[0].Value.ToString() == s1)
                         defragGrid.Rows.RemoveAt(i);
             }

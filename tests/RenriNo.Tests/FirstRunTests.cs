@@ -75,21 +75,23 @@ namespace RenriNo.Tests
         public void SignUpChecksTheAddressThenThanksAndFinishNoLongerAsks(string address, bool valid) => TestRuntime.Ui(() =>
         {
             var wizard = ShowWizard();
+            Click(Reflect.Get<Label>(wizard, "skipLbl"));
             var email = Reflect.Get<TextBox>(wizard, "SubscribeEmlTb");
-            Click(email);
+            var next = Reflect.Get<Button>(wizard, "NextBtn");
+            email.Focus();
             Assert.Equal(string.Empty, email.Text);
             email.Text = address;
-            Click(email);
+            next.Focus();
+            email.Focus();
             Assert.Equal(address, email.Text);
             using (var boxes = new Boxes())
             {
                 Click(Reflect.Get<Button>(wizard, "SubscribeSendBtn"));
                 Assert.Equal(new[] { valid ? Strings.FirstRun_SubscribeSendBtn_Click_Thanks_for_signing_up_ : Strings.FirstRun_SubscribeSendBtn_Click_Please_enter_a_valid }, boxes.Texts);
             }
-            Click(Reflect.Get<Label>(wizard, "skipLbl"));
             using (var boxes = new Boxes("Yes"))
             {
-                Click(Reflect.Get<Button>(wizard, "NextBtn"));
+                Click(next);
                 Assert.Equal(valid ? 0 : 1, boxes.Texts.Count);
             }
             Assert.True(wizard.IsDisposed);

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using App.Licensing;
 using IxvoroHelper.Models.SU;
@@ -45,8 +46,12 @@ namespace RenriNo.Tests
 
                 File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Utility-Config.ini"), "DefraggerSB:False");
                 File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Update-Data.ini"), "SSU-HeaderMessage|News|Read it|https://news.example");
+                bool offThread = false; // the settings tool's exit is handled on the window's own thread
+                Thread ui = Thread.CurrentThread;
+                Reflect.Get<Label>(main, "ItemLabel6").ForeColorChanged += (sender, e) => offThread |= Thread.CurrentThread != ui;
                 Click(main, "cpuLabel");
                 Assert.True(TestRuntime.WaitFor(() => !defrag.Checked && header.Text == "News" && SULogic.PendingItems.Count == 0));
+                Assert.False(offThread);
             }, null, "DefraggerSB:True\nCleanRamSB:True\nTurboLoadStartup:1",
                "SSU-HeaderMessage|Offer|Half price|https://offer.example\nssu-sprice|$24\nMenuItem|Forum|https://forum.example\nMenuItem|Blog|https://blog.example",
                () => turbo = Answer(DialogResult.OK));

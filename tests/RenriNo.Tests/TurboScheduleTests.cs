@@ -117,16 +117,16 @@ namespace RenriNo.Tests
         });
 
         [Fact]
-        public void ScheduleFileIsReadAtStartAndAgainWhenScheduleManagerExitsWhichAddsTasks() => TestRuntime.Ui(() =>
+        public void ScheduleFileIsReadAtStartAndAgainOnceWhenScheduleManagerExits() => TestRuntime.Ui(() =>
         {
-            File.WriteAllText(Data("SSU-Schedule.ini"), "Defragmentor|yes|Old|Every Monday|01:00:AM|1\n");
+            const string countdown = "TuneUP|yes|Soon|Everyday|01:00:AM|in:3\n";
+            File.WriteAllText(Data("SSU-Schedule.ini"), countdown + "Defragmentor|yes|Old|Every Monday|01:00:AM|1\n");
             using (Main main = Start())
             {
-                Assert.Equal("Old", SULogic.ScheduledTasks.Single().Method);
-                TestRuntime.SetToolOutput("ScheduleManager", "scheduleadd|TuneUP|yes|Added|Everyday|01:00:AM|in:3");
-                File.WriteAllText(Data("SSU-Schedule.ini"), "Defragmentor|yes|Saved|Every Monday|01:00:AM|1\n");
+                Assert.Equal(new[] { "Soon", "Old" }, SULogic.ScheduledTasks.Select(t => t.Method));
+                File.WriteAllText(Data("SSU-Schedule.ini"), countdown + "Defragmentor|yes|Saved|Every Monday|01:00:AM|1\n");
                 Reflect.Call(main, "OnNoJoinClick", null, EventArgs.Empty);
-                Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Method).OrderBy(m => m).SequenceEqual(new[] { "Added", "Saved" })));
+                Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Method).SequenceEqual(new[] { "Soon", "Saved" })));
             }
         });
 

@@ -316,9 +316,9 @@ namespace RenriNo.Classes
 		internal static void LoadScheduleFile()
 		{
 			List<ScheduledTask> list = SULogic.ScheduledTasks;
-			// Only tasks flagged IsRepeatable are dropped before the file is reparsed. Tasks parsed
-			// from "in:" entries have it false and stay in the list.
-			list.RemoveAll((ScheduledTask task) => task.IsRepeatable);
+			// Every task is dropped before the file is reparsed, so a reload does not add the
+			// file's "in:" tasks a second time.
+			list.Clear();
 			if (File.Exists(SULogic.DataFolder + "SSU-Schedule.ini"))
 			{
 				using (StreamReader streamReader = new StreamReader(SULogic.DataFolder + "SSU-Schedule.ini"))
