@@ -76,21 +76,21 @@ namespace RenriNo
         /// </summary>
         private void ResetScanState()
         {
-            this.osLabel.Text = Strings.PleaseWaitText;
+            this.conditionStatusLbl.Text = Strings.PleaseWaitText;
             this.RunScheduledTask((Image)LocalizedResources.Q1);
-            this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
+            this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
             // Under Mono a handle belongs to the thread that creates it, and InvokeRequired does not
             // look at the parents: the worker would create the busy indicator's handle on its own
             // thread, and a later run's Invoke would wait on it for ever. It is made here instead.
-            _ = this.busyIndicator.Handle;
+            _ = this.LBar1.Handle;
 
             SULogic.StatusEntries.Clear();
             SULogic.AddonEntries.Clear();
-            this.detailsGrid.Rows.Clear();
-            this.defragGrid.Rows.Clear();
+            this.SummaryGridView.Rows.Clear();
+            this.StatusGridView.Rows.Clear();
 
-            this.SelectSideMenu(this.cancelButton, null);
-            this.overlayPanel.Visible = false;
+            this.SelectSideMenu(this.MainStatusBtn, null);
+            this.MessagePanel.Visible = false;
         }
         /// <summary>
         /// The ApplyOptimizations
@@ -100,36 +100,36 @@ namespace RenriNo
         {
             // Runs on the worker thread. The tools run one after another in this fixed order, each
             // only if its switch is on.
-            SULogic.SetBusyIndicator(this.busyIndicator, true);
+            SULogic.SetBusyIndicator(this.LBar1, true);
             #region [12-11-2020-#1]
 
             // PC Cleaner
-            if (this.pcCleanerSwitch.Checked)
+            if (this.PCCleanerSB.Checked)
                 this.RunApp(SULogic.App.PCCleaner, SULogic.BuildCommandArgs(SULogic.App.PCCleaner, optimize));
 
             // Startup Manager
-            if (this.startupSwitch.Checked)
+            if (this.StartupManagerSB.Checked)
                 this.RunApp(SULogic.App.StartupManager, SULogic.BuildCommandArgs(SULogic.App.StartupManager, optimize));
             // Service Manager
-            if (this.notifySwitch.Checked)
+            if (this.ServiceManagerSB.Checked)
                 this.RunApp(SULogic.App.ServiceManager, SULogic.BuildCommandArgs(SULogic.App.ServiceManager, optimize));
             #endregion
             // TuneUP
-            if (this.SwitchTwo.Checked)
+            if (this.TuneUpSB.Checked)
                 this.RunApp(SULogic.App.TuneUP, SULogic.BuildCommandArgs(SULogic.App.TuneUP, optimize));
 
 
             // Defragmentor
-            if (this.bootSwitch.Checked)
+            if (this.DefraggerSB.Checked)
                 this.RunApp(SULogic.App.Defragmentor, SULogic.BuildCommandArgs(SULogic.App.Defragmentor, optimize));
 
             // Spyware Defender
-            if (this.SwitchThree.Checked)
+            if (this.SpywareDefenderSB.Checked)
                 this.RunApp(SULogic.App.SpywareDefender, SULogic.BuildCommandArgs(SULogic.App.SpywareDefender, optimize));
 
 
             // Memory Cleaner
-            if (this.cacheSwitch.Checked)
+            if (this.CleanRamSB.Checked)
             {
                 // The memory cleaner does nothing when only analyzing. Its status entry uses the
                 // same tag|text|progress format as the other status entries.
@@ -140,7 +140,7 @@ namespace RenriNo
                 }
             }
 
-            SULogic.SetBusyIndicator(this.busyIndicator, false);
+            SULogic.SetBusyIndicator(this.LBar1, false);
             // Analyze and Optimize
             if (optimize)
             {
@@ -163,7 +163,7 @@ namespace RenriNo
         {
             if (this.InvokeRequired == false)
             {
-                this.osLabel.Text = SULogic.GetOverallStatus(out double overall);
+                this.conditionStatusLbl.Text = SULogic.GetOverallStatus(out double overall);
                 // Health bands on the overall score: above 0.90 is excellent, above 0.65 up to
                 // 0.90 is good, above 0.32 up to 0.65 needs optimization, and 0.32 or less is
                 // critical. Each boundary falls into the lower band, so 0.90 shows good, 0.65
@@ -184,7 +184,7 @@ namespace RenriNo
                                     if (overall < 0.33)
                                     {
                                         //PC is in critical condition
-                                        this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
+                                        this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                                         this.RunScheduledTask((Image)LocalizedResources.B2);
                                         SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMCriticalCond;
                                     }
@@ -192,21 +192,21 @@ namespace RenriNo
                                 else
                                 {
                                     //PC Needs optimization
-                                    this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
+                                    this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                                     this.RunScheduledTask((Image)LocalizedResources.B1);
                                     SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMBadCond;
                                 }
                             }
                             else // PC is OK
                             {
-                                this.osLabel.ForeColor = Color.FromArgb(124, 213, 68);
+                                this.conditionStatusLbl.ForeColor = Color.FromArgb(124, 213, 68);
                                 this.RunScheduledTask((Image)LocalizedResources.G1);
                                 SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMGoodCond;
                             }
                         }
                         else
                         {
-                            this.osLabel.ForeColor = Color.FromArgb(34, 175, 167);
+                            this.conditionStatusLbl.ForeColor = Color.FromArgb(34, 175, 167);
                             this.RunScheduledTask((Image)LocalizedResources.G2);
                             SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMExcellentCond;
                         }
@@ -216,18 +216,18 @@ namespace RenriNo
                         // A score above 1.0, for example 1.01, overwrites the text from
                         // GetOverallStatus with a placeholder. The stored overall summary keeps
                         // its previous value.
-                        this.osLabel.Text = "PC Status: ...";
+                        this.conditionStatusLbl.Text = "PC Status: ...";
                         this.RunScheduledTask((Image)LocalizedResources.Q1);
-                        this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
+                        this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                     }
                 }
                 else
                 {
-                    this.osLabel.Text = "PC Status: ...";
+                    this.conditionStatusLbl.Text = "PC Status: ...";
                     this.RunScheduledTask((Image)LocalizedResources.Q1);
-                    this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
+                    this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                 }
-                this.OnSectionLabelClick(this.summaryLabel, EventArgs.Empty);
+                this.OnSectionLabelClick(this.spSummarylbl, EventArgs.Empty);
             }
             else
             {
@@ -242,8 +242,8 @@ namespace RenriNo
         {
             // The same image is shown in both the banner and the summary. This method must be
             // called on the UI thread.
-            this.bannerPictureBox.Image = image;
-            this.summaryPicture.Image = image;
+            this.conditionPB.Image = image;
+            this.StatusPB1.Image = image;
         }
 
         /// <summary>
@@ -253,11 +253,11 @@ namespace RenriNo
         {
             if (this.InvokeRequired == false)
             {
-                this.osLabel.Text = Strings.OneCMCompletedText;
+                this.conditionStatusLbl.Text = Strings.OneCMCompletedText;
                 SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMCompletedSummary;
-                this.osLabel.ForeColor = Color.FromArgb(34, 175, 167);
+                this.conditionStatusLbl.ForeColor = Color.FromArgb(34, 175, 167);
                 this.RunScheduledTask((Image)LocalizedResources.G2);
-                this.OnSectionLabelClick(this.summaryLabel, EventArgs.Empty);
+                this.OnSectionLabelClick(this.spSummarylbl, EventArgs.Empty);
 
                 // When exit-on-complete is set, the config is written before exiting so the
                 // completed summary set above is saved.
@@ -304,7 +304,7 @@ namespace RenriNo
             // The invariant culture keeps the "hh:mm tt" 12-hour format with AM or PM whatever the
             // UI language. For example, 3:05 PM on a Monday shows "Monday, 03:05 PM". The day
             // comes from the English enum name.
-            this.clockLabel.Text = $"{DateTime.Now.DayOfWeek.ToString()}, {DateTime.Now.ToString("hh:mm tt", CultureInfo.InvariantCulture)}";
+            this.sysTime.Text = $"{DateTime.Now.DayOfWeek.ToString()}, {DateTime.Now.ToString("hh:mm tt", CultureInfo.InvariantCulture)}";
         }
         /// <summary>
         /// The OnScheduleTick
@@ -381,7 +381,7 @@ namespace RenriNo
             {
                 // Sets the state that ToggleOneClick reads back from the button text. After this,
                 // AutomaticShutdown still goes through the default branch below.
-                oneClickButton.Text = Strings.StopShutDownMessage;
+                OneClickCMS.Text = Strings.StopShutDownMessage;
                 SULogic.StateFlags[1] = 1;
             }
 
@@ -404,7 +404,7 @@ namespace RenriNo
                 default:
                     BackgroundWorker worker = new BackgroundWorker();
 
-                    SULogic.SetBusyIndicator(busyIndicator, true);
+                    SULogic.SetBusyIndicator(LBar1, true);
                     worker.DoWork += delegate
                     {
                         SULogic.RunScheduledTask(app, action, schedule, trayIcon);
@@ -412,7 +412,7 @@ namespace RenriNo
 
                     worker.RunWorkerCompleted += delegate
                     {
-                        SULogic.SetBusyIndicator(busyIndicator, false);
+                        SULogic.SetBusyIndicator(LBar1, false);
                     };
                     worker.RunWorkerAsync();
 
@@ -608,16 +608,16 @@ namespace RenriNo
             // automatic shutdown has been launched, and a click then cancels it instead of opening
             // the menu. The comparison is exact, so a change of language between the two steps
             // makes it fail.
-            if (this.oneClickButton.Text != Strings.StopShutDownMessage)
+            if (this.OneClickCMS.Text != Strings.StopShutDownMessage)
             {
                 this.ShowContextMenu("1Click");
                 return;
             }
 
-            if (this.oneClickButton.InvokeRequired)
-                this.oneClickButton.Invoke(new MethodInvoker(this.UpdateOneClickButtonText));
+            if (this.OneClickCMS.InvokeRequired)
+                this.OneClickCMS.Invoke(new MethodInvoker(this.UpdateOneClickButtonText));
             else
-                this.oneClickButton.Text = Strings.OneClickMaintenanceMessage;
+                this.OneClickCMS.Text = Strings.OneClickMaintenanceMessage;
             // Cleared together with the text so the shutdown flag and the button stay in step.
             SULogic.StateFlags[1] = 0;
         }
@@ -704,13 +704,13 @@ namespace RenriNo
             {
                 Panel panel;
                 if (IsMenu)
-                    panel = this.contentPanel;
+                    panel = this.LogsPanel;
                 else
                 {
                     string name = btn.Name;
                     // The button name selects the panel. A name that is not listed gives null, and
                     // nothing changes.
-                    panel = ((name == "MainHealthBtn") ? this.healthPanel : ((name == "MainToolboxBtn") ? this.footerPanel : ((name == "MainTurboBtn") ? this.leftPanel : ((!(name == "MainStatusBtn")) ? null : this.rightPanel))));
+                    panel = ((name == "MainHealthBtn") ? this.HomePanel : ((name == "MainToolboxBtn") ? this.ToolsPanel : ((name == "MainTurboBtn") ? this.TurboPanel : ((!(name == "MainStatusBtn")) ? null : this.StatusPanel))));
                 }
                 // Reselecting the panel that is already shown does nothing. The new panel is shown
                 // before the old one is hidden, and SULogic.ContentPanel must already be set.
@@ -721,15 +721,15 @@ namespace RenriNo
                     SULogic.ContentPanel = panel;
                     if (IsMenu)
                     {
-                        this.logGrid.RowCount = 1;
-                        this.logGrid.Rows.Clear();
+                        this.logsGridView.RowCount = 1;
+                        this.logsGridView.Rows.Clear();
                         // The log view is reloaded each time it is opened. Only side buttons move
                         // the selection marker.
                         this.LoadLogHistory();
                     }
                     else
                     {
-                        MetroStyleHelper.ChangeSideSelectedMenuButton(SULogic.ActionButton, btn, this.sideImage);
+                        MetroStyleHelper.ChangeSideSelectedMenuButton(SULogic.ActionButton, btn, this.menuPointerImgBox);
                         SULogic.ActionButton = btn;
                     }
                 }
@@ -757,7 +757,7 @@ namespace RenriNo
             // current one. A click on the switch itself passes its current state as is.
             bool isChecked = (invert ? (!toggle.Checked) : toggle.Checked);
             
-            if (new List<PegaSwitchbox>() { this.SwitchThree, this.cacheSwitch }.Contains(toggle) && isChecked)
+            if (new List<PegaSwitchbox>() { this.SpywareDefenderSB, this.CleanRamSB }.Contains(toggle) && isChecked)
             {
                 // These two switches can be turned on only when IsRegistrationRequired returns
                 // true. Turning them off is always allowed.
@@ -798,9 +798,9 @@ namespace RenriNo
         {
             // The overlay follows the health panel's visibility. It is brought to the front so it
             // sits above the panel's controls.
-            this.overlayPanel.Visible = this.healthPanel.Visible;
-            if (overlayPanel.Visible)
-                this.overlayPanel.BringToFront();
+            this.MessagePanel.Visible = this.HomePanel.Visible;
+            if (MessagePanel.Visible)
+                this.MessagePanel.BringToFront();
         }
         #endregion
         /// <summary>
@@ -830,32 +830,32 @@ namespace RenriNo
             // ignored.
             if (label.Name == "MetroQTLbl1")
             {
-                this.OnOpenProcessClick(this.pcCleanerLabel, e);
+                this.OnOpenProcessClick(this.tlsPCCleaner, e);
                 return;
             }
             else if (label.Name == "MetroQTLbl2")
             {
-                this.OnOpenProcessClick(this.quickLinkLabel2, e);
+                this.OnOpenProcessClick(this.tlsStartupManager, e);
                 return;
             }
             else if (label.Name == "MetroQTLbl3")
             {
-                this.OnOpenProcessClick(this.quickLinkLabel3, e);
+                this.OnOpenProcessClick(this.tlsServiceManager, e);
                 return;
             }
             else if (label.Name == "MetroQTLbl4")
             {
-                this.OnOpenProcessClick(this.quickLinkLabel4, e);
+                this.OnOpenProcessClick(this.tlsPrivacyGuard, e);
                 return;
             }
             else if (label.Name == "MetroQTLbl5")
             {
-                this.OnOpenProcessClick(this.quickLinkLabel5, e);
+                this.OnOpenProcessClick(this.tlsSpyDefender, e);
                 return;
             }
             else if (label.Name == "MetroQTLbl6")
             {
-                this.OnOpenProcessClick(this.backupLabel, e);
+                this.OnOpenProcessClick(this.tlsBackupManager, e);
                 return;
             }
         }

@@ -28,7 +28,7 @@ namespace RenriNo
 				return;
 			}
 			// The previous selection is looked up by the name stored in CurrentStatus; an unknown
-			// name falls back to selectedLabel.
+			// name falls back to spPCCleanlbl.
 			Label selectedTab = this.FindLabelByName(SULogic.CurrentStatus);
 			selectedTab.BackColor = Color.Transparent;
 			selectedTab.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
@@ -39,26 +39,26 @@ namespace RenriNo
 			SULogic.CurrentStatus = label.Name;
 			// The summary entry has no tool to open, so the action label is hidden for it. The
 			// defrag entry's action cancels the running defrag instead of opening a tool.
-			this.themeLabel.Visible = (label != this.summaryLabel);
-			if (label != this.tipLabelThree)
+			this.OpenStatusSoftwareLbl.Visible = (label != this.spSummarylbl);
+			if (label != this.spDiskDefraglbl)
 			{
-				this.themeLabel.Text = "Open " + label.Text;
+				this.OpenStatusSoftwareLbl.Text = "Open " + label.Text;
 			}
 			else
 			{
-				this.themeLabel.Text = Strings.Main_StatusButtonClicked_Cancel_Defrag_Operation;
+				this.OpenStatusSoftwareLbl.Text = Strings.Main_StatusButtonClicked_Cancel_Defrag_Operation;
 			}
 			if (label.Name == "spSummarylbl")
 			{
-				SULogic.LoadStatusRows(this.detailsGrid);
-				this.processTitleLabel.Text = SULogic.AppSettings.OneCMS_OverallSummary;
-				this.defragGrid.Visible = false;
-				this.detailsGrid.Visible = true;
+				SULogic.LoadStatusRows(this.SummaryGridView);
+				this.spOvarallSummary.Text = SULogic.AppSettings.OneCMS_OverallSummary;
+				this.StatusGridView.Visible = false;
+				this.SummaryGridView.Visible = true;
 				return;
 			}
-			SULogic.RefreshPanelStatus(label, this.processTitleLabel, this.defragGrid);
-			this.defragGrid.Visible = true;
-			this.detailsGrid.Visible = false;
+			SULogic.RefreshPanelStatus(label, this.spOvarallSummary, this.StatusGridView);
+			this.StatusGridView.Visible = true;
+			this.SummaryGridView.Visible = false;
 		}
 
 		private void OnOpenProcessClick(object sender, EventArgs e)
@@ -146,16 +146,16 @@ namespace RenriNo
 			// An orange task label marks a turbo switch in progress, and further clicks are
 			// ignored until it changes. The colour is set before SetTurboMode so that guard is
 			// already in place during the call.
-			if (this.taskLabel.ForeColor == Color.Orange)
+			if (this.TurboStatuslbl.ForeColor == Color.Orange)
 			{
 				return;
 			}
 			if (File.Exists("bin\\Turbo-Config.ini"))
 			{
-				this.taskLabel.ForeColor = Color.Orange;
-				Turbo.SetTurboMode(true, this.taskLabel, this.trayIcon);
-				this.logoImage.Image = LocalizedResources.SpeedON;
-				this.languageMenuItem.Text = Strings.Main_TurboModeTurnOn_Turbo_Mode__Turn_OFF;
+				this.TurboStatuslbl.ForeColor = Color.Orange;
+				Turbo.SetTurboMode(true, this.TurboStatuslbl, this.trayIcon);
+				this.TurboImgPB.Image = LocalizedResources.SpeedON;
+				this.TurboModeCMS.Text = Strings.Main_TurboModeTurnOn_Turbo_Mode__Turn_OFF;
 				return;
 			}
 			MessageBox.Show(Strings.TurboFileNotFound, Strings.Main_TurboModeTurnOff_Configuration_File_Not_Found, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -168,16 +168,16 @@ namespace RenriNo
 
 		private void TurnTurboOff()
 		{
-			if (this.taskLabel.ForeColor == Color.Orange)
+			if (this.TurboStatuslbl.ForeColor == Color.Orange)
 			{
 				return;
 			}
 			if (File.Exists("bin\\Turbo-Config.ini"))
 			{
-				this.taskLabel.ForeColor = Color.Orange;
-				Turbo.SetTurboMode(false, this.taskLabel, this.trayIcon);
-				this.logoImage.Image = LocalizedResources.SpeedOFF;
-				this.languageMenuItem.Text = Strings.Main_TurboMode_Turn_ON;
+				this.TurboStatuslbl.ForeColor = Color.Orange;
+				Turbo.SetTurboMode(false, this.TurboStatuslbl, this.trayIcon);
+				this.TurboImgPB.Image = LocalizedResources.SpeedOFF;
+				this.TurboModeCMS.Text = Strings.Main_TurboMode_Turn_ON;
 				return;
 			}
 			MessageBox.Show(Strings.TurboFileNotFound, Strings.Main_TurboModeTurnOff_Configuration_File_Not_Found, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -186,7 +186,7 @@ namespace RenriNo
 		private void OnTurboConfigClick(object sender, EventArgs e)
 		{
 			// Turbo settings open only while the task label reads "OFF".
-			if (this.taskLabel.Text == "OFF")
+			if (this.TurboStatuslbl.Text == "OFF")
 			{
 				this.OpenSettingsWindow("-turbo", true);
 				return;
@@ -196,12 +196,12 @@ namespace RenriNo
 
 		private void SyncStatusForeColor(object sender, EventArgs e)
 		{
-			this.tipLabelSeven.ForeColor = this.osLabel.ForeColor;
+			this.StatusConditonLbl1.ForeColor = this.conditionStatusLbl.ForeColor;
 		}
 
 		private void SyncStatusText(object sender, EventArgs e)
 		{
-			this.tipLabelSeven.Text = this.osLabel.Text;
+			this.StatusConditonLbl1.Text = this.conditionStatusLbl.Text;
 		}
 
 		private void OnEmptyArgsClick(object sender, EventArgs e)
@@ -223,7 +223,7 @@ namespace RenriNo
 		{
 			// The direction comes from the menu text: text containing "turn on" (any case) means
 			// turbo is off now.
-			if (this.languageMenuItem.Text.IndexOf("turn on", StringComparison.OrdinalIgnoreCase) < 0)
+			if (this.TurboModeCMS.Text.IndexOf("turn on", StringComparison.OrdinalIgnoreCase) < 0)
 			{
 				this.TurnTurboOff();
 				return;
@@ -263,7 +263,7 @@ namespace RenriNo
 
 		private void OnTagLinkClick(object sender, EventArgs e)
 		{
-			SULogic.OpenUrl(this.cleanupLabel.Tag.ToString());
+			SULogic.OpenUrl(this.MHeaderLbl.Tag.ToString());
 		}
 
 		private void OnTileClick(object sender, EventArgs e)
@@ -271,32 +271,32 @@ namespace RenriNo
 			// The selected status entry is recognised by its StatusList back colour, which
 			// OnSectionLabelClick sets. Labels are tested in this order, and the first match wins.
 			Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
-			if (this.selectedLabel.BackColor == color)
+			if (this.spPCCleanlbl.BackColor == color)
 			{
 				this.RunApp(SULogic.App.PCCleaner, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.PCCleaner, false)));
 				return;
 			}
-			if (this.tipLabelFive.BackColor == color)
+			if (this.spStartupManager.BackColor == color)
 			{
 				this.RunApp(SULogic.App.StartupManager, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.StartupManager, false)));
 				return;
 			}
-			if (this.tipLabelOne.BackColor == color)
+			if (this.spServiceManagerlbl.BackColor == color)
 			{
 				this.RunApp(SULogic.App.ServiceManager, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.ServiceManager, false)));
 				return;
 			}
-			if (this.tipLabelTwo.BackColor == color)
+			if (this.spTuneUPlbl.BackColor == color)
 			{
 				this.RunApp(SULogic.App.TuneUP, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.TuneUP, false)));
 				return;
 			}
-			if (this.tipLabelFour.BackColor == color)
+			if (this.spSpywareDefenderlbl.BackColor == color)
 			{
-				this.OnOpenProcessClick(this.quickLinkLabel5, EventArgs.Empty);
+				this.OnOpenProcessClick(this.tlsSpyDefender, EventArgs.Empty);
 				return;
 			}
-			if (this.tipLabelThree.BackColor == color)
+			if (this.spDiskDefraglbl.BackColor == color)
 			{
 				if (MessageBox.Show(Strings.DefragCancelWarning, Strings.Main_Are_you_sure_, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) != DialogResult.Yes)
 				{
@@ -304,7 +304,7 @@ namespace RenriNo
 				}
 				// Rows still waiting are logged as cancelled and the status is updated before the
 				// defrag processes are killed.
-				this.defragGrid.Rows.Cast<DataGridViewRow>().Where(this.IsPleaseWaitRow).ToList().ForEach(new Action<DataGridViewRow>(this.LogDefragCancelled));
+				this.StatusGridView.Rows.Cast<DataGridViewRow>().Where(this.IsPleaseWaitRow).ToList().ForEach(new Action<DataGridViewRow>(this.LogDefragCancelled));
 				this.HandleStatusMessage("SSU-Status|Defragmentor|Defrag Operation Cancelled...|0/0");
 				SULogic.KillDefragProcesses();
 			}
@@ -350,7 +350,7 @@ namespace RenriNo
 
 		private void OnSecondaryOpenClick(object sender, EventArgs e)
 		{
-			this.OnOpenProcessClick(this.quickLinkLabel4, e);
+			this.OnOpenProcessClick(this.tlsPrivacyGuard, e);
 		}
 
 		private void OnPictureHoverEnter(object sender, EventArgs e)
@@ -430,7 +430,7 @@ namespace RenriNo
 
 		/// <summary>
 		/// The sender's Name picks the matching tile or switch. A null sender or an unknown name
-		/// gives ItemLabel1.
+		/// gives DcCBlbl.
 		/// </summary>
 		private object GetLabelIcon(object sender, bool isButton)
 		{
@@ -448,40 +448,40 @@ namespace RenriNo
 			string str = text;
 			if (str == null)
 			{
-				return this.ItemLabel1;
+				return this.DcCBlbl;
 			}
 			switch (str)
 			{
 			case "SpywareDefenderSB":
-				return this.ItemLabel5;
+				return this.SpywareCBlbl;
 			case "DcCBlbl":
-				return this.pcCleanerSwitch;
+				return this.PCCleanerSB;
 			case "TuCBlbl":
-				return this.SwitchTwo;
+				return this.TuneUpSB;
 			case "smCBlbl":
-				return this.startupSwitch;
+				return this.StartupManagerSB;
 			case "PCCleanerSB":
-				return this.ItemLabel1;
+				return this.DcCBlbl;
 			case "defragCBlbl":
-				return this.bootSwitch;
+				return this.DefraggerSB;
 			case "DefraggerSB":
-				return this.ItemLabel6;
+				return this.defragCBlbl;
 			case "MemoryCBlbl":
-				return this.cacheSwitch;
+				return this.CleanRamSB;
 			case "ServiceManagerSB":
-				return this.ItemLabel3;
+				return this.svmCBlbl;
 			case "StartupManagerSB":
-				return this.ItemLabel2;
+				return this.smCBlbl;
 			case "TuneUpSB":
-				return this.ItemLabel7;
+				return this.TuCBlbl;
 			case "svmCBlbl":
-				return this.notifySwitch;
+				return this.ServiceManagerSB;
 			case "SpywareCBlbl":
-				return this.SwitchThree;
+				return this.SpywareDefenderSB;
 			case "CleanRamSB":
-				return this.ItemLabel4;
+				return this.MemoryCBlbl;
 			default:
-				return this.ItemLabel1;
+				return this.DcCBlbl;
 			}
 		}
 
@@ -489,8 +489,8 @@ namespace RenriNo
 		{
 			Control[] array = this.Controls.Find(name, true);
 			// Finds the first control with this name at any depth; a missing or non-Label control
-			// yields selectedLabel.
-			return (array.FirstOrDefault<Control>() as Label) ?? this.selectedLabel;
+			// yields spPCCleanlbl.
+			return (array.FirstOrDefault<Control>() as Label) ?? this.spPCCleanlbl;
 		}
 
 		private Label GetAppLabel(SULogic.App appName)
@@ -498,20 +498,20 @@ namespace RenriNo
 			switch (appName)
 			{
 			case SULogic.App.SpywareDefender:
-				return this.tipLabelFour;
+				return this.spSpywareDefenderlbl;
 			case SULogic.App.PCCleaner:
-				return this.selectedLabel;
+				return this.spPCCleanlbl;
 			case SULogic.App.StartupManager:
-				return this.tipLabelFive;
+				return this.spStartupManager;
 			case SULogic.App.ServiceManager:
-				return this.tipLabelOne;
+				return this.spServiceManagerlbl;
 			case SULogic.App.TuneUP:
-				return this.tipLabelTwo;
+				return this.spTuneUPlbl;
 			case SULogic.App.Defragmentor:
-				return this.tipLabelThree;
+				return this.spDiskDefraglbl;
 			}
 			// Apps without their own status label report under the PCCleaner label.
-			return this.selectedLabel;
+			return this.spPCCleanlbl;
 		}
 
 		private IEnumerable<Label> GetLabelGroup(LabelGroup group)
@@ -521,80 +521,80 @@ namespace RenriNo
 			case LabelGroup.Headers:
 				return new List<Label>
 				{
-					this.bannerLabel,
-					this.descriptionLabel,
-					this.detailLabel,
-					this.releaseLabel,
-					this.captionLabel,
-					this.hintTextLabel
+					this.MetroQTLbl1,
+					this.MetroQTLbl2,
+					this.MetroQTLbl3,
+					this.MetroQTLbl4,
+					this.MetroQTLbl5,
+					this.MetroQTLbl6
 				};
 			case LabelGroup.AppTiles:
 				return new List<Label>
 				{
-					this.ItemLabel1,
-					this.ItemLabel3,
-					this.ItemLabel6,
-					this.ItemLabel5,
-					this.ItemLabel2,
-					this.ItemLabel7,
-					this.ItemLabel4
+					this.DcCBlbl,
+					this.svmCBlbl,
+					this.defragCBlbl,
+					this.SpywareCBlbl,
+					this.smCBlbl,
+					this.TuCBlbl,
+					this.MemoryCBlbl
 				};
 			case LabelGroup.Links:
 				return new List<Label>
 				{
-					this.pcCleanerLabel,
-					this.quickLinkLabel2,
-					this.quickLinkLabel3,
-					this.helpLabel,
-					this.quickLinkLabel5,
-					this.optimizeLabel,
-					this.defragLabel,
-					this.RegistryCleanerLabel,
-					this.systemLabel,
-					this.defragCaptionLabel,
-					this.systemCaptionLabel,
-					this.backupLabel,
-					this.scheduleLabel,
-					this.repairLabel,
-					this.fontLabel,
-					this.alertLabel,
-					this.scaleLabel,
-					this.shadowLabel,
-					this.hintLabel,
-					this.borderLabel,
-					this.noticeLabel,
-					this.quickLinkLabel4,
-					this.cpuValueLabel
+					this.tlsPCCleaner,
+					this.tlsStartupManager,
+					this.tlsServiceManager,
+					this.tlsTuneUP,
+					this.tlsSpyDefender,
+					this.tlsBrowserBooster,
+					this.tlsDiskDefrag,
+					this.tlsRegistryCleaner,
+					this.tlsCleanMemory,
+					this.tlsRepairHD,
+					this.tlsShowLogs,
+					this.tlsBackupManager,
+					this.tlsScheduleMngr,
+					this.tlsAutoShut,
+					this.tlsProtectFolder,
+					this.tlsMonitorTemp,
+					this.tlsRegistryBackup,
+					this.tlsEncryptFile,
+					this.tlsDeepCleaner,
+					this.tlsTaskManager,
+					this.tlsForceDeleter,
+					this.tlsPrivacyGuard,
+					this.tlsUninstallProgram
 				};
 			case LabelGroup.Captions:
 				return new List<Label>
 				{
-					this.restoreLabel,
-					this.backupCaptionLabel,
-					this.serviceCaptionLabel,
-					this.securityLabel
+					this.THeaderOptimization,
+					this.THeaderSecurity,
+					this.THeaderOther,
+					this.THeaderPesonal
 				};
 			case LabelGroup.StatusList:
 				return new List<Label>
 				{
-					this.summaryLabel,
-					this.selectedLabel,
-					this.tipLabelFive,
-					this.tipLabelOne,
-					this.tipLabelTwo,
-					this.tipLabelThree,
-					this.tipLabelFour,
-					this.processTitleLabel
+					this.spSummarylbl,
+					this.spPCCleanlbl,
+					this.spStartupManager,
+					this.spServiceManagerlbl,
+					this.spTuneUPlbl,
+					this.spDiskDefraglbl,
+					this.spSpywareDefenderlbl,
+					this.spOvarallSummary
 				};
 			case LabelGroup.LogPanel:
 				return new List<Label>
 				{
-					this.processHintLabel
+					this.LogsPanelStatus
 				};
 			case LabelGroup.LogPanelHelp:
 				return new List<Label>
 				{
-					this.memoryValueLabel
+					this.logsPanelHelpLbl
 				};
 			}
 			// Groups not listed here give null rather than an empty list.
@@ -609,13 +609,13 @@ namespace RenriNo
 			}
 			return new List<PegaSwitchbox>
 			{
-				this.pcCleanerSwitch,
-				this.startupSwitch,
-				this.notifySwitch,
-				this.SwitchTwo,
-				this.bootSwitch,
-				this.SwitchThree,
-				this.cacheSwitch
+				this.PCCleanerSB,
+				this.StartupManagerSB,
+				this.ServiceManagerSB,
+				this.TuneUpSB,
+				this.DefraggerSB,
+				this.SpywareDefenderSB,
+				this.CleanRamSB
 			};
 		}
 
@@ -623,10 +623,10 @@ namespace RenriNo
 		{
 			return new List<NoFocusButton>
 			{
-				this.toggleButton,
-				this.thirdNavButton,
-				this.cancelButton,
-				this.secondNavButton
+				this.MainHealthBtn,
+				this.MainToolboxBtn,
+				this.MainStatusBtn,
+				this.MainTurboBtn
 			};
 		}
 
@@ -797,7 +797,7 @@ namespace RenriNo
 							else if (string.Equals(data[0], "ssu-status", StringComparison.OrdinalIgnoreCase) || string.Equals(data[0], "ssu-tempstatus", StringComparison.OrdinalIgnoreCase))
 							{
 								this.ProcessStatusMessage(this.GetAppLabel(appName2), response);
-								this.processTitleLabel.Text = data[2];
+								this.spOvarallSummary.Text = data[2];
 							}
 							else if (string.Equals(data[0], "schedulerunnow", StringComparison.OrdinalIgnoreCase))
 							{
@@ -839,10 +839,10 @@ namespace RenriNo
 						if (response.Contains("SSU-HeaderMessage|"))
 						{
 							SULogic.AddConfigEntry("HeaderMessage", response.Replace(data2[0] + "|", string.Empty));
-							this.cleanupLabel.Text = data2[1];
-							this.cleanupValueLabel.Text = data2[2];
-							this.cleanupLabel.Tag = data2[3];
-							this.cleanupValueLabel.Tag = data2[3];
+							this.MHeaderLbl.Text = data2[1];
+							this.MBodyLbl.Text = data2[2];
+							this.MHeaderLbl.Tag = data2[3];
+							this.MBodyLbl.Tag = data2[3];
 						}
 						else if (response.Contains("SSU-Update|Available|"))
 						{

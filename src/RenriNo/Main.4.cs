@@ -28,7 +28,7 @@ namespace RenriNo
 
                 // Log panel labels and the title are left out of the language load.
                 var LabelsToIgnore = GetLabelGroup(LabelGroup.LogPanel).ToList();
-                LabelsToIgnore.Add(TitleLabel);
+                LabelsToIgnore.Add(vLbl);
 
                 LangHelper.LoadNewLanguage(LangHelper.ProgramName.MainProgram, this, language, LabelsToIgnore).ForEach(ApplyTooltipOrLabel);
 
@@ -50,15 +50,15 @@ namespace RenriNo
         {
             LayoutMetrics object1 = new LayoutMetrics();
 
-            List<Label> LabelsOrButtonsToSetTextSize = new List<Label>() { ItemLabel1, ItemLabel3, ItemLabel6, ItemLabel4 };
+            List<Label> LabelsOrButtonsToSetTextSize = new List<Label>() { DcCBlbl, svmCBlbl, defragCBlbl, MemoryCBlbl };
             object1.Completed = 0;
             LabelsOrButtonsToSetTextSize.ForEach(object1.LabelsOrButtonsToSetTextSize);
             // StateFlags[5] holds the previous pass's Completed, so only the change is added to
             // the width. For example, 40 last time and 55 now widens the form by 15.
             object1.Total = object1.Completed - StateFlags[5];
 
-            List<Label> InsideLabelButtons = new List<Label>() { ItemLabel2, ItemLabel7, ItemLabel5, ItemLabel8 };
-            List<PictureBox> InsideBorderPictures = new List<PictureBox>() { startupSwitch, SwitchTwo, SwitchThree, LogoPictureBox };
+            List<Label> InsideLabelButtons = new List<Label>() { smCBlbl, TuCBlbl, SpywareCBlbl, DebloatHealthLbl };
+            List<PictureBox> InsideBorderPictures = new List<PictureBox>() { StartupManagerSB, TuneUpSB, SpywareDefenderSB, debloatWin10PB };
             InsideLabelButtons.ForEach(object1.InsideLabelButtons);
             InsideBorderPictures.ForEach(object1.InsideBorderPictures);
             object1.Failed = 0;
@@ -71,7 +71,7 @@ namespace RenriNo
             StateFlags[6] = object1.Failed;
             this.Size = new Size(this.Width + object1.Total + ResultLabelTotalChange, this.Height);
 
-            IconPictureBox.Location = new Point(LogoCaptionLabel.Width + 5, IconPictureBox.Location.Y);
+            IxvoroLogoPB.Location = new Point(titleHeaderLbl.Width + 5, IxvoroLogoPB.Location.Y);
 
         }
         private void ShowLogsHelp(object sender, EventArgs e) => MessageBox.Show(Strings.LogsPanelHelpMessage, Strings.HelpTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -82,15 +82,15 @@ namespace RenriNo
             {
                 return;
             }
-            OnOpenProcessClick(RegistryCleanerLabel, null);
+            OnOpenProcessClick(tlsRegistryCleaner, null);
         }
         private void OpenUninstallPanel(object sender, EventArgs e) => System.Diagnostics.Process.Start("Appwiz.cpl");
         private void SyncButtonBorders(object sender, EventArgs e)
         {
             // Matching the form's BackColor makes these borders blend into the background.
-            oneClickButton.BorderColor = BackColor;
-            RegistryCleanerButton.BorderColor = BackColor;
-            UninstallButton.BorderColor = BackColor;
+            OneClickCMS.BorderColor = BackColor;
+            TurboTurnOffBtn.BorderColor = BackColor;
+            TurboTurnONbtn.BorderColor = BackColor;
         }
         protected override void Dispose(bool disposing)
         {

@@ -7,9 +7,6 @@ namespace RenriNo
 {
 	internal sealed partial class Main : Form
 	{
-		/// <summary>
-		/// Control Name strings differ from field names, so search controls by those strings.
-		/// </summary>
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
@@ -17,1050 +14,1050 @@ namespace RenriNo
 			DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
 			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
 			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
-			this.healthPanel = new Panel();
-			this.LogoPictureBox = new PictureBox();
-			this.startupSwitch = new IxvoroHelper.UI.PegaSwitchbox();
-			this.SwitchTwo = new IxvoroHelper.UI.PegaSwitchbox();
-			this.SwitchThree = new IxvoroHelper.UI.PegaSwitchbox();
-			this.notifySwitch = new IxvoroHelper.UI.PegaSwitchbox();
-			this.bootSwitch = new IxvoroHelper.UI.PegaSwitchbox();
-			this.cacheSwitch = new IxvoroHelper.UI.PegaSwitchbox();
-			this.pcCleanerSwitch = new IxvoroHelper.UI.PegaSwitchbox();
-			this.ItemLabel8 = new Label();
-			this.bottomPanel = new Panel();
-			this.emptyStateLabel = new Label();
-			this.hintTextLabel = new Label();
-			this.captionLabel = new Label();
-			this.releaseLabel = new Label();
-			this.detailLabel = new Label();
-			this.descriptionLabel = new Label();
-			this.bannerLabel = new Label();
-			this.subtitleLabel = new Label();
-			this.dividerPanel = new Panel();
-			this.logCountLabel = new Label();
-			this.dimLabel = new Label();
-			this.countLabel = new Label();
-			this.mutedLabel = new Label();
-			this.headerLabel = new Label();
-			this.clockLabel = new Label();
-			this.gamingLabel = new Label();
-			this.ItemLabel2 = new Label();
-			this.ItemLabel3 = new Label();
-			this.ItemLabel4 = new Label();
-			this.ItemLabel5 = new Label();
-			this.ItemLabel6 = new Label();
-			this.ItemLabel7 = new Label();
-			this.ItemLabel1 = new Label();
-			this.overlayPanel = new Panel();
-			this.cleanupValueLabel = new Label();
-			this.cleanupLabel = new Label();
-			this.osLabel = new Label();
-			this.bannerPictureBox = new PictureBox();
-			this.oneClickButton = new IxvoroHelper.UI.RoundedButton();
-			this.settingsPanel = new Panel();
-			this.cpuPictureBox = new PictureBox();
-			this.statusPictureBox = new PictureBox();
-			this.versionLabel = new Label();
-			this.accentLabel = new Label();
-			this.updateImage = new PictureBox();
-			this.toolImage = new PictureBox();
-			this.busyIndicator = new PictureBox();
-			this.contentPanel = new Panel();
-			this.memoryValueLabel = new Label();
-			this.processHintLabel = new Label();
-			this.helpButton = new Button();
-			this.logGrid = new DataGridView();
-			this.processIconColumn = new DataGridViewImageColumn();
-			this.processSizeColumn = new DataGridViewTextBoxColumn();
-			this.processPathColumn = new DataGridViewTextBoxColumn();
-			this.processDateColumn = new DataGridViewTextBoxColumn();
-			this.processTypeColumn = new DataGridViewTextBoxColumn();
+			this.HomePanel = new Panel();
+			this.debloatWin10PB = new PictureBox();
+			this.StartupManagerSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.TuneUpSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.SpywareDefenderSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.ServiceManagerSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.DefraggerSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.CleanRamSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.PCCleanerSB = new IxvoroHelper.UI.PegaSwitchbox();
+			this.DebloatHealthLbl = new Label();
+			this.homeQuickToolsPnl = new Panel();
+			this.MetroQTUpgradeLbl = new Label();
+			this.MetroQTLbl6 = new Label();
+			this.MetroQTLbl5 = new Label();
+			this.MetroQTLbl4 = new Label();
+			this.MetroQTLbl3 = new Label();
+			this.MetroQTLbl2 = new Label();
+			this.MetroQTLbl1 = new Label();
+			this.homeQuickToolHeaderLbl = new Label();
+			this.homeInfoPnl = new Panel();
+			this.licenseStatusLbl = new Label();
+			this.InfoLicenseLbl = new Label();
+			this.InfoOSLbl = new Label();
+			this.homeInfoHeaderLbl = new Label();
+			this.osInfoLbl = new Label();
+			this.sysTime = new Label();
+			this.ConfigureLbl = new Label();
+			this.smCBlbl = new Label();
+			this.svmCBlbl = new Label();
+			this.MemoryCBlbl = new Label();
+			this.SpywareCBlbl = new Label();
+			this.defragCBlbl = new Label();
+			this.TuCBlbl = new Label();
+			this.DcCBlbl = new Label();
+			this.MessagePanel = new Panel();
+			this.MBodyLbl = new Label();
+			this.MHeaderLbl = new Label();
+			this.conditionStatusLbl = new Label();
+			this.conditionPB = new PictureBox();
+			this.OneClickCMS = new IxvoroHelper.UI.RoundedButton();
+			this.bottomMediaPnl = new Panel();
+			this.YTImgBox = new PictureBox();
+			this.TwtrImgBox = new PictureBox();
+			this.vHomeLbl = new Label();
+			this.checkUpdatelbl = new Label();
+			this.FbImgBox = new PictureBox();
+			this.FbLikeImgBox = new PictureBox();
+			this.LBar1 = new PictureBox();
+			this.LogsPanel = new Panel();
+			this.logsPanelHelpLbl = new Label();
+			this.LogsPanelStatus = new Label();
+			this.lgvClearBtn = new Button();
+			this.logsGridView = new DataGridView();
+			this.ImgClm = new DataGridViewImageColumn();
+			this.appNameClm = new DataGridViewTextBoxColumn();
+			this.appTaskClm = new DataGridViewTextBoxColumn();
+			this.appStatusClm = new DataGridViewTextBoxColumn();
+			this.appDateClm = new DataGridViewTextBoxColumn();
 			this.refreshTimer = new System.Windows.Forms.Timer(this.components);
-			this.footerPanel = new Panel();
-			this.cpuValueLabel = new Label();
-			this.systemLabel = new Label();
-			this.quickLinkLabel4 = new Label();
-			this.noticeLabel = new Label();
-			this.borderLabel = new Label();
-			this.hintLabel = new Label();
-			this.shadowLabel = new Label();
-			this.fontLabel = new Label();
-			this.scaleLabel = new Label();
-			this.alertLabel = new Label();
-			this.systemCaptionLabel = new Label();
-			this.defragCaptionLabel = new Label();
-			this.quickLinkLabel5 = new Label();
-			this.serviceCaptionLabel = new Label();
-			this.backupCaptionLabel = new Label();
-			this.servicePictureBox = new PictureBox();
-			this.startupPictureBox = new PictureBox();
-			this.cleanupPictureBox = new PictureBox();
-			this.backupLabel = new Label();
-			this.securityLabel = new Label();
-			this.repairLabel = new Label();
-			this.scheduleLabel = new Label();
-			this.optimizeLabel = new Label();
-			this.defragLabel = new Label();
-			this.RegistryCleanerLabel = new Label();
-			this.quickLinkLabel2 = new Label();
-			this.quickLinkLabel3 = new Label();
-			this.helpLabel = new Label();
-			this.pcCleanerLabel = new Label();
-			this.restoreLabel = new Label();
-			this.iconPictureBox = new PictureBox();
+			this.ToolsPanel = new Panel();
+			this.tlsUninstallProgram = new Label();
+			this.tlsCleanMemory = new Label();
+			this.tlsPrivacyGuard = new Label();
+			this.tlsForceDeleter = new Label();
+			this.tlsTaskManager = new Label();
+			this.tlsDeepCleaner = new Label();
+			this.tlsEncryptFile = new Label();
+			this.tlsProtectFolder = new Label();
+			this.tlsRegistryBackup = new Label();
+			this.tlsMonitorTemp = new Label();
+			this.tlsShowLogs = new Label();
+			this.tlsRepairHD = new Label();
+			this.tlsSpyDefender = new Label();
+			this.THeaderOther = new Label();
+			this.THeaderSecurity = new Label();
+			this.PBoxLine1 = new PictureBox();
+			this.PBoxLine2 = new PictureBox();
+			this.PBoxLine3 = new PictureBox();
+			this.tlsBackupManager = new Label();
+			this.THeaderPesonal = new Label();
+			this.tlsAutoShut = new Label();
+			this.tlsScheduleMngr = new Label();
+			this.tlsBrowserBooster = new Label();
+			this.tlsDiskDefrag = new Label();
+			this.tlsRegistryCleaner = new Label();
+			this.tlsStartupManager = new Label();
+			this.tlsServiceManager = new Label();
+			this.tlsTuneUP = new Label();
+			this.tlsPCCleaner = new Label();
+			this.THeaderOptimization = new Label();
+			this.LinePictureBox = new PictureBox();
 			this.trayIcon = new NotifyIcon(this.components);
-			this.trayMenu = new ContextMenuStrip(this.components);
-			this.openMenuItem = new ToolStripMenuItem();
-			this.languageMenuItem = new ToolStripMenuItem();
-			this.settingsMenuItem = new ToolStripMenuItem();
-			this.hideMenuItem = new ToolStripMenuItem();
-			this.exitMenuItem = new ToolStripMenuItem();
-			this.showMenuItem = new ToolStripMenuItem();
+			this.TrayCMS = new ContextMenuStrip(this.components);
+			this.clickRepairToolStripMenuItem = new ToolStripMenuItem();
+			this.TurboModeCMS = new ToolStripMenuItem();
+			this.restoreToolStripMenuItem = new ToolStripMenuItem();
+			this.hideToolStripMenuItem = new ToolStripMenuItem();
+			this.checkForUpdateToolStripMenuItem = new ToolStripMenuItem();
+			this.exitToolStripMenuItem = new ToolStripMenuItem();
 			this.toolTip = new ToolTip(this.components);
-			this.selectedLabel = new Label();
-			this.cpuLabel = new Label();
-			this.leftPanel = new Panel();
-			this.sectionLabel = new Label();
-			this.diskCaptionLabel = new Label();
-			this.taskLabel = new Label();
-			this.memoryLabel = new Label();
-			this.logoImage = new PictureBox();
-			this.RegistryCleanerButton = new IxvoroHelper.UI.RoundedButton();
-			this.UninstallButton = new IxvoroHelper.UI.RoundedButton();
-			this.rightPanel = new Panel();
-			this.defragPanel = new Panel();
-			this.themeLabel = new Label();
-			this.processTitleLabel = new Label();
-			this.detailsGrid = new DataGridView();
-			this.processNameColumn = new DataGridViewTextBoxColumn();
-			this.processIdColumn = new DataGridViewTextBoxColumn();
-			this.processStatusColumn = new DataGridViewTextBoxColumn();
-			this.defragGrid = new DataGridView();
-			this.logDateColumn = new DataGridViewTextBoxColumn();
-			this.logTextColumn = new DataGridViewTextBoxColumn();
-			this.backLabel = new Label();
-			this.summaryPicture = new PictureBox();
-			this.tipLabelSeven = new Label();
-			this.tipPictureBoxOne = new PictureBox();
-			this.tipLabelOne = new Label();
-			this.tipLabelTwo = new Label();
-			this.tipLabelThree = new Label();
-			this.tipLabelFour = new Label();
-			this.tipLabelFive = new Label();
-			this.summaryLabel = new Label();
-			this.ramLabel = new Label();
-			this.navPanel = new Panel();
-			this.sidebarPanel = new Panel();
-			this.sideImage = new PictureBox();
-			this.cancelButton = new IxvoroHelper.UI.NoFocusButton();
-			this.secondNavButton = new IxvoroHelper.UI.NoFocusButton();
-			this.thirdNavButton = new IxvoroHelper.UI.NoFocusButton();
-			this.toggleButton = new IxvoroHelper.UI.NoFocusButton();
-			this.TitleLabel = new Label();
-			this.accentPanel = new Panel();
-			this.IconPictureBox = new PictureBox();
-			this.diskValueLabel = new Label();
-			this.LogoCaptionLabel = new Label();
-			this.healthPanel.SuspendLayout();
-			((ISupportInitialize)this.LogoPictureBox).BeginInit();
-			((ISupportInitialize)this.startupSwitch).BeginInit();
-			((ISupportInitialize)this.SwitchTwo).BeginInit();
-			((ISupportInitialize)this.SwitchThree).BeginInit();
-			((ISupportInitialize)this.notifySwitch).BeginInit();
-			((ISupportInitialize)this.bootSwitch).BeginInit();
-			((ISupportInitialize)this.cacheSwitch).BeginInit();
-			((ISupportInitialize)this.pcCleanerSwitch).BeginInit();
-			this.bottomPanel.SuspendLayout();
-			this.dividerPanel.SuspendLayout();
-			this.overlayPanel.SuspendLayout();
-			((ISupportInitialize)this.bannerPictureBox).BeginInit();
-			this.settingsPanel.SuspendLayout();
-			((ISupportInitialize)this.cpuPictureBox).BeginInit();
-			((ISupportInitialize)this.statusPictureBox).BeginInit();
-			((ISupportInitialize)this.updateImage).BeginInit();
-			((ISupportInitialize)this.toolImage).BeginInit();
-			((ISupportInitialize)this.busyIndicator).BeginInit();
-			this.contentPanel.SuspendLayout();
-			((ISupportInitialize)this.logGrid).BeginInit();
-			this.footerPanel.SuspendLayout();
-			((ISupportInitialize)this.servicePictureBox).BeginInit();
-			((ISupportInitialize)this.startupPictureBox).BeginInit();
-			((ISupportInitialize)this.cleanupPictureBox).BeginInit();
-			((ISupportInitialize)this.iconPictureBox).BeginInit();
-			this.trayMenu.SuspendLayout();
-			this.leftPanel.SuspendLayout();
-			((ISupportInitialize)this.logoImage).BeginInit();
-			this.rightPanel.SuspendLayout();
-			this.defragPanel.SuspendLayout();
-			((ISupportInitialize)this.detailsGrid).BeginInit();
-			((ISupportInitialize)this.defragGrid).BeginInit();
-			((ISupportInitialize)this.summaryPicture).BeginInit();
-			((ISupportInitialize)this.tipPictureBoxOne).BeginInit();
-			this.navPanel.SuspendLayout();
-			this.sidebarPanel.SuspendLayout();
-			((ISupportInitialize)this.sideImage).BeginInit();
-			this.accentPanel.SuspendLayout();
-			((ISupportInitialize)this.IconPictureBox).BeginInit();
+			this.spPCCleanlbl = new Label();
+			this.SettingsLbl = new Label();
+			this.TurboPanel = new Panel();
+			this.TurboConfigLbl = new Label();
+			this.TurboMessageLbl = new Label();
+			this.TurboStatuslbl = new Label();
+			this.TurboStatusHeader = new Label();
+			this.TurboImgPB = new PictureBox();
+			this.TurboTurnOffBtn = new IxvoroHelper.UI.RoundedButton();
+			this.TurboTurnONbtn = new IxvoroHelper.UI.RoundedButton();
+			this.StatusPanel = new Panel();
+			this.StatusSubPnl = new Panel();
+			this.OpenStatusSoftwareLbl = new Label();
+			this.spOvarallSummary = new Label();
+			this.SummaryGridView = new DataGridView();
+			this.dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn4 = new DataGridViewTextBoxColumn();
+			this.PercenClm = new DataGridViewTextBoxColumn();
+			this.StatusGridView = new DataGridView();
+			this.dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn3 = new DataGridViewTextBoxColumn();
+			this.StatusGridViewBorderLbl = new Label();
+			this.StatusPB1 = new PictureBox();
+			this.StatusConditonLbl1 = new Label();
+			this.SideDividerPB = new PictureBox();
+			this.spServiceManagerlbl = new Label();
+			this.spTuneUPlbl = new Label();
+			this.spDiskDefraglbl = new Label();
+			this.spSpywareDefenderlbl = new Label();
+			this.spStartupManager = new Label();
+			this.spSummarylbl = new Label();
+			this.TopMenuShowLbl = new Label();
+			this.rootPanel = new Panel();
+			this.SidePanel = new Panel();
+			this.menuPointerImgBox = new PictureBox();
+			this.MainStatusBtn = new IxvoroHelper.UI.NoFocusButton();
+			this.MainTurboBtn = new IxvoroHelper.UI.NoFocusButton();
+			this.MainToolboxBtn = new IxvoroHelper.UI.NoFocusButton();
+			this.MainHealthBtn = new IxvoroHelper.UI.NoFocusButton();
+			this.vLbl = new Label();
+			this.headerPnl = new Panel();
+			this.IxvoroLogoPB = new PictureBox();
+			this.TopMenuThemeLbl = new Label();
+			this.titleHeaderLbl = new Label();
+			this.HomePanel.SuspendLayout();
+			((ISupportInitialize)this.debloatWin10PB).BeginInit();
+			((ISupportInitialize)this.StartupManagerSB).BeginInit();
+			((ISupportInitialize)this.TuneUpSB).BeginInit();
+			((ISupportInitialize)this.SpywareDefenderSB).BeginInit();
+			((ISupportInitialize)this.ServiceManagerSB).BeginInit();
+			((ISupportInitialize)this.DefraggerSB).BeginInit();
+			((ISupportInitialize)this.CleanRamSB).BeginInit();
+			((ISupportInitialize)this.PCCleanerSB).BeginInit();
+			this.homeQuickToolsPnl.SuspendLayout();
+			this.homeInfoPnl.SuspendLayout();
+			this.MessagePanel.SuspendLayout();
+			((ISupportInitialize)this.conditionPB).BeginInit();
+			this.bottomMediaPnl.SuspendLayout();
+			((ISupportInitialize)this.YTImgBox).BeginInit();
+			((ISupportInitialize)this.TwtrImgBox).BeginInit();
+			((ISupportInitialize)this.FbImgBox).BeginInit();
+			((ISupportInitialize)this.FbLikeImgBox).BeginInit();
+			((ISupportInitialize)this.LBar1).BeginInit();
+			this.LogsPanel.SuspendLayout();
+			((ISupportInitialize)this.logsGridView).BeginInit();
+			this.ToolsPanel.SuspendLayout();
+			((ISupportInitialize)this.PBoxLine1).BeginInit();
+			((ISupportInitialize)this.PBoxLine2).BeginInit();
+			((ISupportInitialize)this.PBoxLine3).BeginInit();
+			((ISupportInitialize)this.LinePictureBox).BeginInit();
+			this.TrayCMS.SuspendLayout();
+			this.TurboPanel.SuspendLayout();
+			((ISupportInitialize)this.TurboImgPB).BeginInit();
+			this.StatusPanel.SuspendLayout();
+			this.StatusSubPnl.SuspendLayout();
+			((ISupportInitialize)this.SummaryGridView).BeginInit();
+			((ISupportInitialize)this.StatusGridView).BeginInit();
+			((ISupportInitialize)this.StatusPB1).BeginInit();
+			((ISupportInitialize)this.SideDividerPB).BeginInit();
+			this.rootPanel.SuspendLayout();
+			this.SidePanel.SuspendLayout();
+			((ISupportInitialize)this.menuPointerImgBox).BeginInit();
+			this.headerPnl.SuspendLayout();
+			((ISupportInitialize)this.IxvoroLogoPB).BeginInit();
 			this.SuspendLayout();
 			// 
-			// healthPanel
+			// HomePanel
 			// 
-			this.healthPanel.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom)
+			this.HomePanel.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom)
             | AnchorStyles.Left)
             | AnchorStyles.Right));
-			this.healthPanel.BackColor = Color.Transparent;
-			this.healthPanel.Controls.Add(this.LogoPictureBox);
-			this.healthPanel.Controls.Add(this.startupSwitch);
-			this.healthPanel.Controls.Add(this.SwitchTwo);
-			this.healthPanel.Controls.Add(this.SwitchThree);
-			this.healthPanel.Controls.Add(this.notifySwitch);
-			this.healthPanel.Controls.Add(this.bootSwitch);
-			this.healthPanel.Controls.Add(this.cacheSwitch);
-			this.healthPanel.Controls.Add(this.pcCleanerSwitch);
-			this.healthPanel.Controls.Add(this.ItemLabel8);
-			this.healthPanel.Controls.Add(this.bottomPanel);
-			this.healthPanel.Controls.Add(this.dividerPanel);
-			this.healthPanel.Controls.Add(this.gamingLabel);
-			this.healthPanel.Controls.Add(this.ItemLabel2);
-			this.healthPanel.Controls.Add(this.ItemLabel3);
-			this.healthPanel.Controls.Add(this.ItemLabel4);
-			this.healthPanel.Controls.Add(this.ItemLabel5);
-			this.healthPanel.Controls.Add(this.ItemLabel6);
-			this.healthPanel.Controls.Add(this.ItemLabel7);
-			this.healthPanel.Controls.Add(this.ItemLabel1);
-			this.healthPanel.Controls.Add(this.overlayPanel);
-			this.healthPanel.Controls.Add(this.osLabel);
-			this.healthPanel.Controls.Add(this.bannerPictureBox);
-			this.healthPanel.Controls.Add(this.oneClickButton);
-			this.healthPanel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.healthPanel.Location = new Point(0, 0);
-			this.healthPanel.Margin = new Padding(0);
-			this.healthPanel.Name = "HomePanel";
-			this.healthPanel.Size = new Size(704, 563);
-			this.healthPanel.TabIndex = 0;
-			this.healthPanel.VisibleChanged += new EventHandler(this.SyncOverlayVisibility);
-			// 
-			// LogoPictureBox
-			// 
-			this.LogoPictureBox.Image = (Image)resources.GetObject("debloatWin10PB.Image");
-			this.LogoPictureBox.Location = new Point(235, 307);
-			this.LogoPictureBox.Name = "debloatWin10PB";
-			this.LogoPictureBox.Size = new Size(26, 26);
-			this.LogoPictureBox.TabIndex = 109;
-			this.LogoPictureBox.TabStop = false;
-			// 
-			// startupSwitch
-			// 
-			this.startupSwitch.BackgroundImage = (Image)resources.GetObject("StartupManagerSB.BackgroundImage");
-			this.startupSwitch.BackgroundImageLayout = ImageLayout.None;
-			this.startupSwitch.Checked = true;
-			this.startupSwitch.Location = new Point(235, 146);
-			this.startupSwitch.Name = "StartupManagerSB";
-			this.startupSwitch.Size = new Size(44, 22);
-			this.startupSwitch.TabIndex = 108;
-			this.startupSwitch.TabStop = false;
-			this.startupSwitch.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// SwitchTwo
-			// 
-			this.SwitchTwo.BackgroundImage = (Image)resources.GetObject("TuneUpSB.BackgroundImage");
-			this.SwitchTwo.BackgroundImageLayout = ImageLayout.None;
-			this.SwitchTwo.Checked = true;
-			this.SwitchTwo.Location = new Point(235, 202);
-			this.SwitchTwo.Name = "TuneUpSB";
-			this.SwitchTwo.Size = new Size(44, 22);
-			this.SwitchTwo.TabIndex = 107;
-			this.SwitchTwo.TabStop = false;
-			this.SwitchTwo.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// SwitchThree
-			// 
-			this.SwitchThree.BackgroundImage = (Image)resources.GetObject("SpywareDefenderSB.BackgroundImage");
-			this.SwitchThree.BackgroundImageLayout = ImageLayout.None;
-			this.SwitchThree.Checked = false;
-			this.SwitchThree.Location = new Point(235, 255);
-			this.SwitchThree.Name = "SpywareDefenderSB";
-			this.SwitchThree.Size = new Size(44, 22);
-			this.SwitchThree.TabIndex = 106;
-			this.SwitchThree.TabStop = false;
-			this.SwitchThree.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// notifySwitch
-			// 
-			this.notifySwitch.BackgroundImage = (Image)resources.GetObject("ServiceManagerSB.BackgroundImage");
-			this.notifySwitch.BackgroundImageLayout = ImageLayout.None;
-			this.notifySwitch.Checked = true;
-			this.notifySwitch.Location = new Point(13, 202);
-			this.notifySwitch.Name = "ServiceManagerSB";
-			this.notifySwitch.Size = new Size(44, 22);
-			this.notifySwitch.TabIndex = 104;
-			this.notifySwitch.TabStop = false;
-			this.notifySwitch.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// bootSwitch
-			// 
-			this.bootSwitch.BackgroundImage = (Image)resources.GetObject("DefraggerSB.BackgroundImage");
-			this.bootSwitch.BackgroundImageLayout = ImageLayout.None;
-			this.bootSwitch.Checked = false;
-			this.bootSwitch.Location = new Point(13, 255);
-			this.bootSwitch.Name = "DefraggerSB";
-			this.bootSwitch.Size = new Size(44, 22);
-			this.bootSwitch.TabIndex = 103;
-			this.bootSwitch.TabStop = false;
-			this.bootSwitch.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// cacheSwitch
-			// 
-			this.cacheSwitch.BackgroundImage = (Image)resources.GetObject("CleanRamSB.BackgroundImage");
-			this.cacheSwitch.BackgroundImageLayout = ImageLayout.None;
-			this.cacheSwitch.Checked = false;
-			this.cacheSwitch.Location = new Point(13, 307);
-			this.cacheSwitch.Name = "CleanRamSB";
-			this.cacheSwitch.Size = new Size(44, 22);
-			this.cacheSwitch.TabIndex = 102;
-			this.cacheSwitch.TabStop = false;
-			this.cacheSwitch.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// pcCleanerSwitch
-			// 
-			this.pcCleanerSwitch.BackgroundImage = (Image)resources.GetObject("PCCleanerSB.BackgroundImage");
-			this.pcCleanerSwitch.BackgroundImageLayout = ImageLayout.None;
-			this.pcCleanerSwitch.Checked = true;
-			this.pcCleanerSwitch.Location = new Point(13, 146);
-			this.pcCleanerSwitch.Name = "PCCleanerSB";
-			this.pcCleanerSwitch.Size = new Size(44, 22);
-			this.pcCleanerSwitch.TabIndex = 101;
-			this.pcCleanerSwitch.TabStop = false;
-			this.pcCleanerSwitch.Click += new EventHandler(this.SwitchToggled);
-			// 
-			// ItemLabel8
-			// 
-			this.ItemLabel8.AutoSize = true;
-			this.ItemLabel8.Cursor = Cursors.Hand;
-			this.ItemLabel8.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel8.ForeColor = Color.DarkSlateGray;
-			this.ItemLabel8.Location = new Point(266, 309);
-			this.ItemLabel8.Name = "DebloatHealthLbl";
-			this.ItemLabel8.Size = new Size(163, 20);
-			this.ItemLabel8.TabIndex = 100;
-			this.ItemLabel8.Text = "Debloat/Slim Windows";
-			this.toolTip.SetToolTip(this.ItemLabel8, "Speeds up your PC by debloating and slimming down Windows 10/11. ");
-			this.ItemLabel8.Click += new EventHandler(this.OnSecondaryOpenClick);
-			this.ItemLabel8.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.ItemLabel8.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// bottomPanel
-			// 
-			this.bottomPanel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Right));
-			this.bottomPanel.BackColor = Color.WhiteSmoke;
-			this.bottomPanel.Controls.Add(this.emptyStateLabel);
-			this.bottomPanel.Controls.Add(this.hintTextLabel);
-			this.bottomPanel.Controls.Add(this.captionLabel);
-			this.bottomPanel.Controls.Add(this.releaseLabel);
-			this.bottomPanel.Controls.Add(this.detailLabel);
-			this.bottomPanel.Controls.Add(this.descriptionLabel);
-			this.bottomPanel.Controls.Add(this.bannerLabel);
-			this.bottomPanel.Controls.Add(this.subtitleLabel);
-			this.bottomPanel.Location = new Point(483, 138);
-			this.bottomPanel.Name = "homeQuickToolsPnl";
-			this.bottomPanel.Size = new Size(247, 354);
-			this.bottomPanel.TabIndex = 98;
-			// 
-			// emptyStateLabel
-			// 
-			this.emptyStateLabel.AutoSize = true;
-			this.emptyStateLabel.Cursor = Cursors.Hand;
-			this.emptyStateLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.emptyStateLabel.ForeColor = Color.Crimson;
-			this.emptyStateLabel.Image = (Image)resources.GetObject("MetroQTUpgradeLbl.Image");
-			this.emptyStateLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.emptyStateLabel.Location = new Point(11, 259);
-			this.emptyStateLabel.MinimumSize = new Size(170, 22);
-			this.emptyStateLabel.Name = "MetroQTUpgradeLbl";
-			this.emptyStateLabel.Size = new Size(170, 22);
-			this.emptyStateLabel.TabIndex = 108;
-			this.emptyStateLabel.Text = "Upgrade to Premium";
-			this.emptyStateLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.emptyStateLabel, "Upgrade to Premium version to enjoy maximum speed boost. ");
-			this.emptyStateLabel.Click += new EventHandler(this.OnShowRegistrationClick);
-			this.emptyStateLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.emptyStateLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// hintTextLabel
-			// 
-			this.hintTextLabel.AutoSize = true;
-			this.hintTextLabel.Cursor = Cursors.Hand;
-			this.hintTextLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.hintTextLabel.ForeColor = Color.DarkSlateGray;
-			this.hintTextLabel.Image = (Image)resources.GetObject("MetroQTLbl6.Image");
-			this.hintTextLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.hintTextLabel.Location = new Point(11, 223);
-			this.hintTextLabel.MinimumSize = new Size(146, 22);
-			this.hintTextLabel.Name = "MetroQTLbl6";
-			this.hintTextLabel.Size = new Size(146, 22);
-			this.hintTextLabel.TabIndex = 107;
-			this.hintTextLabel.Text = "Backup your files";
-			this.hintTextLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.hintTextLabel, "Backup your important files in case of hardware failure.");
-			this.hintTextLabel.Click += new EventHandler(this.QuickLinkClicked);
-			this.hintTextLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.hintTextLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// captionLabel
-			// 
-			this.captionLabel.AutoSize = true;
-			this.captionLabel.Cursor = Cursors.Hand;
-			this.captionLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.captionLabel.ForeColor = Color.DarkSlateGray;
-			this.captionLabel.Image = (Image)resources.GetObject("MetroQTLbl5.Image");
-			this.captionLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.captionLabel.Location = new Point(11, 187);
-			this.captionLabel.MinimumSize = new Size(133, 22);
-			this.captionLabel.Name = "MetroQTLbl5";
-			this.captionLabel.Size = new Size(133, 22);
-			this.captionLabel.TabIndex = 106;
-			this.captionLabel.Text = "Secure your PC";
-			this.captionLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.captionLabel, "Protects your PC from dangerous threats such as spyware.");
-			this.captionLabel.Click += new EventHandler(this.QuickLinkClicked);
-			this.captionLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.captionLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// releaseLabel
-			// 
-			this.releaseLabel.AutoSize = true;
-			this.releaseLabel.Cursor = Cursors.Hand;
-			this.releaseLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.releaseLabel.ForeColor = Color.DarkSlateGray;
-			this.releaseLabel.Image = (Image)resources.GetObject("MetroQTLbl4.Image");
-			this.releaseLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.releaseLabel.Location = new Point(11, 151);
-			this.releaseLabel.MinimumSize = new Size(180, 22);
-			this.releaseLabel.Name = "MetroQTLbl4";
-			this.releaseLabel.Size = new Size(180, 22);
-			this.releaseLabel.TabIndex = 105;
-			this.releaseLabel.Text = "Speed up Windows";
-			this.releaseLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.releaseLabel, "Speeds up your PC by debloating and slimming down Windows 10/11. ");
-			this.releaseLabel.Click += new EventHandler(this.QuickLinkClicked);
-			this.releaseLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.releaseLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// detailLabel
-			// 
-			this.detailLabel.AutoSize = true;
-			this.detailLabel.Cursor = Cursors.Hand;
-			this.detailLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.detailLabel.ForeColor = Color.DarkSlateGray;
-			this.detailLabel.Image = (Image)resources.GetObject("MetroQTLbl3.Image");
-			this.detailLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.detailLabel.Location = new Point(11, 115);
-			this.detailLabel.MinimumSize = new Size(116, 22);
-			this.detailLabel.Name = "MetroQTLbl3";
-			this.detailLabel.Size = new Size(116, 22);
-			this.detailLabel.TabIndex = 104;
-			this.detailLabel.Text = "Optimize PC";
-			this.detailLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.detailLabel, "Speeds up your PC by disabling unneeded background services.");
-			this.detailLabel.Click += new EventHandler(this.QuickLinkClicked);
-			this.detailLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.detailLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// descriptionLabel
-			// 
-			this.descriptionLabel.AutoSize = true;
-			this.descriptionLabel.Cursor = Cursors.Hand;
-			this.descriptionLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.descriptionLabel.ForeColor = Color.DarkSlateGray;
-			this.descriptionLabel.Image = (Image)resources.GetObject("MetroQTLbl2.Image");
-			this.descriptionLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.descriptionLabel.Location = new Point(11, 79);
-			this.descriptionLabel.MinimumSize = new Size(145, 22);
-			this.descriptionLabel.Name = "MetroQTLbl2";
-			this.descriptionLabel.Size = new Size(145, 22);
-			this.descriptionLabel.TabIndex = 103;
-			this.descriptionLabel.Text = "Boost PC Startup";
-			this.descriptionLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.descriptionLabel, "Speeds up your PC by disabling unneeded/bloatware applications.");
-			this.descriptionLabel.Click += new EventHandler(this.QuickLinkClicked);
-			this.descriptionLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.descriptionLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// bannerLabel
-			// 
-			this.bannerLabel.AutoSize = true;
-			this.bannerLabel.Cursor = Cursors.Hand;
-			this.bannerLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.bannerLabel.ForeColor = Color.DarkSlateGray;
-			this.bannerLabel.Image = (Image)resources.GetObject("MetroQTLbl1.Image");
-			this.bannerLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.bannerLabel.Location = new Point(11, 43);
-			this.bannerLabel.MinimumSize = new Size(130, 22);
-			this.bannerLabel.Name = "MetroQTLbl1";
-			this.bannerLabel.Padding = new Padding(0, 0, 3, 0);
-			this.bannerLabel.Size = new Size(130, 22);
-			this.bannerLabel.TabIndex = 102;
-			this.bannerLabel.Text = "Clean your PC";
-			this.bannerLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.bannerLabel, "Cleans up your PC by removing temporary/junk files.");
-			this.bannerLabel.Click += new EventHandler(this.QuickLinkClicked);
-			this.bannerLabel.MouseEnter += new EventHandler(this.OnLabelHoverLight);
-			this.bannerLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// subtitleLabel
-			// 
-			this.subtitleLabel.AutoSize = true;
-			this.subtitleLabel.Font = new Font("Segoe UI", 12.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.subtitleLabel.ForeColor = Color.SeaGreen;
-			this.subtitleLabel.Location = new Point(7, 8);
-			this.subtitleLabel.Name = "homeQuickToolHeaderLbl";
-			this.subtitleLabel.Size = new Size(96, 23);
-			this.subtitleLabel.TabIndex = 81;
-			this.subtitleLabel.Text = "Quick Tools";
-			// 
-			// dividerPanel
-			// 
-			this.dividerPanel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.dividerPanel.BackColor = Color.Honeydew;
-			this.dividerPanel.Controls.Add(this.logCountLabel);
-			this.dividerPanel.Controls.Add(this.dimLabel);
-			this.dividerPanel.Controls.Add(this.countLabel);
-			this.dividerPanel.Controls.Add(this.mutedLabel);
-			this.dividerPanel.Controls.Add(this.headerLabel);
-			this.dividerPanel.Controls.Add(this.clockLabel);
-			this.dividerPanel.Location = new Point(483, 0);
-			this.dividerPanel.Name = "homeInfoPnl";
-			this.dividerPanel.Size = new Size(247, 135);
-			this.dividerPanel.TabIndex = 97;
-			// 
-			// logCountLabel
-			// 
-			this.logCountLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.logCountLabel.AutoSize = true;
-			this.logCountLabel.BackColor = Color.Transparent;
-			this.logCountLabel.Cursor = Cursors.Default;
-			this.logCountLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.logCountLabel.ForeColor = Color.FromArgb(66, 66, 66);
-			this.logCountLabel.Location = new Point(57, 84);
-			this.logCountLabel.Margin = new Padding(0);
-			this.logCountLabel.Name = "licenseStatusLbl";
-			this.logCountLabel.Size = new Size(16, 15);
-			this.logCountLabel.TabIndex = 85;
-			this.logCountLabel.Text = "...";
-			this.logCountLabel.TextAlign = ContentAlignment.MiddleRight;
-			// 
-			// dimLabel
-			// 
-			this.dimLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.dimLabel.AutoSize = true;
-			this.dimLabel.BackColor = Color.Transparent;
-			this.dimLabel.Cursor = Cursors.Default;
-			this.dimLabel.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.dimLabel.ForeColor = Color.DarkSeaGreen;
-			this.dimLabel.Location = new Point(8, 85);
-			this.dimLabel.Margin = new Padding(0);
-			this.dimLabel.Name = "InfoLicenseLbl";
-			this.dimLabel.Size = new Size(50, 13);
-			this.dimLabel.TabIndex = 84;
-			this.dimLabel.Text = "License: ";
-			this.dimLabel.TextAlign = ContentAlignment.MiddleRight;
-			// 
-			// countLabel
-			// 
-			this.countLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.countLabel.AutoSize = true;
-			this.countLabel.BackColor = Color.Transparent;
-			this.countLabel.Cursor = Cursors.Default;
-			this.countLabel.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.countLabel.ForeColor = Color.DarkSeaGreen;
-			this.countLabel.Location = new Point(8, 42);
-			this.countLabel.Margin = new Padding(0);
-			this.countLabel.Name = "InfoOSLbl";
-			this.countLabel.Size = new Size(28, 13);
-			this.countLabel.TabIndex = 83;
-			this.countLabel.Text = "OS: ";
-			this.countLabel.TextAlign = ContentAlignment.MiddleRight;
-			// 
-			// mutedLabel
-			// 
-			this.mutedLabel.AutoSize = true;
-			this.mutedLabel.Font = new Font("Segoe UI", 12.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.mutedLabel.ForeColor = Color.SeaGreen;
-			this.mutedLabel.Location = new Point(7, 7);
-			this.mutedLabel.Name = "homeInfoHeaderLbl";
-			this.mutedLabel.Size = new Size(100, 23);
-			this.mutedLabel.TabIndex = 82;
-			this.mutedLabel.Text = "Information";
-			// 
-			// headerLabel
-			// 
-			this.headerLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.headerLabel.AutoSize = true;
-			this.headerLabel.BackColor = Color.Transparent;
-			this.headerLabel.Cursor = Cursors.Default;
-			this.headerLabel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.headerLabel.ForeColor = Color.FromArgb(66, 66, 66);
-			this.headerLabel.Location = new Point(37, 38);
-			this.headerLabel.Margin = new Padding(0);
-			this.headerLabel.Name = "osInfoLbl";
-			this.headerLabel.Size = new Size(17, 17);
-			this.headerLabel.TabIndex = 42;
-			this.headerLabel.Text = "...";
-			this.headerLabel.TextAlign = ContentAlignment.MiddleRight;
-			// 
-			// clockLabel
-			// 
-			this.clockLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.clockLabel.AutoSize = true;
-			this.clockLabel.BackColor = Color.Transparent;
-			this.clockLabel.Cursor = Cursors.Default;
-			this.clockLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.clockLabel.ForeColor = Color.FromArgb(66, 66, 66);
-			this.clockLabel.Location = new Point(37, 58);
-			this.clockLabel.Margin = new Padding(0);
-			this.clockLabel.Name = "sysTime";
-			this.clockLabel.Size = new Size(16, 15);
-			this.clockLabel.TabIndex = 23;
-			this.clockLabel.Text = "...";
-			this.clockLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.clockLabel.TextChanged += new EventHandler(this.OnScheduleTick);
-			// 
-			// gamingLabel
-			// 
-			this.gamingLabel.AutoSize = true;
-			this.gamingLabel.BackColor = Color.Transparent;
-			this.gamingLabel.Cursor = Cursors.Hand;
-			this.gamingLabel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.gamingLabel.ForeColor = Color.Gray;
-			this.gamingLabel.Location = new Point(220, 102);
-			this.gamingLabel.Margin = new Padding(0);
-			this.gamingLabel.Name = "ConfigureLbl";
-			this.gamingLabel.Size = new Size(87, 17);
-			this.gamingLabel.TabIndex = 95;
-			this.gamingLabel.Text = "Configuration";
-			this.gamingLabel.Click += new EventHandler(this.OnOcmClick);
-			this.gamingLabel.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.gamingLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
-			// 
-			// ItemLabel2
-			// 
-			this.ItemLabel2.AutoSize = true;
-			this.ItemLabel2.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel2.ForeColor = Color.Black;
-			this.ItemLabel2.Location = new Point(285, 148);
-			this.ItemLabel2.Name = "smCBlbl";
-			this.ItemLabel2.Size = new Size(128, 20);
-			this.ItemLabel2.TabIndex = 94;
-			this.ItemLabel2.Text = "Optimize Startups";
-			this.ItemLabel2.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// ItemLabel3
-			// 
-			this.ItemLabel3.AutoSize = true;
-			this.ItemLabel3.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel3.ForeColor = Color.Black;
-			this.ItemLabel3.Location = new Point(63, 202);
-			this.ItemLabel3.Name = "svmCBlbl";
-			this.ItemLabel3.Size = new Size(127, 20);
-			this.ItemLabel3.TabIndex = 92;
-			this.ItemLabel3.Text = "Optimize Services";
-			this.ItemLabel3.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// ItemLabel4
-			// 
-			this.ItemLabel4.AutoSize = true;
-			this.ItemLabel4.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel4.ForeColor = Color.Black;
-			this.ItemLabel4.Location = new Point(63, 309);
-			this.ItemLabel4.Name = "MemoryCBlbl";
-			this.ItemLabel4.Size = new Size(151, 20);
-			this.ItemLabel4.TabIndex = 88;
-			this.ItemLabel4.Text = "Clean Memory (RAM)";
-			this.ItemLabel4.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// ItemLabel5
-			// 
-			this.ItemLabel5.AutoSize = true;
-			this.ItemLabel5.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel5.ForeColor = Color.Black;
-			this.ItemLabel5.Location = new Point(285, 255);
-			this.ItemLabel5.Name = "SpywareCBlbl";
-			this.ItemLabel5.Size = new Size(154, 20);
-			this.ItemLabel5.TabIndex = 86;
-			this.ItemLabel5.Text = "Protect From Spyware";
-			this.ItemLabel5.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// ItemLabel6
-			// 
-			this.ItemLabel6.AutoSize = true;
-			this.ItemLabel6.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel6.ForeColor = Color.Black;
-			this.ItemLabel6.Location = new Point(63, 255);
-			this.ItemLabel6.Name = "defragCBlbl";
-			this.ItemLabel6.Size = new Size(121, 20);
-			this.ItemLabel6.TabIndex = 84;
-			this.ItemLabel6.Text = "Disk Defragment";
-			this.ItemLabel6.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// ItemLabel7
-			// 
-			this.ItemLabel7.AutoSize = true;
-			this.ItemLabel7.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel7.ForeColor = Color.Black;
-			this.ItemLabel7.Location = new Point(285, 202);
-			this.ItemLabel7.Name = "TuCBlbl";
-			this.ItemLabel7.Size = new Size(133, 20);
-			this.ItemLabel7.TabIndex = 82;
-			this.ItemLabel7.Text = "Computer Tune UP";
-			this.ItemLabel7.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// ItemLabel1
-			// 
-			this.ItemLabel1.AutoSize = true;
-			this.ItemLabel1.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ItemLabel1.ForeColor = Color.Black;
-			this.ItemLabel1.Location = new Point(63, 148);
-			this.ItemLabel1.Name = "DcCBlbl";
-			this.ItemLabel1.Size = new Size(116, 20);
-			this.ItemLabel1.TabIndex = 80;
-			this.ItemLabel1.Text = "Clean Computer";
-			this.ItemLabel1.Click += new EventHandler(this.LabelToggleClicked);
-			// 
-			// overlayPanel
-			// 
-			this.overlayPanel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-			this.overlayPanel.BackColor = Color.LightGray;
-			this.overlayPanel.Controls.Add(this.cleanupValueLabel);
-			this.overlayPanel.Controls.Add(this.cleanupLabel);
-			this.overlayPanel.Location = new Point(13, 361);
-			this.overlayPanel.Name = "MessagePanel";
-			this.overlayPanel.Size = new Size(362, 96);
-			this.overlayPanel.TabIndex = 95;
-			this.overlayPanel.Visible = false;
-			this.overlayPanel.VisibleChanged += new EventHandler(this.IgnoreEvent);
-			// 
-			// cleanupValueLabel
-			// 
-			this.cleanupValueLabel.Cursor = Cursors.Hand;
-			this.cleanupValueLabel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.cleanupValueLabel.ForeColor = Color.Black;
-			this.cleanupValueLabel.Location = new Point(6, 33);
-			this.cleanupValueLabel.Name = "MBodyLbl";
-			this.cleanupValueLabel.Size = new Size(351, 52);
-			this.cleanupValueLabel.TabIndex = 89;
-			this.cleanupValueLabel.Tag = "https://utilities.example/system-utilities";
-			this.cleanupValueLabel.Text = "For information on how to use System Utilities. Click “Menu” -> “Help” -> “Quick Help” or visit our Website.";
-			this.cleanupValueLabel.Click += new EventHandler(this.OnTagLinkClick);
-			// 
-			// cleanupLabel
-			// 
-			this.cleanupLabel.AutoSize = true;
-			this.cleanupLabel.Cursor = Cursors.Hand;
-			this.cleanupLabel.Font = new Font("Segoe UI Semibold", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.cleanupLabel.ForeColor = Color.Black;
-			this.cleanupLabel.Location = new Point(6, 6);
-			this.cleanupLabel.Name = "MHeaderLbl";
-			this.cleanupLabel.Size = new Size(208, 17);
-			this.cleanupLabel.TabIndex = 88;
-			this.cleanupLabel.Tag = "https://utilities.example/system-utilities";
-			this.cleanupLabel.Text = "Thank you for choosing Ixvoro";
-			this.cleanupLabel.Click += new EventHandler(this.OnTagLinkClick);
-			// 
-			// osLabel
-			// 
-			this.osLabel.AutoSize = true;
-			this.osLabel.Cursor = Cursors.Default;
-			this.osLabel.Font = new Font("Segoe UI", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.osLabel.ForeColor = Color.FromArgb(128, 161, 176);
-			this.osLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.osLabel.ImageKey = "(none)";
-			this.osLabel.Location = new Point(53, 39);
-			this.osLabel.Margin = new Padding(0);
-			this.osLabel.Name = "conditionStatusLbl";
-			this.osLabel.Size = new Size(111, 23);
-			this.osLabel.TabIndex = 73;
-			this.osLabel.Text = "PC Status: ...";
-			this.osLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.osLabel.ForeColorChanged += new EventHandler(this.SyncStatusForeColor);
-			this.osLabel.TextChanged += new EventHandler(this.SyncStatusText);
-			// 
-			// bannerPictureBox
-			// 
-			this.bannerPictureBox.Image = (Image)global::Resources.LocalizedResources.Q1;
-			this.bannerPictureBox.Location = new Point(17, 35);
-			this.bannerPictureBox.Name = "conditionPB";
-			this.bannerPictureBox.Size = new Size(28, 28);
-			this.bannerPictureBox.TabIndex = 74;
-			this.bannerPictureBox.TabStop = false;
-			// 
-			// oneClickButton
-			// 
-			this.oneClickButton.BackColor = Color.FromArgb(51, 70, 109);
-			this.oneClickButton.BorderColor = Color.White;
-			this.oneClickButton.CornerRadius = 8;
-			this.oneClickButton.Enabled = false;
-			this.oneClickButton.FlatStyle = FlatStyle.Flat;
-			this.oneClickButton.Font = new Font("Segoe UI", 10F);
-			this.oneClickButton.ForeColor = Color.White;
-			this.oneClickButton.HoverLightenPercentage = 0.1F;
-			this.oneClickButton.Location = new Point(7, 87);
-			this.oneClickButton.Name = "OneClickCMS";
-			this.oneClickButton.Size = new Size(207, 38);
-			this.oneClickButton.TabIndex = 0;
-			this.oneClickButton.TabStop = false;
-			this.oneClickButton.Text = "1-Click Maintenance";
-			this.toolTip.SetToolTip(this.oneClickButton, "Performs a full Analysis/Optimization on your computer.");
-			this.oneClickButton.UseVisualStyleBackColor = false;
-			this.oneClickButton.Click += new EventHandler(this.ToggleOneClick);
-			// 
-			// settingsPanel
-			// 
-			this.settingsPanel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom 
+			this.HomePanel.BackColor = Color.Transparent;
+			this.HomePanel.Controls.Add(this.debloatWin10PB);
+			this.HomePanel.Controls.Add(this.StartupManagerSB);
+			this.HomePanel.Controls.Add(this.TuneUpSB);
+			this.HomePanel.Controls.Add(this.SpywareDefenderSB);
+			this.HomePanel.Controls.Add(this.ServiceManagerSB);
+			this.HomePanel.Controls.Add(this.DefraggerSB);
+			this.HomePanel.Controls.Add(this.CleanRamSB);
+			this.HomePanel.Controls.Add(this.PCCleanerSB);
+			this.HomePanel.Controls.Add(this.DebloatHealthLbl);
+			this.HomePanel.Controls.Add(this.homeQuickToolsPnl);
+			this.HomePanel.Controls.Add(this.homeInfoPnl);
+			this.HomePanel.Controls.Add(this.ConfigureLbl);
+			this.HomePanel.Controls.Add(this.smCBlbl);
+			this.HomePanel.Controls.Add(this.svmCBlbl);
+			this.HomePanel.Controls.Add(this.MemoryCBlbl);
+			this.HomePanel.Controls.Add(this.SpywareCBlbl);
+			this.HomePanel.Controls.Add(this.defragCBlbl);
+			this.HomePanel.Controls.Add(this.TuCBlbl);
+			this.HomePanel.Controls.Add(this.DcCBlbl);
+			this.HomePanel.Controls.Add(this.MessagePanel);
+			this.HomePanel.Controls.Add(this.conditionStatusLbl);
+			this.HomePanel.Controls.Add(this.conditionPB);
+			this.HomePanel.Controls.Add(this.OneClickCMS);
+			this.HomePanel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.HomePanel.Location = new Point(0, 0);
+			this.HomePanel.Margin = new Padding(0);
+			this.HomePanel.Name = "HomePanel";
+			this.HomePanel.Size = new Size(704, 563);
+			this.HomePanel.TabIndex = 0;
+			this.HomePanel.VisibleChanged += new EventHandler(this.SyncOverlayVisibility);
+			// 
+			// debloatWin10PB
+			// 
+			this.debloatWin10PB.Image = (Image)resources.GetObject("debloatWin10PB.Image");
+			this.debloatWin10PB.Location = new Point(235, 307);
+			this.debloatWin10PB.Name = "debloatWin10PB";
+			this.debloatWin10PB.Size = new Size(26, 26);
+			this.debloatWin10PB.TabIndex = 109;
+			this.debloatWin10PB.TabStop = false;
+			// 
+			// StartupManagerSB
+			// 
+			this.StartupManagerSB.BackgroundImage = (Image)resources.GetObject("StartupManagerSB.BackgroundImage");
+			this.StartupManagerSB.BackgroundImageLayout = ImageLayout.None;
+			this.StartupManagerSB.Checked = true;
+			this.StartupManagerSB.Location = new Point(235, 146);
+			this.StartupManagerSB.Name = "StartupManagerSB";
+			this.StartupManagerSB.Size = new Size(44, 22);
+			this.StartupManagerSB.TabIndex = 108;
+			this.StartupManagerSB.TabStop = false;
+			this.StartupManagerSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// TuneUpSB
+			// 
+			this.TuneUpSB.BackgroundImage = (Image)resources.GetObject("TuneUpSB.BackgroundImage");
+			this.TuneUpSB.BackgroundImageLayout = ImageLayout.None;
+			this.TuneUpSB.Checked = true;
+			this.TuneUpSB.Location = new Point(235, 202);
+			this.TuneUpSB.Name = "TuneUpSB";
+			this.TuneUpSB.Size = new Size(44, 22);
+			this.TuneUpSB.TabIndex = 107;
+			this.TuneUpSB.TabStop = false;
+			this.TuneUpSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// SpywareDefenderSB
+			// 
+			this.SpywareDefenderSB.BackgroundImage = (Image)resources.GetObject("SpywareDefenderSB.BackgroundImage");
+			this.SpywareDefenderSB.BackgroundImageLayout = ImageLayout.None;
+			this.SpywareDefenderSB.Checked = false;
+			this.SpywareDefenderSB.Location = new Point(235, 255);
+			this.SpywareDefenderSB.Name = "SpywareDefenderSB";
+			this.SpywareDefenderSB.Size = new Size(44, 22);
+			this.SpywareDefenderSB.TabIndex = 106;
+			this.SpywareDefenderSB.TabStop = false;
+			this.SpywareDefenderSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// ServiceManagerSB
+			// 
+			this.ServiceManagerSB.BackgroundImage = (Image)resources.GetObject("ServiceManagerSB.BackgroundImage");
+			this.ServiceManagerSB.BackgroundImageLayout = ImageLayout.None;
+			this.ServiceManagerSB.Checked = true;
+			this.ServiceManagerSB.Location = new Point(13, 202);
+			this.ServiceManagerSB.Name = "ServiceManagerSB";
+			this.ServiceManagerSB.Size = new Size(44, 22);
+			this.ServiceManagerSB.TabIndex = 104;
+			this.ServiceManagerSB.TabStop = false;
+			this.ServiceManagerSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// DefraggerSB
+			// 
+			this.DefraggerSB.BackgroundImage = (Image)resources.GetObject("DefraggerSB.BackgroundImage");
+			this.DefraggerSB.BackgroundImageLayout = ImageLayout.None;
+			this.DefraggerSB.Checked = false;
+			this.DefraggerSB.Location = new Point(13, 255);
+			this.DefraggerSB.Name = "DefraggerSB";
+			this.DefraggerSB.Size = new Size(44, 22);
+			this.DefraggerSB.TabIndex = 103;
+			this.DefraggerSB.TabStop = false;
+			this.DefraggerSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// CleanRamSB
+			// 
+			this.CleanRamSB.BackgroundImage = (Image)resources.GetObject("CleanRamSB.BackgroundImage");
+			this.CleanRamSB.BackgroundImageLayout = ImageLayout.None;
+			this.CleanRamSB.Checked = false;
+			this.CleanRamSB.Location = new Point(13, 307);
+			this.CleanRamSB.Name = "CleanRamSB";
+			this.CleanRamSB.Size = new Size(44, 22);
+			this.CleanRamSB.TabIndex = 102;
+			this.CleanRamSB.TabStop = false;
+			this.CleanRamSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// PCCleanerSB
+			// 
+			this.PCCleanerSB.BackgroundImage = (Image)resources.GetObject("PCCleanerSB.BackgroundImage");
+			this.PCCleanerSB.BackgroundImageLayout = ImageLayout.None;
+			this.PCCleanerSB.Checked = true;
+			this.PCCleanerSB.Location = new Point(13, 146);
+			this.PCCleanerSB.Name = "PCCleanerSB";
+			this.PCCleanerSB.Size = new Size(44, 22);
+			this.PCCleanerSB.TabIndex = 101;
+			this.PCCleanerSB.TabStop = false;
+			this.PCCleanerSB.Click += new EventHandler(this.SwitchToggled);
+			// 
+			// DebloatHealthLbl
+			// 
+			this.DebloatHealthLbl.AutoSize = true;
+			this.DebloatHealthLbl.Cursor = Cursors.Hand;
+			this.DebloatHealthLbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.DebloatHealthLbl.ForeColor = Color.DarkSlateGray;
+			this.DebloatHealthLbl.Location = new Point(266, 309);
+			this.DebloatHealthLbl.Name = "DebloatHealthLbl";
+			this.DebloatHealthLbl.Size = new Size(163, 20);
+			this.DebloatHealthLbl.TabIndex = 100;
+			this.DebloatHealthLbl.Text = "Debloat/Slim Windows";
+			this.toolTip.SetToolTip(this.DebloatHealthLbl, "Speeds up your PC by debloating and slimming down Windows 10/11. ");
+			this.DebloatHealthLbl.Click += new EventHandler(this.OnSecondaryOpenClick);
+			this.DebloatHealthLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.DebloatHealthLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// homeQuickToolsPnl
+			// 
+			this.homeQuickToolsPnl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Right));
+			this.homeQuickToolsPnl.BackColor = Color.WhiteSmoke;
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTUpgradeLbl);
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTLbl6);
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTLbl5);
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTLbl4);
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTLbl3);
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTLbl2);
+			this.homeQuickToolsPnl.Controls.Add(this.MetroQTLbl1);
+			this.homeQuickToolsPnl.Controls.Add(this.homeQuickToolHeaderLbl);
+			this.homeQuickToolsPnl.Location = new Point(483, 138);
+			this.homeQuickToolsPnl.Name = "homeQuickToolsPnl";
+			this.homeQuickToolsPnl.Size = new Size(247, 354);
+			this.homeQuickToolsPnl.TabIndex = 98;
+			// 
+			// MetroQTUpgradeLbl
+			// 
+			this.MetroQTUpgradeLbl.AutoSize = true;
+			this.MetroQTUpgradeLbl.Cursor = Cursors.Hand;
+			this.MetroQTUpgradeLbl.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTUpgradeLbl.ForeColor = Color.Crimson;
+			this.MetroQTUpgradeLbl.Image = (Image)resources.GetObject("MetroQTUpgradeLbl.Image");
+			this.MetroQTUpgradeLbl.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTUpgradeLbl.Location = new Point(11, 259);
+			this.MetroQTUpgradeLbl.MinimumSize = new Size(170, 22);
+			this.MetroQTUpgradeLbl.Name = "MetroQTUpgradeLbl";
+			this.MetroQTUpgradeLbl.Size = new Size(170, 22);
+			this.MetroQTUpgradeLbl.TabIndex = 108;
+			this.MetroQTUpgradeLbl.Text = "Upgrade to Premium";
+			this.MetroQTUpgradeLbl.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTUpgradeLbl, "Upgrade to Premium version to enjoy maximum speed boost. ");
+			this.MetroQTUpgradeLbl.Click += new EventHandler(this.OnShowRegistrationClick);
+			this.MetroQTUpgradeLbl.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTUpgradeLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// MetroQTLbl6
+			// 
+			this.MetroQTLbl6.AutoSize = true;
+			this.MetroQTLbl6.Cursor = Cursors.Hand;
+			this.MetroQTLbl6.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTLbl6.ForeColor = Color.DarkSlateGray;
+			this.MetroQTLbl6.Image = (Image)resources.GetObject("MetroQTLbl6.Image");
+			this.MetroQTLbl6.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTLbl6.Location = new Point(11, 223);
+			this.MetroQTLbl6.MinimumSize = new Size(146, 22);
+			this.MetroQTLbl6.Name = "MetroQTLbl6";
+			this.MetroQTLbl6.Size = new Size(146, 22);
+			this.MetroQTLbl6.TabIndex = 107;
+			this.MetroQTLbl6.Text = "Backup your files";
+			this.MetroQTLbl6.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTLbl6, "Backup your important files in case of hardware failure.");
+			this.MetroQTLbl6.Click += new EventHandler(this.QuickLinkClicked);
+			this.MetroQTLbl6.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTLbl6.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// MetroQTLbl5
+			// 
+			this.MetroQTLbl5.AutoSize = true;
+			this.MetroQTLbl5.Cursor = Cursors.Hand;
+			this.MetroQTLbl5.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTLbl5.ForeColor = Color.DarkSlateGray;
+			this.MetroQTLbl5.Image = (Image)resources.GetObject("MetroQTLbl5.Image");
+			this.MetroQTLbl5.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTLbl5.Location = new Point(11, 187);
+			this.MetroQTLbl5.MinimumSize = new Size(133, 22);
+			this.MetroQTLbl5.Name = "MetroQTLbl5";
+			this.MetroQTLbl5.Size = new Size(133, 22);
+			this.MetroQTLbl5.TabIndex = 106;
+			this.MetroQTLbl5.Text = "Secure your PC";
+			this.MetroQTLbl5.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTLbl5, "Protects your PC from dangerous threats such as spyware.");
+			this.MetroQTLbl5.Click += new EventHandler(this.QuickLinkClicked);
+			this.MetroQTLbl5.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTLbl5.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// MetroQTLbl4
+			// 
+			this.MetroQTLbl4.AutoSize = true;
+			this.MetroQTLbl4.Cursor = Cursors.Hand;
+			this.MetroQTLbl4.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTLbl4.ForeColor = Color.DarkSlateGray;
+			this.MetroQTLbl4.Image = (Image)resources.GetObject("MetroQTLbl4.Image");
+			this.MetroQTLbl4.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTLbl4.Location = new Point(11, 151);
+			this.MetroQTLbl4.MinimumSize = new Size(180, 22);
+			this.MetroQTLbl4.Name = "MetroQTLbl4";
+			this.MetroQTLbl4.Size = new Size(180, 22);
+			this.MetroQTLbl4.TabIndex = 105;
+			this.MetroQTLbl4.Text = "Speed up Windows";
+			this.MetroQTLbl4.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTLbl4, "Speeds up your PC by debloating and slimming down Windows 10/11. ");
+			this.MetroQTLbl4.Click += new EventHandler(this.QuickLinkClicked);
+			this.MetroQTLbl4.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTLbl4.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// MetroQTLbl3
+			// 
+			this.MetroQTLbl3.AutoSize = true;
+			this.MetroQTLbl3.Cursor = Cursors.Hand;
+			this.MetroQTLbl3.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTLbl3.ForeColor = Color.DarkSlateGray;
+			this.MetroQTLbl3.Image = (Image)resources.GetObject("MetroQTLbl3.Image");
+			this.MetroQTLbl3.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTLbl3.Location = new Point(11, 115);
+			this.MetroQTLbl3.MinimumSize = new Size(116, 22);
+			this.MetroQTLbl3.Name = "MetroQTLbl3";
+			this.MetroQTLbl3.Size = new Size(116, 22);
+			this.MetroQTLbl3.TabIndex = 104;
+			this.MetroQTLbl3.Text = "Optimize PC";
+			this.MetroQTLbl3.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTLbl3, "Speeds up your PC by disabling unneeded background services.");
+			this.MetroQTLbl3.Click += new EventHandler(this.QuickLinkClicked);
+			this.MetroQTLbl3.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTLbl3.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// MetroQTLbl2
+			// 
+			this.MetroQTLbl2.AutoSize = true;
+			this.MetroQTLbl2.Cursor = Cursors.Hand;
+			this.MetroQTLbl2.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTLbl2.ForeColor = Color.DarkSlateGray;
+			this.MetroQTLbl2.Image = (Image)resources.GetObject("MetroQTLbl2.Image");
+			this.MetroQTLbl2.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTLbl2.Location = new Point(11, 79);
+			this.MetroQTLbl2.MinimumSize = new Size(145, 22);
+			this.MetroQTLbl2.Name = "MetroQTLbl2";
+			this.MetroQTLbl2.Size = new Size(145, 22);
+			this.MetroQTLbl2.TabIndex = 103;
+			this.MetroQTLbl2.Text = "Boost PC Startup";
+			this.MetroQTLbl2.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTLbl2, "Speeds up your PC by disabling unneeded/bloatware applications.");
+			this.MetroQTLbl2.Click += new EventHandler(this.QuickLinkClicked);
+			this.MetroQTLbl2.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTLbl2.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// MetroQTLbl1
+			// 
+			this.MetroQTLbl1.AutoSize = true;
+			this.MetroQTLbl1.Cursor = Cursors.Hand;
+			this.MetroQTLbl1.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MetroQTLbl1.ForeColor = Color.DarkSlateGray;
+			this.MetroQTLbl1.Image = (Image)resources.GetObject("MetroQTLbl1.Image");
+			this.MetroQTLbl1.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MetroQTLbl1.Location = new Point(11, 43);
+			this.MetroQTLbl1.MinimumSize = new Size(130, 22);
+			this.MetroQTLbl1.Name = "MetroQTLbl1";
+			this.MetroQTLbl1.Padding = new Padding(0, 0, 3, 0);
+			this.MetroQTLbl1.Size = new Size(130, 22);
+			this.MetroQTLbl1.TabIndex = 102;
+			this.MetroQTLbl1.Text = "Clean your PC";
+			this.MetroQTLbl1.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.MetroQTLbl1, "Cleans up your PC by removing temporary/junk files.");
+			this.MetroQTLbl1.Click += new EventHandler(this.QuickLinkClicked);
+			this.MetroQTLbl1.MouseEnter += new EventHandler(this.OnLabelHoverLight);
+			this.MetroQTLbl1.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// homeQuickToolHeaderLbl
+			// 
+			this.homeQuickToolHeaderLbl.AutoSize = true;
+			this.homeQuickToolHeaderLbl.Font = new Font("Segoe UI", 12.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.homeQuickToolHeaderLbl.ForeColor = Color.SeaGreen;
+			this.homeQuickToolHeaderLbl.Location = new Point(7, 8);
+			this.homeQuickToolHeaderLbl.Name = "homeQuickToolHeaderLbl";
+			this.homeQuickToolHeaderLbl.Size = new Size(96, 23);
+			this.homeQuickToolHeaderLbl.TabIndex = 81;
+			this.homeQuickToolHeaderLbl.Text = "Quick Tools";
+			// 
+			// homeInfoPnl
+			// 
+			this.homeInfoPnl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.homeInfoPnl.BackColor = Color.Honeydew;
+			this.homeInfoPnl.Controls.Add(this.licenseStatusLbl);
+			this.homeInfoPnl.Controls.Add(this.InfoLicenseLbl);
+			this.homeInfoPnl.Controls.Add(this.InfoOSLbl);
+			this.homeInfoPnl.Controls.Add(this.homeInfoHeaderLbl);
+			this.homeInfoPnl.Controls.Add(this.osInfoLbl);
+			this.homeInfoPnl.Controls.Add(this.sysTime);
+			this.homeInfoPnl.Location = new Point(483, 0);
+			this.homeInfoPnl.Name = "homeInfoPnl";
+			this.homeInfoPnl.Size = new Size(247, 135);
+			this.homeInfoPnl.TabIndex = 97;
+			// 
+			// licenseStatusLbl
+			// 
+			this.licenseStatusLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.licenseStatusLbl.AutoSize = true;
+			this.licenseStatusLbl.BackColor = Color.Transparent;
+			this.licenseStatusLbl.Cursor = Cursors.Default;
+			this.licenseStatusLbl.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.licenseStatusLbl.ForeColor = Color.FromArgb(66, 66, 66);
+			this.licenseStatusLbl.Location = new Point(57, 84);
+			this.licenseStatusLbl.Margin = new Padding(0);
+			this.licenseStatusLbl.Name = "licenseStatusLbl";
+			this.licenseStatusLbl.Size = new Size(16, 15);
+			this.licenseStatusLbl.TabIndex = 85;
+			this.licenseStatusLbl.Text = "...";
+			this.licenseStatusLbl.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// InfoLicenseLbl
+			// 
+			this.InfoLicenseLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.InfoLicenseLbl.AutoSize = true;
+			this.InfoLicenseLbl.BackColor = Color.Transparent;
+			this.InfoLicenseLbl.Cursor = Cursors.Default;
+			this.InfoLicenseLbl.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.InfoLicenseLbl.ForeColor = Color.DarkSeaGreen;
+			this.InfoLicenseLbl.Location = new Point(8, 85);
+			this.InfoLicenseLbl.Margin = new Padding(0);
+			this.InfoLicenseLbl.Name = "InfoLicenseLbl";
+			this.InfoLicenseLbl.Size = new Size(50, 13);
+			this.InfoLicenseLbl.TabIndex = 84;
+			this.InfoLicenseLbl.Text = "License: ";
+			this.InfoLicenseLbl.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// InfoOSLbl
+			// 
+			this.InfoOSLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.InfoOSLbl.AutoSize = true;
+			this.InfoOSLbl.BackColor = Color.Transparent;
+			this.InfoOSLbl.Cursor = Cursors.Default;
+			this.InfoOSLbl.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.InfoOSLbl.ForeColor = Color.DarkSeaGreen;
+			this.InfoOSLbl.Location = new Point(8, 42);
+			this.InfoOSLbl.Margin = new Padding(0);
+			this.InfoOSLbl.Name = "InfoOSLbl";
+			this.InfoOSLbl.Size = new Size(28, 13);
+			this.InfoOSLbl.TabIndex = 83;
+			this.InfoOSLbl.Text = "OS: ";
+			this.InfoOSLbl.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// homeInfoHeaderLbl
+			// 
+			this.homeInfoHeaderLbl.AutoSize = true;
+			this.homeInfoHeaderLbl.Font = new Font("Segoe UI", 12.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.homeInfoHeaderLbl.ForeColor = Color.SeaGreen;
+			this.homeInfoHeaderLbl.Location = new Point(7, 7);
+			this.homeInfoHeaderLbl.Name = "homeInfoHeaderLbl";
+			this.homeInfoHeaderLbl.Size = new Size(100, 23);
+			this.homeInfoHeaderLbl.TabIndex = 82;
+			this.homeInfoHeaderLbl.Text = "Information";
+			// 
+			// osInfoLbl
+			// 
+			this.osInfoLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.osInfoLbl.AutoSize = true;
+			this.osInfoLbl.BackColor = Color.Transparent;
+			this.osInfoLbl.Cursor = Cursors.Default;
+			this.osInfoLbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.osInfoLbl.ForeColor = Color.FromArgb(66, 66, 66);
+			this.osInfoLbl.Location = new Point(37, 38);
+			this.osInfoLbl.Margin = new Padding(0);
+			this.osInfoLbl.Name = "osInfoLbl";
+			this.osInfoLbl.Size = new Size(17, 17);
+			this.osInfoLbl.TabIndex = 42;
+			this.osInfoLbl.Text = "...";
+			this.osInfoLbl.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// sysTime
+			// 
+			this.sysTime.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.sysTime.AutoSize = true;
+			this.sysTime.BackColor = Color.Transparent;
+			this.sysTime.Cursor = Cursors.Default;
+			this.sysTime.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.sysTime.ForeColor = Color.FromArgb(66, 66, 66);
+			this.sysTime.Location = new Point(37, 58);
+			this.sysTime.Margin = new Padding(0);
+			this.sysTime.Name = "sysTime";
+			this.sysTime.Size = new Size(16, 15);
+			this.sysTime.TabIndex = 23;
+			this.sysTime.Text = "...";
+			this.sysTime.TextAlign = ContentAlignment.MiddleRight;
+			this.sysTime.TextChanged += new EventHandler(this.OnScheduleTick);
+			// 
+			// ConfigureLbl
+			// 
+			this.ConfigureLbl.AutoSize = true;
+			this.ConfigureLbl.BackColor = Color.Transparent;
+			this.ConfigureLbl.Cursor = Cursors.Hand;
+			this.ConfigureLbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.ConfigureLbl.ForeColor = Color.Gray;
+			this.ConfigureLbl.Location = new Point(220, 102);
+			this.ConfigureLbl.Margin = new Padding(0);
+			this.ConfigureLbl.Name = "ConfigureLbl";
+			this.ConfigureLbl.Size = new Size(87, 17);
+			this.ConfigureLbl.TabIndex = 95;
+			this.ConfigureLbl.Text = "Configuration";
+			this.ConfigureLbl.Click += new EventHandler(this.OnOcmClick);
+			this.ConfigureLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.ConfigureLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			// 
+			// smCBlbl
+			// 
+			this.smCBlbl.AutoSize = true;
+			this.smCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.smCBlbl.ForeColor = Color.Black;
+			this.smCBlbl.Location = new Point(285, 148);
+			this.smCBlbl.Name = "smCBlbl";
+			this.smCBlbl.Size = new Size(128, 20);
+			this.smCBlbl.TabIndex = 94;
+			this.smCBlbl.Text = "Optimize Startups";
+			this.smCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// svmCBlbl
+			// 
+			this.svmCBlbl.AutoSize = true;
+			this.svmCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.svmCBlbl.ForeColor = Color.Black;
+			this.svmCBlbl.Location = new Point(63, 202);
+			this.svmCBlbl.Name = "svmCBlbl";
+			this.svmCBlbl.Size = new Size(127, 20);
+			this.svmCBlbl.TabIndex = 92;
+			this.svmCBlbl.Text = "Optimize Services";
+			this.svmCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// MemoryCBlbl
+			// 
+			this.MemoryCBlbl.AutoSize = true;
+			this.MemoryCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MemoryCBlbl.ForeColor = Color.Black;
+			this.MemoryCBlbl.Location = new Point(63, 309);
+			this.MemoryCBlbl.Name = "MemoryCBlbl";
+			this.MemoryCBlbl.Size = new Size(151, 20);
+			this.MemoryCBlbl.TabIndex = 88;
+			this.MemoryCBlbl.Text = "Clean Memory (RAM)";
+			this.MemoryCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// SpywareCBlbl
+			// 
+			this.SpywareCBlbl.AutoSize = true;
+			this.SpywareCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.SpywareCBlbl.ForeColor = Color.Black;
+			this.SpywareCBlbl.Location = new Point(285, 255);
+			this.SpywareCBlbl.Name = "SpywareCBlbl";
+			this.SpywareCBlbl.Size = new Size(154, 20);
+			this.SpywareCBlbl.TabIndex = 86;
+			this.SpywareCBlbl.Text = "Protect From Spyware";
+			this.SpywareCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// defragCBlbl
+			// 
+			this.defragCBlbl.AutoSize = true;
+			this.defragCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.defragCBlbl.ForeColor = Color.Black;
+			this.defragCBlbl.Location = new Point(63, 255);
+			this.defragCBlbl.Name = "defragCBlbl";
+			this.defragCBlbl.Size = new Size(121, 20);
+			this.defragCBlbl.TabIndex = 84;
+			this.defragCBlbl.Text = "Disk Defragment";
+			this.defragCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// TuCBlbl
+			// 
+			this.TuCBlbl.AutoSize = true;
+			this.TuCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TuCBlbl.ForeColor = Color.Black;
+			this.TuCBlbl.Location = new Point(285, 202);
+			this.TuCBlbl.Name = "TuCBlbl";
+			this.TuCBlbl.Size = new Size(133, 20);
+			this.TuCBlbl.TabIndex = 82;
+			this.TuCBlbl.Text = "Computer Tune UP";
+			this.TuCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// DcCBlbl
+			// 
+			this.DcCBlbl.AutoSize = true;
+			this.DcCBlbl.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.DcCBlbl.ForeColor = Color.Black;
+			this.DcCBlbl.Location = new Point(63, 148);
+			this.DcCBlbl.Name = "DcCBlbl";
+			this.DcCBlbl.Size = new Size(116, 20);
+			this.DcCBlbl.TabIndex = 80;
+			this.DcCBlbl.Text = "Clean Computer";
+			this.DcCBlbl.Click += new EventHandler(this.LabelToggleClicked);
+			// 
+			// MessagePanel
+			// 
+			this.MessagePanel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+			this.MessagePanel.BackColor = Color.LightGray;
+			this.MessagePanel.Controls.Add(this.MBodyLbl);
+			this.MessagePanel.Controls.Add(this.MHeaderLbl);
+			this.MessagePanel.Location = new Point(13, 361);
+			this.MessagePanel.Name = "MessagePanel";
+			this.MessagePanel.Size = new Size(362, 96);
+			this.MessagePanel.TabIndex = 95;
+			this.MessagePanel.Visible = false;
+			this.MessagePanel.VisibleChanged += new EventHandler(this.IgnoreEvent);
+			// 
+			// MBodyLbl
+			// 
+			this.MBodyLbl.Cursor = Cursors.Hand;
+			this.MBodyLbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MBodyLbl.ForeColor = Color.Black;
+			this.MBodyLbl.Location = new Point(6, 33);
+			this.MBodyLbl.Name = "MBodyLbl";
+			this.MBodyLbl.Size = new Size(351, 52);
+			this.MBodyLbl.TabIndex = 89;
+			this.MBodyLbl.Tag = "https://utilities.example/system-utilities";
+			this.MBodyLbl.Text = "For information on how to use System Utilities. Click “Menu” -> “Help” -> “Quick Help” or visit our Website.";
+			this.MBodyLbl.Click += new EventHandler(this.OnTagLinkClick);
+			// 
+			// MHeaderLbl
+			// 
+			this.MHeaderLbl.AutoSize = true;
+			this.MHeaderLbl.Cursor = Cursors.Hand;
+			this.MHeaderLbl.Font = new Font("Segoe UI Semibold", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.MHeaderLbl.ForeColor = Color.Black;
+			this.MHeaderLbl.Location = new Point(6, 6);
+			this.MHeaderLbl.Name = "MHeaderLbl";
+			this.MHeaderLbl.Size = new Size(208, 17);
+			this.MHeaderLbl.TabIndex = 88;
+			this.MHeaderLbl.Tag = "https://utilities.example/system-utilities";
+			this.MHeaderLbl.Text = "Thank you for choosing Ixvoro";
+			this.MHeaderLbl.Click += new EventHandler(this.OnTagLinkClick);
+			// 
+			// conditionStatusLbl
+			// 
+			this.conditionStatusLbl.AutoSize = true;
+			this.conditionStatusLbl.Cursor = Cursors.Default;
+			this.conditionStatusLbl.Font = new Font("Segoe UI", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
+			this.conditionStatusLbl.ImageAlign = ContentAlignment.MiddleLeft;
+			this.conditionStatusLbl.ImageKey = "(none)";
+			this.conditionStatusLbl.Location = new Point(53, 39);
+			this.conditionStatusLbl.Margin = new Padding(0);
+			this.conditionStatusLbl.Name = "conditionStatusLbl";
+			this.conditionStatusLbl.Size = new Size(111, 23);
+			this.conditionStatusLbl.TabIndex = 73;
+			this.conditionStatusLbl.Text = "PC Status: ...";
+			this.conditionStatusLbl.TextAlign = ContentAlignment.MiddleRight;
+			this.conditionStatusLbl.ForeColorChanged += new EventHandler(this.SyncStatusForeColor);
+			this.conditionStatusLbl.TextChanged += new EventHandler(this.SyncStatusText);
+			// 
+			// conditionPB
+			// 
+			this.conditionPB.Image = (Image)global::Resources.LocalizedResources.Q1;
+			this.conditionPB.Location = new Point(17, 35);
+			this.conditionPB.Name = "conditionPB";
+			this.conditionPB.Size = new Size(28, 28);
+			this.conditionPB.TabIndex = 74;
+			this.conditionPB.TabStop = false;
+			// 
+			// OneClickCMS
+			// 
+			this.OneClickCMS.BackColor = Color.FromArgb(51, 70, 109);
+			this.OneClickCMS.BorderColor = Color.White;
+			this.OneClickCMS.CornerRadius = 8;
+			this.OneClickCMS.Enabled = false;
+			this.OneClickCMS.FlatStyle = FlatStyle.Flat;
+			this.OneClickCMS.Font = new Font("Segoe UI", 10F);
+			this.OneClickCMS.ForeColor = Color.White;
+			this.OneClickCMS.HoverLightenPercentage = 0.1F;
+			this.OneClickCMS.Location = new Point(7, 87);
+			this.OneClickCMS.Name = "OneClickCMS";
+			this.OneClickCMS.Size = new Size(207, 38);
+			this.OneClickCMS.TabIndex = 0;
+			this.OneClickCMS.TabStop = false;
+			this.OneClickCMS.Text = "1-Click Maintenance";
+			this.toolTip.SetToolTip(this.OneClickCMS, "Performs a full Analysis/Optimization on your computer.");
+			this.OneClickCMS.UseVisualStyleBackColor = false;
+			this.OneClickCMS.Click += new EventHandler(this.ToggleOneClick);
+			// 
+			// bottomMediaPnl
+			// 
+			this.bottomMediaPnl.Anchor = ((AnchorStyles)((AnchorStyles.Bottom 
             | AnchorStyles.Left)));
-			this.settingsPanel.Controls.Add(this.cpuPictureBox);
-			this.settingsPanel.Controls.Add(this.statusPictureBox);
-			this.settingsPanel.Controls.Add(this.versionLabel);
-			this.settingsPanel.Controls.Add(this.accentLabel);
-			this.settingsPanel.Controls.Add(this.updateImage);
-			this.settingsPanel.Controls.Add(this.toolImage);
-			this.settingsPanel.Location = new Point(10, 463);
-			this.settingsPanel.Name = "bottomMediaPnl";
-			this.settingsPanel.Size = new Size(413, 22);
-			this.settingsPanel.TabIndex = 99;
+			this.bottomMediaPnl.Controls.Add(this.YTImgBox);
+			this.bottomMediaPnl.Controls.Add(this.TwtrImgBox);
+			this.bottomMediaPnl.Controls.Add(this.vHomeLbl);
+			this.bottomMediaPnl.Controls.Add(this.checkUpdatelbl);
+			this.bottomMediaPnl.Controls.Add(this.FbImgBox);
+			this.bottomMediaPnl.Controls.Add(this.FbLikeImgBox);
+			this.bottomMediaPnl.Location = new Point(10, 463);
+			this.bottomMediaPnl.Name = "bottomMediaPnl";
+			this.bottomMediaPnl.Size = new Size(413, 22);
+			this.bottomMediaPnl.TabIndex = 99;
 			// 
-			// cpuPictureBox
+			// YTImgBox
 			// 
-			this.cpuPictureBox.BackColor = Color.Transparent;
-			this.cpuPictureBox.Cursor = Cursors.Hand;
-			this.cpuPictureBox.Image = (Image)resources.GetObject("YTImgBox.Image");
-			this.cpuPictureBox.Location = new Point(4, 3);
-			this.cpuPictureBox.Name = "YTImgBox";
-			this.cpuPictureBox.Size = new Size(18, 18);
-			this.cpuPictureBox.TabIndex = 103;
-			this.cpuPictureBox.TabStop = false;
-			this.toolTip.SetToolTip(this.cpuPictureBox, "Visit our YouTube Channel");
-			this.cpuPictureBox.Click += new EventHandler(this.OpenYouTubeChannel);
+			this.YTImgBox.BackColor = Color.Transparent;
+			this.YTImgBox.Cursor = Cursors.Hand;
+			this.YTImgBox.Image = (Image)resources.GetObject("YTImgBox.Image");
+			this.YTImgBox.Location = new Point(4, 3);
+			this.YTImgBox.Name = "YTImgBox";
+			this.YTImgBox.Size = new Size(18, 18);
+			this.YTImgBox.TabIndex = 103;
+			this.YTImgBox.TabStop = false;
+			this.toolTip.SetToolTip(this.YTImgBox, "Visit our YouTube Channel");
+			this.YTImgBox.Click += new EventHandler(this.OpenYouTubeChannel);
 			// 
-			// statusPictureBox
+			// TwtrImgBox
 			// 
-			this.statusPictureBox.BackColor = Color.Transparent;
-			this.statusPictureBox.Cursor = Cursors.Hand;
-			this.statusPictureBox.Image = (Image)resources.GetObject("TwtrImgBox.Image");
-			this.statusPictureBox.Location = new Point(30, 3);
-			this.statusPictureBox.Name = "TwtrImgBox";
-			this.statusPictureBox.Size = new Size(18, 18);
-			this.statusPictureBox.TabIndex = 75;
-			this.statusPictureBox.TabStop = false;
-			this.toolTip.SetToolTip(this.statusPictureBox, "Tweet about us");
-			this.statusPictureBox.Click += new EventHandler(this.ShareOnTwitter);
+			this.TwtrImgBox.BackColor = Color.Transparent;
+			this.TwtrImgBox.Cursor = Cursors.Hand;
+			this.TwtrImgBox.Image = (Image)resources.GetObject("TwtrImgBox.Image");
+			this.TwtrImgBox.Location = new Point(30, 3);
+			this.TwtrImgBox.Name = "TwtrImgBox";
+			this.TwtrImgBox.Size = new Size(18, 18);
+			this.TwtrImgBox.TabIndex = 75;
+			this.TwtrImgBox.TabStop = false;
+			this.toolTip.SetToolTip(this.TwtrImgBox, "Tweet about us");
+			this.TwtrImgBox.Click += new EventHandler(this.ShareOnTwitter);
 			// 
-			// versionLabel
+			// vHomeLbl
 			// 
-			this.versionLabel.AutoSize = true;
-			this.versionLabel.BackColor = Color.Transparent;
-			this.versionLabel.Cursor = Cursors.Hand;
-			this.versionLabel.Font = new Font("Segoe UI", 9F, FontStyle.Underline, GraphicsUnit.Point, 0);
-			this.versionLabel.ForeColor = Color.SeaGreen;
-			this.versionLabel.Location = new Point(103, 5);
-			this.versionLabel.Margin = new Padding(0);
-			this.versionLabel.Name = "vHomeLbl";
-			this.versionLabel.Size = new Size(79, 15);
-			this.versionLabel.TabIndex = 56;
-			this.versionLabel.Text = "utilities.example";
-			this.versionLabel.Click += new EventHandler(this.OnWebsiteClick);
-			this.versionLabel.MouseEnter += new EventHandler(this.OnLabelHoverHighlight);
-			this.versionLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.vHomeLbl.AutoSize = true;
+			this.vHomeLbl.BackColor = Color.Transparent;
+			this.vHomeLbl.Cursor = Cursors.Hand;
+			this.vHomeLbl.Font = new Font("Segoe UI", 9F, FontStyle.Underline, GraphicsUnit.Point, 0);
+			this.vHomeLbl.ForeColor = Color.SeaGreen;
+			this.vHomeLbl.Location = new Point(103, 5);
+			this.vHomeLbl.Margin = new Padding(0);
+			this.vHomeLbl.Name = "vHomeLbl";
+			this.vHomeLbl.Size = new Size(79, 15);
+			this.vHomeLbl.TabIndex = 56;
+			this.vHomeLbl.Text = "utilities.example";
+			this.vHomeLbl.Click += new EventHandler(this.OnWebsiteClick);
+			this.vHomeLbl.MouseEnter += new EventHandler(this.OnLabelHoverHighlight);
+			this.vHomeLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// accentLabel
+			// checkUpdatelbl
 			// 
-			this.accentLabel.BackColor = Color.Transparent;
-			this.accentLabel.Cursor = Cursors.Hand;
-			this.accentLabel.Font = new Font("Segoe UI", 9F, FontStyle.Underline, GraphicsUnit.Point, 0);
-			this.accentLabel.ForeColor = Color.SeaGreen;
-			this.accentLabel.Location = new Point(185, 5);
-			this.accentLabel.Margin = new Padding(0);
-			this.accentLabel.Name = "checkUpdatelbl";
-			this.accentLabel.Size = new Size(103, 15);
-			this.accentLabel.TabIndex = 55;
-			this.accentLabel.Text = "Check for update";
-			this.accentLabel.TextAlign = ContentAlignment.TopCenter;
-			this.accentLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.accentLabel.MouseEnter += new EventHandler(this.OnLabelHoverHighlight);
-			this.accentLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.checkUpdatelbl.BackColor = Color.Transparent;
+			this.checkUpdatelbl.Cursor = Cursors.Hand;
+			this.checkUpdatelbl.Font = new Font("Segoe UI", 9F, FontStyle.Underline, GraphicsUnit.Point, 0);
+			this.checkUpdatelbl.ForeColor = Color.SeaGreen;
+			this.checkUpdatelbl.Location = new Point(185, 5);
+			this.checkUpdatelbl.Margin = new Padding(0);
+			this.checkUpdatelbl.Name = "checkUpdatelbl";
+			this.checkUpdatelbl.Size = new Size(103, 15);
+			this.checkUpdatelbl.TabIndex = 55;
+			this.checkUpdatelbl.Text = "Check for update";
+			this.checkUpdatelbl.TextAlign = ContentAlignment.TopCenter;
+			this.checkUpdatelbl.Click += new EventHandler(this.OnOpenProcessClick);
+			this.checkUpdatelbl.MouseEnter += new EventHandler(this.OnLabelHoverHighlight);
+			this.checkUpdatelbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// updateImage
+			// FbImgBox
 			// 
-			this.updateImage.BackColor = Color.Transparent;
-			this.updateImage.Cursor = Cursors.Hand;
-			this.updateImage.Image = (Image)resources.GetObject("FbImgBox.Image");
-			this.updateImage.Location = new Point(55, 3);
-			this.updateImage.Name = "FbImgBox";
-			this.updateImage.Size = new Size(18, 18);
-			this.updateImage.TabIndex = 102;
-			this.updateImage.TabStop = false;
-			this.toolTip.SetToolTip(this.updateImage, "Like us on Facebook!");
-			this.updateImage.Click += new EventHandler(this.OpenFacebookPage);
+			this.FbImgBox.BackColor = Color.Transparent;
+			this.FbImgBox.Cursor = Cursors.Hand;
+			this.FbImgBox.Image = (Image)resources.GetObject("FbImgBox.Image");
+			this.FbImgBox.Location = new Point(55, 3);
+			this.FbImgBox.Name = "FbImgBox";
+			this.FbImgBox.Size = new Size(18, 18);
+			this.FbImgBox.TabIndex = 102;
+			this.FbImgBox.TabStop = false;
+			this.toolTip.SetToolTip(this.FbImgBox, "Like us on Facebook!");
+			this.FbImgBox.Click += new EventHandler(this.OpenFacebookPage);
 			// 
-			// toolImage
+			// FbLikeImgBox
 			// 
-			this.toolImage.BackColor = Color.Transparent;
-			this.toolImage.Cursor = Cursors.Hand;
-			this.toolImage.Image = (Image)resources.GetObject("FbLikeImgBox.Image");
-			this.toolImage.Location = new Point(79, 2);
-			this.toolImage.Name = "FbLikeImgBox";
-			this.toolImage.Size = new Size(18, 18);
-			this.toolImage.TabIndex = 101;
-			this.toolImage.TabStop = false;
-			this.toolTip.SetToolTip(this.toolImage, "Share Ixvoro with your friends");
-			this.toolImage.Click += new EventHandler(this.ShareOnFacebook);
+			this.FbLikeImgBox.BackColor = Color.Transparent;
+			this.FbLikeImgBox.Cursor = Cursors.Hand;
+			this.FbLikeImgBox.Image = (Image)resources.GetObject("FbLikeImgBox.Image");
+			this.FbLikeImgBox.Location = new Point(79, 2);
+			this.FbLikeImgBox.Name = "FbLikeImgBox";
+			this.FbLikeImgBox.Size = new Size(18, 18);
+			this.FbLikeImgBox.TabIndex = 101;
+			this.FbLikeImgBox.TabStop = false;
+			this.toolTip.SetToolTip(this.FbLikeImgBox, "Share Ixvoro with your friends");
+			this.FbLikeImgBox.Click += new EventHandler(this.ShareOnFacebook);
 			// 
-			// busyIndicator
+			// LBar1
 			// 
-			this.busyIndicator.BackColor = Color.Transparent;
-			this.busyIndicator.Image = (Image)resources.GetObject("LBar1.Image");
-			this.busyIndicator.Location = new Point(135, 35);
-			this.busyIndicator.Margin = new Padding(0);
-			this.busyIndicator.Name = "LBar1";
-			this.busyIndicator.Size = new Size(50, 45);
-			this.busyIndicator.TabIndex = 43;
-			this.busyIndicator.TabStop = false;
-			this.busyIndicator.Tag = "";
-			this.busyIndicator.Visible = false;
+			this.LBar1.BackColor = Color.Transparent;
+			this.LBar1.Image = (Image)resources.GetObject("LBar1.Image");
+			this.LBar1.Location = new Point(135, 35);
+			this.LBar1.Margin = new Padding(0);
+			this.LBar1.Name = "LBar1";
+			this.LBar1.Size = new Size(50, 45);
+			this.LBar1.TabIndex = 43;
+			this.LBar1.TabStop = false;
+			this.LBar1.Tag = "";
+			this.LBar1.Visible = false;
 			// 
-			// contentPanel
+			// LogsPanel
 			// 
-			this.contentPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.LogsPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.contentPanel.BackColor = Color.Transparent;
-			this.contentPanel.Controls.Add(this.memoryValueLabel);
-			this.contentPanel.Controls.Add(this.processHintLabel);
-			this.contentPanel.Controls.Add(this.helpButton);
-			this.contentPanel.Controls.Add(this.logGrid);
-			this.contentPanel.Location = new Point(0, 0);
-			this.contentPanel.Margin = new Padding(0);
-			this.contentPanel.Name = "LogsPanel";
-			this.contentPanel.Size = new Size(708, 495);
-			this.contentPanel.TabIndex = 18;
-			this.contentPanel.Visible = false;
+			this.LogsPanel.BackColor = Color.Transparent;
+			this.LogsPanel.Controls.Add(this.logsPanelHelpLbl);
+			this.LogsPanel.Controls.Add(this.LogsPanelStatus);
+			this.LogsPanel.Controls.Add(this.lgvClearBtn);
+			this.LogsPanel.Controls.Add(this.logsGridView);
+			this.LogsPanel.Location = new Point(0, 0);
+			this.LogsPanel.Margin = new Padding(0);
+			this.LogsPanel.Name = "LogsPanel";
+			this.LogsPanel.Size = new Size(708, 495);
+			this.LogsPanel.TabIndex = 18;
+			this.LogsPanel.Visible = false;
 			// 
-			// memoryValueLabel
+			// logsPanelHelpLbl
 			// 
-			this.memoryValueLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-			this.memoryValueLabel.AutoSize = true;
-			this.memoryValueLabel.BackColor = Color.White;
-			this.memoryValueLabel.Cursor = Cursors.Hand;
-			this.memoryValueLabel.Font = new Font("Segoe UI", 9F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 0);
-			this.memoryValueLabel.ForeColor = Color.RoyalBlue;
-			this.memoryValueLabel.Location = new Point(580, 468);
-			this.memoryValueLabel.Margin = new Padding(0);
-			this.memoryValueLabel.Name = "logsPanelHelpLbl";
-			this.memoryValueLabel.Size = new Size(33, 15);
-			this.memoryValueLabel.TabIndex = 78;
-			this.memoryValueLabel.Text = "Help";
-			this.memoryValueLabel.Click += new EventHandler(this.ShowLogsHelp);
+			this.logsPanelHelpLbl.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+			this.logsPanelHelpLbl.AutoSize = true;
+			this.logsPanelHelpLbl.BackColor = Color.White;
+			this.logsPanelHelpLbl.Cursor = Cursors.Hand;
+			this.logsPanelHelpLbl.Font = new Font("Segoe UI", 9F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 0);
+			this.logsPanelHelpLbl.ForeColor = Color.RoyalBlue;
+			this.logsPanelHelpLbl.Location = new Point(580, 468);
+			this.logsPanelHelpLbl.Margin = new Padding(0);
+			this.logsPanelHelpLbl.Name = "logsPanelHelpLbl";
+			this.logsPanelHelpLbl.Size = new Size(33, 15);
+			this.logsPanelHelpLbl.TabIndex = 78;
+			this.logsPanelHelpLbl.Text = "Help";
+			this.logsPanelHelpLbl.Click += new EventHandler(this.ShowLogsHelp);
 			// 
-			// processHintLabel
+			// LogsPanelStatus
 			// 
-			this.processHintLabel.BackColor = Color.Transparent;
-			this.processHintLabel.Cursor = Cursors.Default;
-			this.processHintLabel.Font = new Font("Segoe UI", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.processHintLabel.ForeColor = Color.FromArgb(64, 64, 64);
-			this.processHintLabel.Location = new Point(42, 11);
-			this.processHintLabel.Margin = new Padding(0);
-			this.processHintLabel.Name = "LogsPanelStatus";
-			this.processHintLabel.Size = new Size(666, 18);
-			this.processHintLabel.TabIndex = 77;
-			this.processHintLabel.Text = "Application                    Task          Status                                                                                     Date";
-			this.processHintLabel.TextAlign = ContentAlignment.MiddleLeft;
+			this.LogsPanelStatus.BackColor = Color.Transparent;
+			this.LogsPanelStatus.Cursor = Cursors.Default;
+			this.LogsPanelStatus.Font = new Font("Segoe UI", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.LogsPanelStatus.ForeColor = Color.FromArgb(64, 64, 64);
+			this.LogsPanelStatus.Location = new Point(42, 11);
+			this.LogsPanelStatus.Margin = new Padding(0);
+			this.LogsPanelStatus.Name = "LogsPanelStatus";
+			this.LogsPanelStatus.Size = new Size(666, 18);
+			this.LogsPanelStatus.TabIndex = 77;
+			this.LogsPanelStatus.Text = "Application                    Task          Status                                                                                     Date";
+			this.LogsPanelStatus.TextAlign = ContentAlignment.MiddleLeft;
 			// 
-			// helpButton
+			// lgvClearBtn
 			// 
-			this.helpButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-			this.helpButton.FlatAppearance.BorderSize = 0;
-			this.helpButton.FlatStyle = FlatStyle.Flat;
-			this.helpButton.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.helpButton.ForeColor = Color.Black;
-			this.helpButton.Location = new Point(619, 463);
-			this.helpButton.Margin = new Padding(0);
-			this.helpButton.Name = "lgvClearBtn";
-			this.helpButton.Size = new Size(83, 25);
-			this.helpButton.TabIndex = 72;
-			this.helpButton.Text = "Clear List";
-			this.helpButton.UseVisualStyleBackColor = true;
-			this.helpButton.Click += new EventHandler(this.StartAutoClean);
+			this.lgvClearBtn.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+			this.lgvClearBtn.FlatAppearance.BorderSize = 0;
+			this.lgvClearBtn.FlatStyle = FlatStyle.Flat;
+			this.lgvClearBtn.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.lgvClearBtn.ForeColor = Color.Black;
+			this.lgvClearBtn.Location = new Point(619, 463);
+			this.lgvClearBtn.Margin = new Padding(0);
+			this.lgvClearBtn.Name = "lgvClearBtn";
+			this.lgvClearBtn.Size = new Size(83, 25);
+			this.lgvClearBtn.TabIndex = 72;
+			this.lgvClearBtn.Text = "Clear List";
+			this.lgvClearBtn.UseVisualStyleBackColor = true;
+			this.lgvClearBtn.Click += new EventHandler(this.StartAutoClean);
 			// 
-			// logGrid
+			// logsGridView
 			// 
-			this.logGrid.AllowUserToAddRows = false;
-			this.logGrid.AllowUserToDeleteRows = false;
-			this.logGrid.AllowUserToResizeColumns = false;
-			this.logGrid.AllowUserToResizeRows = false;
-			this.logGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.logsGridView.AllowUserToAddRows = false;
+			this.logsGridView.AllowUserToDeleteRows = false;
+			this.logsGridView.AllowUserToResizeColumns = false;
+			this.logsGridView.AllowUserToResizeRows = false;
+			this.logsGridView.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.logGrid.BackgroundColor = Color.White;
-			this.logGrid.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
-			this.logGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.logGrid.ColumnHeadersVisible = false;
-			this.logGrid.Columns.AddRange(new DataGridViewColumn[] {
-            this.processIconColumn,
-            this.processSizeColumn,
-            this.processPathColumn,
-            this.processDateColumn,
-            this.processTypeColumn});
-			this.logGrid.GridColor = Color.White;
-			this.logGrid.Location = new Point(10, 33);
-			this.logGrid.Margin = new Padding(0);
-			this.logGrid.MultiSelect = false;
-			this.logGrid.Name = "logsGridView";
-			this.logGrid.ReadOnly = true;
-			this.logGrid.RowHeadersVisible = false;
+			this.logsGridView.BackgroundColor = Color.White;
+			this.logsGridView.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
+			this.logsGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.logsGridView.ColumnHeadersVisible = false;
+			this.logsGridView.Columns.AddRange(new DataGridViewColumn[] {
+            this.ImgClm,
+            this.appNameClm,
+            this.appTaskClm,
+            this.appStatusClm,
+            this.appDateClm});
+			this.logsGridView.GridColor = Color.White;
+			this.logsGridView.Location = new Point(10, 33);
+			this.logsGridView.Margin = new Padding(0);
+			this.logsGridView.MultiSelect = false;
+			this.logsGridView.Name = "logsGridView";
+			this.logsGridView.ReadOnly = true;
+			this.logsGridView.RowHeadersVisible = false;
 			dataGridViewCellStyle1.BackColor = Color.White;
 			dataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			dataGridViewCellStyle1.ForeColor = Color.DimGray;
 			dataGridViewCellStyle1.SelectionBackColor = Color.FromArgb(64, 64, 64);
-			this.logGrid.RowsDefaultCellStyle = dataGridViewCellStyle1;
-			this.logGrid.RowTemplate.Height = 24;
-			this.logGrid.ScrollBars = ScrollBars.Vertical;
-			this.logGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			this.logGrid.Size = new Size(692, 425);
-			this.logGrid.TabIndex = 0;
+			this.logsGridView.RowsDefaultCellStyle = dataGridViewCellStyle1;
+			this.logsGridView.RowTemplate.Height = 24;
+			this.logsGridView.ScrollBars = ScrollBars.Vertical;
+			this.logsGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			this.logsGridView.Size = new Size(692, 425);
+			this.logsGridView.TabIndex = 0;
 			// 
-			// processIconColumn
+			// ImgClm
 			// 
-			this.processIconColumn.HeaderText = "";
-			this.processIconColumn.Name = "ImgClm";
-			this.processIconColumn.ReadOnly = true;
-			this.processIconColumn.Width = 30;
+			this.ImgClm.HeaderText = "";
+			this.ImgClm.Name = "ImgClm";
+			this.ImgClm.ReadOnly = true;
+			this.ImgClm.Width = 30;
 			// 
-			// processSizeColumn
+			// appNameClm
 			// 
-			this.processSizeColumn.HeaderText = "Name";
-			this.processSizeColumn.Name = "appNameClm";
-			this.processSizeColumn.ReadOnly = true;
-			this.processSizeColumn.Width = 120;
+			this.appNameClm.HeaderText = "Name";
+			this.appNameClm.Name = "appNameClm";
+			this.appNameClm.ReadOnly = true;
+			this.appNameClm.Width = 120;
 			// 
-			// processPathColumn
+			// appTaskClm
 			// 
-			this.processPathColumn.HeaderText = "Task";
-			this.processPathColumn.Name = "appTaskClm";
-			this.processPathColumn.ReadOnly = true;
-			this.processPathColumn.Width = 60;
+			this.appTaskClm.HeaderText = "Task";
+			this.appTaskClm.Name = "appTaskClm";
+			this.appTaskClm.ReadOnly = true;
+			this.appTaskClm.Width = 60;
 			// 
-			// processDateColumn
+			// appStatusClm
 			// 
-			this.processDateColumn.HeaderText = "Status";
-			this.processDateColumn.Name = "appStatusClm";
-			this.processDateColumn.ReadOnly = true;
-			this.processDateColumn.Width = 293;
+			this.appStatusClm.HeaderText = "Status";
+			this.appStatusClm.Name = "appStatusClm";
+			this.appStatusClm.ReadOnly = true;
+			this.appStatusClm.Width = 293;
 			// 
-			// processTypeColumn
+			// appDateClm
 			// 
-			this.processTypeColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-			this.processTypeColumn.HeaderText = "Date";
-			this.processTypeColumn.Name = "appDateClm";
-			this.processTypeColumn.ReadOnly = true;
+			this.appDateClm.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			this.appDateClm.HeaderText = "Date";
+			this.appDateClm.Name = "appDateClm";
+			this.appDateClm.ReadOnly = true;
 			// 
 			// refreshTimer
 			// 
@@ -1068,659 +1065,659 @@ namespace RenriNo
 			this.refreshTimer.Interval = 3000;
 			this.refreshTimer.Tick += new EventHandler(this.UpdateClock);
 			// 
-			// footerPanel
+			// ToolsPanel
 			// 
-			this.footerPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.ToolsPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.footerPanel.BackColor = Color.Transparent;
-			this.footerPanel.Controls.Add(this.cpuValueLabel);
-			this.footerPanel.Controls.Add(this.systemLabel);
-			this.footerPanel.Controls.Add(this.quickLinkLabel4);
-			this.footerPanel.Controls.Add(this.noticeLabel);
-			this.footerPanel.Controls.Add(this.borderLabel);
-			this.footerPanel.Controls.Add(this.hintLabel);
-			this.footerPanel.Controls.Add(this.shadowLabel);
-			this.footerPanel.Controls.Add(this.fontLabel);
-			this.footerPanel.Controls.Add(this.scaleLabel);
-			this.footerPanel.Controls.Add(this.alertLabel);
-			this.footerPanel.Controls.Add(this.systemCaptionLabel);
-			this.footerPanel.Controls.Add(this.defragCaptionLabel);
-			this.footerPanel.Controls.Add(this.quickLinkLabel5);
-			this.footerPanel.Controls.Add(this.serviceCaptionLabel);
-			this.footerPanel.Controls.Add(this.backupCaptionLabel);
-			this.footerPanel.Controls.Add(this.servicePictureBox);
-			this.footerPanel.Controls.Add(this.startupPictureBox);
-			this.footerPanel.Controls.Add(this.cleanupPictureBox);
-			this.footerPanel.Controls.Add(this.backupLabel);
-			this.footerPanel.Controls.Add(this.securityLabel);
-			this.footerPanel.Controls.Add(this.repairLabel);
-			this.footerPanel.Controls.Add(this.scheduleLabel);
-			this.footerPanel.Controls.Add(this.optimizeLabel);
-			this.footerPanel.Controls.Add(this.defragLabel);
-			this.footerPanel.Controls.Add(this.RegistryCleanerLabel);
-			this.footerPanel.Controls.Add(this.quickLinkLabel2);
-			this.footerPanel.Controls.Add(this.quickLinkLabel3);
-			this.footerPanel.Controls.Add(this.helpLabel);
-			this.footerPanel.Controls.Add(this.pcCleanerLabel);
-			this.footerPanel.Controls.Add(this.restoreLabel);
-			this.footerPanel.Controls.Add(this.iconPictureBox);
-			this.footerPanel.Location = new Point(0, 0);
-			this.footerPanel.Margin = new Padding(0);
-			this.footerPanel.Name = "ToolsPanel";
-			this.footerPanel.Size = new Size(704, 495);
-			this.footerPanel.TabIndex = 18;
-			this.footerPanel.Visible = false;
+			this.ToolsPanel.BackColor = Color.Transparent;
+			this.ToolsPanel.Controls.Add(this.tlsUninstallProgram);
+			this.ToolsPanel.Controls.Add(this.tlsCleanMemory);
+			this.ToolsPanel.Controls.Add(this.tlsPrivacyGuard);
+			this.ToolsPanel.Controls.Add(this.tlsForceDeleter);
+			this.ToolsPanel.Controls.Add(this.tlsTaskManager);
+			this.ToolsPanel.Controls.Add(this.tlsDeepCleaner);
+			this.ToolsPanel.Controls.Add(this.tlsEncryptFile);
+			this.ToolsPanel.Controls.Add(this.tlsProtectFolder);
+			this.ToolsPanel.Controls.Add(this.tlsRegistryBackup);
+			this.ToolsPanel.Controls.Add(this.tlsMonitorTemp);
+			this.ToolsPanel.Controls.Add(this.tlsShowLogs);
+			this.ToolsPanel.Controls.Add(this.tlsRepairHD);
+			this.ToolsPanel.Controls.Add(this.tlsSpyDefender);
+			this.ToolsPanel.Controls.Add(this.THeaderOther);
+			this.ToolsPanel.Controls.Add(this.THeaderSecurity);
+			this.ToolsPanel.Controls.Add(this.PBoxLine1);
+			this.ToolsPanel.Controls.Add(this.PBoxLine2);
+			this.ToolsPanel.Controls.Add(this.PBoxLine3);
+			this.ToolsPanel.Controls.Add(this.tlsBackupManager);
+			this.ToolsPanel.Controls.Add(this.THeaderPesonal);
+			this.ToolsPanel.Controls.Add(this.tlsAutoShut);
+			this.ToolsPanel.Controls.Add(this.tlsScheduleMngr);
+			this.ToolsPanel.Controls.Add(this.tlsBrowserBooster);
+			this.ToolsPanel.Controls.Add(this.tlsDiskDefrag);
+			this.ToolsPanel.Controls.Add(this.tlsRegistryCleaner);
+			this.ToolsPanel.Controls.Add(this.tlsStartupManager);
+			this.ToolsPanel.Controls.Add(this.tlsServiceManager);
+			this.ToolsPanel.Controls.Add(this.tlsTuneUP);
+			this.ToolsPanel.Controls.Add(this.tlsPCCleaner);
+			this.ToolsPanel.Controls.Add(this.THeaderOptimization);
+			this.ToolsPanel.Controls.Add(this.LinePictureBox);
+			this.ToolsPanel.Location = new Point(0, 0);
+			this.ToolsPanel.Margin = new Padding(0);
+			this.ToolsPanel.Name = "ToolsPanel";
+			this.ToolsPanel.Size = new Size(704, 495);
+			this.ToolsPanel.TabIndex = 18;
+			this.ToolsPanel.Visible = false;
 			// 
-			// cpuValueLabel
+			// tlsUninstallProgram
 			// 
-			this.cpuValueLabel.AutoSize = true;
-			this.cpuValueLabel.Cursor = Cursors.Hand;
-			this.cpuValueLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.cpuValueLabel.ForeColor = Color.Black;
-			this.cpuValueLabel.Image = (Image)resources.GetObject("tlsUninstallProgram.Image");
-			this.cpuValueLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.cpuValueLabel.Location = new Point(494, 334);
-			this.cpuValueLabel.MinimumSize = new Size(165, 22);
-			this.cpuValueLabel.Name = "tlsUninstallProgram";
-			this.cpuValueLabel.Size = new Size(165, 22);
-			this.cpuValueLabel.TabIndex = 124;
-			this.cpuValueLabel.Text = "Uninstall Programs";
-			this.cpuValueLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.cpuValueLabel, "Uninstall or modify a program you no longer use");
-			this.cpuValueLabel.Click += new EventHandler(this.OpenUninstallPanel);
-			this.cpuValueLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.cpuValueLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsUninstallProgram.AutoSize = true;
+			this.tlsUninstallProgram.Cursor = Cursors.Hand;
+			this.tlsUninstallProgram.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsUninstallProgram.ForeColor = Color.Black;
+			this.tlsUninstallProgram.Image = (Image)resources.GetObject("tlsUninstallProgram.Image");
+			this.tlsUninstallProgram.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsUninstallProgram.Location = new Point(494, 334);
+			this.tlsUninstallProgram.MinimumSize = new Size(165, 22);
+			this.tlsUninstallProgram.Name = "tlsUninstallProgram";
+			this.tlsUninstallProgram.Size = new Size(165, 22);
+			this.tlsUninstallProgram.TabIndex = 124;
+			this.tlsUninstallProgram.Text = "Uninstall Programs";
+			this.tlsUninstallProgram.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsUninstallProgram, "Uninstall or modify a program you no longer use");
+			this.tlsUninstallProgram.Click += new EventHandler(this.OpenUninstallPanel);
+			this.tlsUninstallProgram.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsUninstallProgram.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// systemLabel
+			// tlsCleanMemory
 			// 
-			this.systemLabel.AutoSize = true;
-			this.systemLabel.Cursor = Cursors.Hand;
-			this.systemLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.systemLabel.ForeColor = Color.Black;
-			this.systemLabel.Image = (Image)resources.GetObject("tlsCleanMemory.Image");
-			this.systemLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.systemLabel.Location = new Point(266, 184);
-			this.systemLabel.MinimumSize = new Size(135, 22);
-			this.systemLabel.Name = "tlsCleanMemory";
-			this.systemLabel.Size = new Size(135, 22);
-			this.systemLabel.TabIndex = 102;
-			this.systemLabel.Text = "Clean Memory";
-			this.systemLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.systemLabel, "Cleans your PC’s memory to improve performance.");
-			this.systemLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.systemLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.systemLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsCleanMemory.AutoSize = true;
+			this.tlsCleanMemory.Cursor = Cursors.Hand;
+			this.tlsCleanMemory.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsCleanMemory.ForeColor = Color.Black;
+			this.tlsCleanMemory.Image = (Image)resources.GetObject("tlsCleanMemory.Image");
+			this.tlsCleanMemory.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsCleanMemory.Location = new Point(266, 184);
+			this.tlsCleanMemory.MinimumSize = new Size(135, 22);
+			this.tlsCleanMemory.Name = "tlsCleanMemory";
+			this.tlsCleanMemory.Size = new Size(135, 22);
+			this.tlsCleanMemory.TabIndex = 102;
+			this.tlsCleanMemory.Text = "Clean Memory";
+			this.tlsCleanMemory.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsCleanMemory, "Cleans your PC’s memory to improve performance.");
+			this.tlsCleanMemory.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsCleanMemory.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsCleanMemory.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// quickLinkLabel4
+			// tlsPrivacyGuard
 			// 
-			this.quickLinkLabel4.AutoSize = true;
-			this.quickLinkLabel4.Cursor = Cursors.Hand;
-			this.quickLinkLabel4.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.quickLinkLabel4.ForeColor = Color.Black;
-			this.quickLinkLabel4.Image = (Image)resources.GetObject("tlsPrivacyGuard.Image");
-			this.quickLinkLabel4.ImageAlign = ContentAlignment.MiddleLeft;
-			this.quickLinkLabel4.Location = new Point(27, 184);
-			this.quickLinkLabel4.MinimumSize = new Size(187, 22);
-			this.quickLinkLabel4.Name = "tlsPrivacyGuard";
-			this.quickLinkLabel4.Size = new Size(187, 22);
-			this.quickLinkLabel4.TabIndex = 123;
-			this.quickLinkLabel4.Text = "Windows 10 Optimizer";
-			this.quickLinkLabel4.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.quickLinkLabel4, "Protect privacy, Debloat, and speed up your PC.");
-			this.quickLinkLabel4.Click += new EventHandler(this.OnOpenProcessClick);
-			this.quickLinkLabel4.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.quickLinkLabel4.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsPrivacyGuard.AutoSize = true;
+			this.tlsPrivacyGuard.Cursor = Cursors.Hand;
+			this.tlsPrivacyGuard.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsPrivacyGuard.ForeColor = Color.Black;
+			this.tlsPrivacyGuard.Image = (Image)resources.GetObject("tlsPrivacyGuard.Image");
+			this.tlsPrivacyGuard.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsPrivacyGuard.Location = new Point(27, 184);
+			this.tlsPrivacyGuard.MinimumSize = new Size(187, 22);
+			this.tlsPrivacyGuard.Name = "tlsPrivacyGuard";
+			this.tlsPrivacyGuard.Size = new Size(187, 22);
+			this.tlsPrivacyGuard.TabIndex = 123;
+			this.tlsPrivacyGuard.Text = "Windows 10 Optimizer";
+			this.tlsPrivacyGuard.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsPrivacyGuard, "Protect privacy, Debloat, and speed up your PC.");
+			this.tlsPrivacyGuard.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsPrivacyGuard.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsPrivacyGuard.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// noticeLabel
+			// tlsForceDeleter
 			// 
-			this.noticeLabel.AutoSize = true;
-			this.noticeLabel.Cursor = Cursors.Hand;
-			this.noticeLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.noticeLabel.ForeColor = Color.Black;
-			this.noticeLabel.Image = (Image)resources.GetObject("tlsForceDeleter.Image");
-			this.noticeLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.noticeLabel.Location = new Point(494, 302);
-			this.noticeLabel.MinimumSize = new Size(156, 22);
-			this.noticeLabel.Name = "tlsForceDeleter";
-			this.noticeLabel.Size = new Size(156, 22);
-			this.noticeLabel.TabIndex = 122;
-			this.noticeLabel.Text = "Force File Deleter";
-			this.noticeLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.noticeLabel, "Force Delete files that are locked and cannot be normally deleted.");
-			this.noticeLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.noticeLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.noticeLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsForceDeleter.AutoSize = true;
+			this.tlsForceDeleter.Cursor = Cursors.Hand;
+			this.tlsForceDeleter.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsForceDeleter.ForeColor = Color.Black;
+			this.tlsForceDeleter.Image = (Image)resources.GetObject("tlsForceDeleter.Image");
+			this.tlsForceDeleter.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsForceDeleter.Location = new Point(494, 302);
+			this.tlsForceDeleter.MinimumSize = new Size(156, 22);
+			this.tlsForceDeleter.Name = "tlsForceDeleter";
+			this.tlsForceDeleter.Size = new Size(156, 22);
+			this.tlsForceDeleter.TabIndex = 122;
+			this.tlsForceDeleter.Text = "Force File Deleter";
+			this.tlsForceDeleter.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsForceDeleter, "Force Delete files that are locked and cannot be normally deleted.");
+			this.tlsForceDeleter.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsForceDeleter.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsForceDeleter.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// borderLabel
+			// tlsTaskManager
 			// 
-			this.borderLabel.AutoSize = true;
-			this.borderLabel.Cursor = Cursors.Hand;
-			this.borderLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.borderLabel.ForeColor = Color.Black;
-			this.borderLabel.Image = (Image)resources.GetObject("tlsTaskManager.Image");
-			this.borderLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.borderLabel.Location = new Point(494, 270);
-			this.borderLabel.MinimumSize = new Size(134, 22);
-			this.borderLabel.Name = "tlsTaskManager";
-			this.borderLabel.Size = new Size(134, 22);
-			this.borderLabel.TabIndex = 121;
-			this.borderLabel.Text = "Task Manager";
-			this.borderLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.borderLabel, "Manage processes and terminate unneeded ones.");
-			this.borderLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.borderLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.borderLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsTaskManager.AutoSize = true;
+			this.tlsTaskManager.Cursor = Cursors.Hand;
+			this.tlsTaskManager.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsTaskManager.ForeColor = Color.Black;
+			this.tlsTaskManager.Image = (Image)resources.GetObject("tlsTaskManager.Image");
+			this.tlsTaskManager.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsTaskManager.Location = new Point(494, 270);
+			this.tlsTaskManager.MinimumSize = new Size(134, 22);
+			this.tlsTaskManager.Name = "tlsTaskManager";
+			this.tlsTaskManager.Size = new Size(134, 22);
+			this.tlsTaskManager.TabIndex = 121;
+			this.tlsTaskManager.Text = "Task Manager";
+			this.tlsTaskManager.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsTaskManager, "Manage processes and terminate unneeded ones.");
+			this.tlsTaskManager.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsTaskManager.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsTaskManager.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// hintLabel
+			// tlsDeepCleaner
 			// 
-			this.hintLabel.AutoSize = true;
-			this.hintLabel.Cursor = Cursors.Hand;
-			this.hintLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.hintLabel.ForeColor = Color.Black;
-			this.hintLabel.Image = (Image)resources.GetObject("tlsDeepCleaner.Image");
-			this.hintLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.hintLabel.Location = new Point(494, 238);
-			this.hintLabel.MinimumSize = new Size(131, 22);
-			this.hintLabel.Name = "tlsDeepCleaner";
-			this.hintLabel.Size = new Size(131, 22);
-			this.hintLabel.TabIndex = 120;
-			this.hintLabel.Text = "Deep Cleaner";
-			this.hintLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.hintLabel, "Deeply scan your entire computer for any trace of junk files.");
-			this.hintLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.hintLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.hintLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsDeepCleaner.AutoSize = true;
+			this.tlsDeepCleaner.Cursor = Cursors.Hand;
+			this.tlsDeepCleaner.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsDeepCleaner.ForeColor = Color.Black;
+			this.tlsDeepCleaner.Image = (Image)resources.GetObject("tlsDeepCleaner.Image");
+			this.tlsDeepCleaner.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsDeepCleaner.Location = new Point(494, 238);
+			this.tlsDeepCleaner.MinimumSize = new Size(131, 22);
+			this.tlsDeepCleaner.Name = "tlsDeepCleaner";
+			this.tlsDeepCleaner.Size = new Size(131, 22);
+			this.tlsDeepCleaner.TabIndex = 120;
+			this.tlsDeepCleaner.Text = "Deep Cleaner";
+			this.tlsDeepCleaner.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsDeepCleaner, "Deeply scan your entire computer for any trace of junk files.");
+			this.tlsDeepCleaner.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsDeepCleaner.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsDeepCleaner.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// shadowLabel
+			// tlsEncryptFile
 			// 
-			this.shadowLabel.AutoSize = true;
-			this.shadowLabel.Cursor = Cursors.Hand;
-			this.shadowLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.shadowLabel.ForeColor = Color.Black;
-			this.shadowLabel.Image = (Image)resources.GetObject("tlsEncryptFile.Image");
-			this.shadowLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.shadowLabel.Location = new Point(494, 174);
-			this.shadowLabel.MinimumSize = new Size(125, 22);
-			this.shadowLabel.Name = "tlsEncryptFile";
-			this.shadowLabel.Size = new Size(125, 22);
-			this.shadowLabel.TabIndex = 119;
-			this.shadowLabel.Text = "Encrypt Files";
-			this.shadowLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.shadowLabel, " Encrypt your files so that no one else is able to access them.");
-			this.shadowLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.shadowLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.shadowLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsEncryptFile.AutoSize = true;
+			this.tlsEncryptFile.Cursor = Cursors.Hand;
+			this.tlsEncryptFile.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsEncryptFile.ForeColor = Color.Black;
+			this.tlsEncryptFile.Image = (Image)resources.GetObject("tlsEncryptFile.Image");
+			this.tlsEncryptFile.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsEncryptFile.Location = new Point(494, 174);
+			this.tlsEncryptFile.MinimumSize = new Size(125, 22);
+			this.tlsEncryptFile.Name = "tlsEncryptFile";
+			this.tlsEncryptFile.Size = new Size(125, 22);
+			this.tlsEncryptFile.TabIndex = 119;
+			this.tlsEncryptFile.Text = "Encrypt Files";
+			this.tlsEncryptFile.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsEncryptFile, " Encrypt your files so that no one else is able to access them.");
+			this.tlsEncryptFile.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsEncryptFile.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsEncryptFile.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// fontLabel
+			// tlsProtectFolder
 			// 
-			this.fontLabel.AutoSize = true;
-			this.fontLabel.Cursor = Cursors.Hand;
-			this.fontLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.fontLabel.ForeColor = Color.Black;
-			this.fontLabel.Image = (Image)resources.GetObject("tlsProtectFolder.Image");
-			this.fontLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.fontLabel.Location = new Point(28, 348);
-			this.fontLabel.MinimumSize = new Size(167, 22);
-			this.fontLabel.Name = "tlsProtectFolder";
-			this.fontLabel.Size = new Size(167, 22);
-			this.fontLabel.TabIndex = 118;
-			this.fontLabel.Text = "Protect File/Folders";
-			this.fontLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.fontLabel, "Keeps your files and folders protected and safe from leak/theft");
-			this.fontLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.fontLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.fontLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsProtectFolder.AutoSize = true;
+			this.tlsProtectFolder.Cursor = Cursors.Hand;
+			this.tlsProtectFolder.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsProtectFolder.ForeColor = Color.Black;
+			this.tlsProtectFolder.Image = (Image)resources.GetObject("tlsProtectFolder.Image");
+			this.tlsProtectFolder.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsProtectFolder.Location = new Point(28, 348);
+			this.tlsProtectFolder.MinimumSize = new Size(167, 22);
+			this.tlsProtectFolder.Name = "tlsProtectFolder";
+			this.tlsProtectFolder.Size = new Size(167, 22);
+			this.tlsProtectFolder.TabIndex = 118;
+			this.tlsProtectFolder.Text = "Protect File/Folders";
+			this.tlsProtectFolder.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsProtectFolder, "Keeps your files and folders protected and safe from leak/theft");
+			this.tlsProtectFolder.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsProtectFolder.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsProtectFolder.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// scaleLabel
+			// tlsRegistryBackup
 			// 
-			this.scaleLabel.AutoSize = true;
-			this.scaleLabel.Cursor = Cursors.Hand;
-			this.scaleLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.scaleLabel.ForeColor = Color.Black;
-			this.scaleLabel.Image = (Image)resources.GetObject("tlsRegistryBackup.Image");
-			this.scaleLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.scaleLabel.Location = new Point(29, 381);
-			this.scaleLabel.MinimumSize = new Size(143, 22);
-			this.scaleLabel.Name = "tlsRegistryBackup";
-			this.scaleLabel.Size = new Size(143, 22);
-			this.scaleLabel.TabIndex = 117;
-			this.scaleLabel.Text = "Registry Backup";
-			this.scaleLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.scaleLabel, "Creates a complete backup of your registry.");
-			this.scaleLabel.Visible = false;
-			this.scaleLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.scaleLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.scaleLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsRegistryBackup.AutoSize = true;
+			this.tlsRegistryBackup.Cursor = Cursors.Hand;
+			this.tlsRegistryBackup.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsRegistryBackup.ForeColor = Color.Black;
+			this.tlsRegistryBackup.Image = (Image)resources.GetObject("tlsRegistryBackup.Image");
+			this.tlsRegistryBackup.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsRegistryBackup.Location = new Point(29, 381);
+			this.tlsRegistryBackup.MinimumSize = new Size(143, 22);
+			this.tlsRegistryBackup.Name = "tlsRegistryBackup";
+			this.tlsRegistryBackup.Size = new Size(143, 22);
+			this.tlsRegistryBackup.TabIndex = 117;
+			this.tlsRegistryBackup.Text = "Registry Backup";
+			this.tlsRegistryBackup.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsRegistryBackup, "Creates a complete backup of your registry.");
+			this.tlsRegistryBackup.Visible = false;
+			this.tlsRegistryBackup.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsRegistryBackup.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsRegistryBackup.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// alertLabel
+			// tlsMonitorTemp
 			// 
-			this.alertLabel.AutoSize = true;
-			this.alertLabel.Cursor = Cursors.Hand;
-			this.alertLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.alertLabel.ForeColor = Color.Black;
-			this.alertLabel.Image = (Image)resources.GetObject("tlsMonitorTemp.Image");
-			this.alertLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.alertLabel.Location = new Point(494, 206);
-			this.alertLabel.MinimumSize = new Size(179, 22);
-			this.alertLabel.Name = "tlsMonitorTemp";
-			this.alertLabel.Size = new Size(179, 22);
-			this.alertLabel.TabIndex = 116;
-			this.alertLabel.Text = "Temperature Monitor";
-			this.alertLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.alertLabel, "Monitors temperatures, sensors, fan speeds, voltages, load, and clock speeds of " +
+			this.tlsMonitorTemp.AutoSize = true;
+			this.tlsMonitorTemp.Cursor = Cursors.Hand;
+			this.tlsMonitorTemp.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsMonitorTemp.ForeColor = Color.Black;
+			this.tlsMonitorTemp.Image = (Image)resources.GetObject("tlsMonitorTemp.Image");
+			this.tlsMonitorTemp.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsMonitorTemp.Location = new Point(494, 206);
+			this.tlsMonitorTemp.MinimumSize = new Size(179, 22);
+			this.tlsMonitorTemp.Name = "tlsMonitorTemp";
+			this.tlsMonitorTemp.Size = new Size(179, 22);
+			this.tlsMonitorTemp.TabIndex = 116;
+			this.tlsMonitorTemp.Text = "Temperature Monitor";
+			this.tlsMonitorTemp.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsMonitorTemp, "Monitors temperatures, sensors, fan speeds, voltages, load, and clock speeds of " +
         "a computer.");
-			this.alertLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.alertLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.alertLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsMonitorTemp.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsMonitorTemp.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsMonitorTemp.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// systemCaptionLabel
+			// tlsShowLogs
 			// 
-			this.systemCaptionLabel.AutoSize = true;
-			this.systemCaptionLabel.Cursor = Cursors.Hand;
-			this.systemCaptionLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.systemCaptionLabel.ForeColor = Color.Black;
-			this.systemCaptionLabel.Image = (Image)resources.GetObject("tlsShowLogs.Image");
-			this.systemCaptionLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.systemCaptionLabel.Location = new Point(269, 348);
-			this.systemCaptionLabel.MinimumSize = new Size(154, 22);
-			this.systemCaptionLabel.Name = "tlsShowLogs";
-			this.systemCaptionLabel.Size = new Size(154, 22);
-			this.systemCaptionLabel.TabIndex = 115;
-			this.systemCaptionLabel.Text = "Show history logs";
-			this.systemCaptionLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.systemCaptionLabel, "Shows logs of all the tasks performed by System Utilities.");
-			this.systemCaptionLabel.Click += new EventHandler(this.SelectSideMenu);
-			this.systemCaptionLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.systemCaptionLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsShowLogs.AutoSize = true;
+			this.tlsShowLogs.Cursor = Cursors.Hand;
+			this.tlsShowLogs.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsShowLogs.ForeColor = Color.Black;
+			this.tlsShowLogs.Image = (Image)resources.GetObject("tlsShowLogs.Image");
+			this.tlsShowLogs.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsShowLogs.Location = new Point(269, 348);
+			this.tlsShowLogs.MinimumSize = new Size(154, 22);
+			this.tlsShowLogs.Name = "tlsShowLogs";
+			this.tlsShowLogs.Size = new Size(154, 22);
+			this.tlsShowLogs.TabIndex = 115;
+			this.tlsShowLogs.Text = "Show history logs";
+			this.tlsShowLogs.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsShowLogs, "Shows logs of all the tasks performed by System Utilities.");
+			this.tlsShowLogs.Click += new EventHandler(this.SelectSideMenu);
+			this.tlsShowLogs.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsShowLogs.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// defragCaptionLabel
+			// tlsRepairHD
 			// 
-			this.defragCaptionLabel.AutoSize = true;
-			this.defragCaptionLabel.Cursor = Cursors.Hand;
-			this.defragCaptionLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.defragCaptionLabel.ForeColor = Color.Black;
-			this.defragCaptionLabel.Image = (Image)resources.GetObject("tlsRepairHD.Image");
-			this.defragCaptionLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.defragCaptionLabel.Location = new Point(269, 314);
-			this.defragCaptionLabel.MinimumSize = new Size(181, 22);
-			this.defragCaptionLabel.Name = "tlsRepairHD";
-			this.defragCaptionLabel.Size = new Size(181, 22);
-			this.defragCaptionLabel.TabIndex = 114;
-			this.defragCaptionLabel.Text = "Scan && Repair this PC";
-			this.defragCaptionLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.defragCaptionLabel, "Scans and attempts to repair hard drives that are giving you problems.\r\n");
-			this.defragCaptionLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.defragCaptionLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.defragCaptionLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsRepairHD.AutoSize = true;
+			this.tlsRepairHD.Cursor = Cursors.Hand;
+			this.tlsRepairHD.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsRepairHD.ForeColor = Color.Black;
+			this.tlsRepairHD.Image = (Image)resources.GetObject("tlsRepairHD.Image");
+			this.tlsRepairHD.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsRepairHD.Location = new Point(269, 314);
+			this.tlsRepairHD.MinimumSize = new Size(181, 22);
+			this.tlsRepairHD.Name = "tlsRepairHD";
+			this.tlsRepairHD.Size = new Size(181, 22);
+			this.tlsRepairHD.TabIndex = 114;
+			this.tlsRepairHD.Text = "Scan && Repair this PC";
+			this.tlsRepairHD.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsRepairHD, "Scans and attempts to repair hard drives that are giving you problems.\r\n");
+			this.tlsRepairHD.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsRepairHD.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsRepairHD.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// quickLinkLabel5
+			// tlsSpyDefender
 			// 
-			this.quickLinkLabel5.AutoSize = true;
-			this.quickLinkLabel5.Cursor = Cursors.Hand;
-			this.quickLinkLabel5.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.quickLinkLabel5.ForeColor = Color.Black;
-			this.quickLinkLabel5.Image = (Image)resources.GetObject("tlsSpyDefender.Image");
-			this.quickLinkLabel5.ImageAlign = ContentAlignment.MiddleLeft;
-			this.quickLinkLabel5.Location = new Point(29, 314);
-			this.quickLinkLabel5.MinimumSize = new Size(158, 22);
-			this.quickLinkLabel5.Name = "tlsSpyDefender";
-			this.quickLinkLabel5.Size = new Size(158, 22);
-			this.quickLinkLabel5.TabIndex = 100;
-			this.quickLinkLabel5.Text = "Spyware Defender";
-			this.quickLinkLabel5.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.quickLinkLabel5, "Protects your PC from dangerous threats such as spyware.");
-			this.quickLinkLabel5.Click += new EventHandler(this.OnOpenProcessClick);
-			this.quickLinkLabel5.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.quickLinkLabel5.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsSpyDefender.AutoSize = true;
+			this.tlsSpyDefender.Cursor = Cursors.Hand;
+			this.tlsSpyDefender.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsSpyDefender.ForeColor = Color.Black;
+			this.tlsSpyDefender.Image = (Image)resources.GetObject("tlsSpyDefender.Image");
+			this.tlsSpyDefender.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsSpyDefender.Location = new Point(29, 314);
+			this.tlsSpyDefender.MinimumSize = new Size(158, 22);
+			this.tlsSpyDefender.Name = "tlsSpyDefender";
+			this.tlsSpyDefender.Size = new Size(158, 22);
+			this.tlsSpyDefender.TabIndex = 100;
+			this.tlsSpyDefender.Text = "Spyware Defender";
+			this.tlsSpyDefender.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsSpyDefender, "Protects your PC from dangerous threats such as spyware.");
+			this.tlsSpyDefender.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsSpyDefender.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsSpyDefender.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// serviceCaptionLabel
+			// THeaderOther
 			// 
-			this.serviceCaptionLabel.AutoSize = true;
-			this.serviceCaptionLabel.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
-			this.serviceCaptionLabel.ForeColor = Color.LightSteelBlue;
-			this.serviceCaptionLabel.Location = new Point(257, 270);
-			this.serviceCaptionLabel.Name = "THeaderOther";
-			this.serviceCaptionLabel.Size = new Size(59, 25);
-			this.serviceCaptionLabel.TabIndex = 113;
-			this.serviceCaptionLabel.Text = "Other";
+			this.THeaderOther.AutoSize = true;
+			this.THeaderOther.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
+			this.THeaderOther.ForeColor = Color.LightSteelBlue;
+			this.THeaderOther.Location = new Point(257, 270);
+			this.THeaderOther.Name = "THeaderOther";
+			this.THeaderOther.Size = new Size(59, 25);
+			this.THeaderOther.TabIndex = 113;
+			this.THeaderOther.Text = "Other";
 			// 
-			// backupCaptionLabel
+			// THeaderSecurity
 			// 
-			this.backupCaptionLabel.AutoSize = true;
-			this.backupCaptionLabel.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
-			this.backupCaptionLabel.ForeColor = Color.LightSteelBlue;
-			this.backupCaptionLabel.Location = new Point(15, 270);
-			this.backupCaptionLabel.Name = "THeaderSecurity";
-			this.backupCaptionLabel.Size = new Size(76, 25);
-			this.backupCaptionLabel.TabIndex = 111;
-			this.backupCaptionLabel.Text = "Security";
+			this.THeaderSecurity.AutoSize = true;
+			this.THeaderSecurity.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
+			this.THeaderSecurity.ForeColor = Color.LightSteelBlue;
+			this.THeaderSecurity.Location = new Point(15, 270);
+			this.THeaderSecurity.Name = "THeaderSecurity";
+			this.THeaderSecurity.Size = new Size(76, 25);
+			this.THeaderSecurity.TabIndex = 111;
+			this.THeaderSecurity.Text = "Security";
 			// 
-			// servicePictureBox
+			// PBoxLine1
 			// 
-			this.servicePictureBox.Image = (Image)resources.GetObject("PBoxLine1.Image");
-			this.servicePictureBox.Location = new Point(261, 298);
-			this.servicePictureBox.Margin = new Padding(0);
-			this.servicePictureBox.Name = "PBoxLine1";
-			this.servicePictureBox.Size = new Size(190, 12);
-			this.servicePictureBox.TabIndex = 112;
-			this.servicePictureBox.TabStop = false;
+			this.PBoxLine1.Image = (Image)resources.GetObject("PBoxLine1.Image");
+			this.PBoxLine1.Location = new Point(261, 298);
+			this.PBoxLine1.Margin = new Padding(0);
+			this.PBoxLine1.Name = "PBoxLine1";
+			this.PBoxLine1.Size = new Size(190, 12);
+			this.PBoxLine1.TabIndex = 112;
+			this.PBoxLine1.TabStop = false;
 			// 
-			// startupPictureBox
+			// PBoxLine2
 			// 
-			this.startupPictureBox.Image = (Image)resources.GetObject("PBoxLine2.Image");
-			this.startupPictureBox.Location = new Point(19, 298);
-			this.startupPictureBox.Margin = new Padding(0);
-			this.startupPictureBox.Name = "PBoxLine2";
-			this.startupPictureBox.Size = new Size(173, 12);
-			this.startupPictureBox.TabIndex = 110;
-			this.startupPictureBox.TabStop = false;
+			this.PBoxLine2.Image = (Image)resources.GetObject("PBoxLine2.Image");
+			this.PBoxLine2.Location = new Point(19, 298);
+			this.PBoxLine2.Margin = new Padding(0);
+			this.PBoxLine2.Name = "PBoxLine2";
+			this.PBoxLine2.Size = new Size(173, 12);
+			this.PBoxLine2.TabIndex = 110;
+			this.PBoxLine2.TabStop = false;
 			// 
-			// cleanupPictureBox
+			// PBoxLine3
 			// 
-			this.cleanupPictureBox.Image = (Image)resources.GetObject("PBoxLine3.Image");
-			this.cleanupPictureBox.Location = new Point(487, 63);
-			this.cleanupPictureBox.Margin = new Padding(0);
-			this.cleanupPictureBox.Name = "PBoxLine3";
-			this.cleanupPictureBox.Padding = new Padding(0, 0, 50, 0);
-			this.cleanupPictureBox.Size = new Size(204, 10);
-			this.cleanupPictureBox.TabIndex = 108;
-			this.cleanupPictureBox.TabStop = false;
+			this.PBoxLine3.Image = (Image)resources.GetObject("PBoxLine3.Image");
+			this.PBoxLine3.Location = new Point(487, 63);
+			this.PBoxLine3.Margin = new Padding(0);
+			this.PBoxLine3.Name = "PBoxLine3";
+			this.PBoxLine3.Padding = new Padding(0, 0, 50, 0);
+			this.PBoxLine3.Size = new Size(204, 10);
+			this.PBoxLine3.TabIndex = 108;
+			this.PBoxLine3.TabStop = false;
 			// 
-			// backupLabel
+			// tlsBackupManager
 			// 
-			this.backupLabel.AutoSize = true;
-			this.backupLabel.Cursor = Cursors.Hand;
-			this.backupLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.backupLabel.ForeColor = Color.Black;
-			this.backupLabel.Image = (Image)resources.GetObject("tlsBackupManager.Image");
-			this.backupLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.backupLabel.Location = new Point(494, 78);
-			this.backupLabel.MinimumSize = new Size(150, 22);
-			this.backupLabel.Name = "tlsBackupManager";
-			this.backupLabel.Size = new Size(150, 22);
-			this.backupLabel.TabIndex = 73;
-			this.backupLabel.Text = "Backup Manager";
-			this.backupLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.backupLabel, "Keeps your important files safe by backing them up regularly.");
-			this.backupLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.backupLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.backupLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsBackupManager.AutoSize = true;
+			this.tlsBackupManager.Cursor = Cursors.Hand;
+			this.tlsBackupManager.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsBackupManager.ForeColor = Color.Black;
+			this.tlsBackupManager.Image = (Image)resources.GetObject("tlsBackupManager.Image");
+			this.tlsBackupManager.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsBackupManager.Location = new Point(494, 78);
+			this.tlsBackupManager.MinimumSize = new Size(150, 22);
+			this.tlsBackupManager.Name = "tlsBackupManager";
+			this.tlsBackupManager.Size = new Size(150, 22);
+			this.tlsBackupManager.TabIndex = 73;
+			this.tlsBackupManager.Text = "Backup Manager";
+			this.tlsBackupManager.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsBackupManager, "Keeps your important files safe by backing them up regularly.");
+			this.tlsBackupManager.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsBackupManager.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsBackupManager.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// securityLabel
+			// THeaderPesonal
 			// 
-			this.securityLabel.AutoSize = true;
-			this.securityLabel.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
-			this.securityLabel.ForeColor = Color.LightSteelBlue;
-			this.securityLabel.Location = new Point(482, 35);
-			this.securityLabel.Name = "THeaderPesonal";
-			this.securityLabel.Size = new Size(83, 25);
-			this.securityLabel.TabIndex = 109;
-			this.securityLabel.Text = "Personal";
+			this.THeaderPesonal.AutoSize = true;
+			this.THeaderPesonal.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
+			this.THeaderPesonal.ForeColor = Color.LightSteelBlue;
+			this.THeaderPesonal.Location = new Point(482, 35);
+			this.THeaderPesonal.Name = "THeaderPesonal";
+			this.THeaderPesonal.Size = new Size(83, 25);
+			this.THeaderPesonal.TabIndex = 109;
+			this.THeaderPesonal.Text = "Personal";
 			// 
-			// repairLabel
+			// tlsAutoShut
 			// 
-			this.repairLabel.AutoSize = true;
-			this.repairLabel.Cursor = Cursors.Hand;
-			this.repairLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.repairLabel.ForeColor = Color.Black;
-			this.repairLabel.Image = (Image)resources.GetObject("tlsAutoShut.Image");
-			this.repairLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.repairLabel.Location = new Point(494, 142);
-			this.repairLabel.MinimumSize = new Size(141, 22);
-			this.repairLabel.Name = "tlsAutoShut";
-			this.repairLabel.Size = new Size(141, 22);
-			this.repairLabel.TabIndex = 103;
-			this.repairLabel.Text = "Auto-Shutdown";
-			this.repairLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.repairLabel, "Automatically shuts down your computer to save resource.");
-			this.repairLabel.Click += new EventHandler(this.OnAutoShutClick);
-			this.repairLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.repairLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsAutoShut.AutoSize = true;
+			this.tlsAutoShut.Cursor = Cursors.Hand;
+			this.tlsAutoShut.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsAutoShut.ForeColor = Color.Black;
+			this.tlsAutoShut.Image = (Image)resources.GetObject("tlsAutoShut.Image");
+			this.tlsAutoShut.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsAutoShut.Location = new Point(494, 142);
+			this.tlsAutoShut.MinimumSize = new Size(141, 22);
+			this.tlsAutoShut.Name = "tlsAutoShut";
+			this.tlsAutoShut.Size = new Size(141, 22);
+			this.tlsAutoShut.TabIndex = 103;
+			this.tlsAutoShut.Text = "Auto-Shutdown";
+			this.tlsAutoShut.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsAutoShut, "Automatically shuts down your computer to save resource.");
+			this.tlsAutoShut.Click += new EventHandler(this.OnAutoShutClick);
+			this.tlsAutoShut.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsAutoShut.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// scheduleLabel
+			// tlsScheduleMngr
 			// 
-			this.scheduleLabel.AutoSize = true;
-			this.scheduleLabel.Cursor = Cursors.Hand;
-			this.scheduleLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.scheduleLabel.ForeColor = Color.Black;
-			this.scheduleLabel.Image = (Image)resources.GetObject("tlsScheduleMngr.Image");
-			this.scheduleLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.scheduleLabel.Location = new Point(494, 110);
-			this.scheduleLabel.MinimumSize = new Size(163, 22);
-			this.scheduleLabel.Name = "tlsScheduleMngr";
-			this.scheduleLabel.Size = new Size(163, 22);
-			this.scheduleLabel.TabIndex = 104;
-			this.scheduleLabel.Text = "Schedule Manager";
-			this.scheduleLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.scheduleLabel, "Manages your scheduled tasks.");
-			this.scheduleLabel.Click += new EventHandler(this.OnNoJoinClick);
-			this.scheduleLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.scheduleLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsScheduleMngr.AutoSize = true;
+			this.tlsScheduleMngr.Cursor = Cursors.Hand;
+			this.tlsScheduleMngr.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsScheduleMngr.ForeColor = Color.Black;
+			this.tlsScheduleMngr.Image = (Image)resources.GetObject("tlsScheduleMngr.Image");
+			this.tlsScheduleMngr.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsScheduleMngr.Location = new Point(494, 110);
+			this.tlsScheduleMngr.MinimumSize = new Size(163, 22);
+			this.tlsScheduleMngr.Name = "tlsScheduleMngr";
+			this.tlsScheduleMngr.Size = new Size(163, 22);
+			this.tlsScheduleMngr.TabIndex = 104;
+			this.tlsScheduleMngr.Text = "Schedule Manager";
+			this.tlsScheduleMngr.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsScheduleMngr, "Manages your scheduled tasks.");
+			this.tlsScheduleMngr.Click += new EventHandler(this.OnNoJoinClick);
+			this.tlsScheduleMngr.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsScheduleMngr.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// optimizeLabel
+			// tlsBrowserBooster
 			// 
-			this.optimizeLabel.AutoSize = true;
-			this.optimizeLabel.Cursor = Cursors.Hand;
-			this.optimizeLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.optimizeLabel.ForeColor = Color.Black;
-			this.optimizeLabel.Image = (Image)resources.GetObject("tlsBrowserBooster.Image");
-			this.optimizeLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.optimizeLabel.Location = new Point(266, 76);
-			this.optimizeLabel.MinimumSize = new Size(147, 22);
-			this.optimizeLabel.Name = "tlsBrowserBooster";
-			this.optimizeLabel.Size = new Size(147, 22);
-			this.optimizeLabel.TabIndex = 107;
-			this.optimizeLabel.Text = "Browser Booster";
-			this.optimizeLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.optimizeLabel, "Speeds up the performance of your favorite browsers.");
-			this.optimizeLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.optimizeLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.optimizeLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsBrowserBooster.AutoSize = true;
+			this.tlsBrowserBooster.Cursor = Cursors.Hand;
+			this.tlsBrowserBooster.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsBrowserBooster.ForeColor = Color.Black;
+			this.tlsBrowserBooster.Image = (Image)resources.GetObject("tlsBrowserBooster.Image");
+			this.tlsBrowserBooster.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsBrowserBooster.Location = new Point(266, 76);
+			this.tlsBrowserBooster.MinimumSize = new Size(147, 22);
+			this.tlsBrowserBooster.Name = "tlsBrowserBooster";
+			this.tlsBrowserBooster.Size = new Size(147, 22);
+			this.tlsBrowserBooster.TabIndex = 107;
+			this.tlsBrowserBooster.Text = "Browser Booster";
+			this.tlsBrowserBooster.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsBrowserBooster, "Speeds up the performance of your favorite browsers.");
+			this.tlsBrowserBooster.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsBrowserBooster.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsBrowserBooster.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// defragLabel
+			// tlsDiskDefrag
 			// 
-			this.defragLabel.AutoSize = true;
-			this.defragLabel.Cursor = Cursors.Hand;
-			this.defragLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.defragLabel.ForeColor = Color.Black;
-			this.defragLabel.Image = (Image)resources.GetObject("tlsDiskDefrag.Image");
-			this.defragLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.defragLabel.Location = new Point(266, 112);
-			this.defragLabel.MinimumSize = new Size(150, 22);
-			this.defragLabel.Name = "tlsDiskDefrag";
-			this.defragLabel.Size = new Size(150, 22);
-			this.defragLabel.TabIndex = 106;
-			this.defragLabel.Text = "Disk Defragment";
-			this.defragLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.defragLabel, "Defrags your hard drives, so they perform faster.");
-			this.defragLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.defragLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.defragLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsDiskDefrag.AutoSize = true;
+			this.tlsDiskDefrag.Cursor = Cursors.Hand;
+			this.tlsDiskDefrag.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsDiskDefrag.ForeColor = Color.Black;
+			this.tlsDiskDefrag.Image = (Image)resources.GetObject("tlsDiskDefrag.Image");
+			this.tlsDiskDefrag.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsDiskDefrag.Location = new Point(266, 112);
+			this.tlsDiskDefrag.MinimumSize = new Size(150, 22);
+			this.tlsDiskDefrag.Name = "tlsDiskDefrag";
+			this.tlsDiskDefrag.Size = new Size(150, 22);
+			this.tlsDiskDefrag.TabIndex = 106;
+			this.tlsDiskDefrag.Text = "Disk Defragment";
+			this.tlsDiskDefrag.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsDiskDefrag, "Defrags your hard drives, so they perform faster.");
+			this.tlsDiskDefrag.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsDiskDefrag.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsDiskDefrag.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// RegistryCleanerLabel
+			// tlsRegistryCleaner
 			// 
-			this.RegistryCleanerLabel.AutoSize = true;
-			this.RegistryCleanerLabel.Cursor = Cursors.Hand;
-			this.RegistryCleanerLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.RegistryCleanerLabel.ForeColor = Color.Black;
-			this.RegistryCleanerLabel.Image = (Image)resources.GetObject("tlsRegistryCleaner.Image");
-			this.RegistryCleanerLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.RegistryCleanerLabel.Location = new Point(265, 148);
-			this.RegistryCleanerLabel.MinimumSize = new Size(148, 22);
-			this.RegistryCleanerLabel.Name = "tlsRegistryCleaner";
-			this.RegistryCleanerLabel.Size = new Size(148, 22);
-			this.RegistryCleanerLabel.TabIndex = 105;
-			this.RegistryCleanerLabel.Text = "Registry Cleaner";
-			this.RegistryCleanerLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.RegistryCleanerLabel, "Scans, repairs, and speeds-up your PC’s registry.");
-			this.RegistryCleanerLabel.Click += new EventHandler(this.ConfirmRegistryCleaner);
-			this.RegistryCleanerLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.RegistryCleanerLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsRegistryCleaner.AutoSize = true;
+			this.tlsRegistryCleaner.Cursor = Cursors.Hand;
+			this.tlsRegistryCleaner.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsRegistryCleaner.ForeColor = Color.Black;
+			this.tlsRegistryCleaner.Image = (Image)resources.GetObject("tlsRegistryCleaner.Image");
+			this.tlsRegistryCleaner.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsRegistryCleaner.Location = new Point(265, 148);
+			this.tlsRegistryCleaner.MinimumSize = new Size(148, 22);
+			this.tlsRegistryCleaner.Name = "tlsRegistryCleaner";
+			this.tlsRegistryCleaner.Size = new Size(148, 22);
+			this.tlsRegistryCleaner.TabIndex = 105;
+			this.tlsRegistryCleaner.Text = "Registry Cleaner";
+			this.tlsRegistryCleaner.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsRegistryCleaner, "Scans, repairs, and speeds-up your PC’s registry.");
+			this.tlsRegistryCleaner.Click += new EventHandler(this.ConfirmRegistryCleaner);
+			this.tlsRegistryCleaner.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsRegistryCleaner.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// quickLinkLabel2
+			// tlsStartupManager
 			// 
-			this.quickLinkLabel2.AutoSize = true;
-			this.quickLinkLabel2.Cursor = Cursors.Hand;
-			this.quickLinkLabel2.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.quickLinkLabel2.ForeColor = Color.Black;
-			this.quickLinkLabel2.Image = (Image)resources.GetObject("tlsStartupManager.Image");
-			this.quickLinkLabel2.ImageAlign = ContentAlignment.MiddleLeft;
-			this.quickLinkLabel2.Location = new Point(26, 112);
-			this.quickLinkLabel2.MinimumSize = new Size(149, 22);
-			this.quickLinkLabel2.Name = "tlsStartupManager";
-			this.quickLinkLabel2.Size = new Size(149, 22);
-			this.quickLinkLabel2.TabIndex = 101;
-			this.quickLinkLabel2.Text = "Startup Manager";
-			this.quickLinkLabel2.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.quickLinkLabel2, "Speeds up your PC by disabling  unneeded/bloatware applications.");
-			this.quickLinkLabel2.Click += new EventHandler(this.OnOpenProcessClick);
-			this.quickLinkLabel2.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.quickLinkLabel2.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsStartupManager.AutoSize = true;
+			this.tlsStartupManager.Cursor = Cursors.Hand;
+			this.tlsStartupManager.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsStartupManager.ForeColor = Color.Black;
+			this.tlsStartupManager.Image = (Image)resources.GetObject("tlsStartupManager.Image");
+			this.tlsStartupManager.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsStartupManager.Location = new Point(26, 112);
+			this.tlsStartupManager.MinimumSize = new Size(149, 22);
+			this.tlsStartupManager.Name = "tlsStartupManager";
+			this.tlsStartupManager.Size = new Size(149, 22);
+			this.tlsStartupManager.TabIndex = 101;
+			this.tlsStartupManager.Text = "Startup Manager";
+			this.tlsStartupManager.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsStartupManager, "Speeds up your PC by disabling  unneeded/bloatware applications.");
+			this.tlsStartupManager.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsStartupManager.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsStartupManager.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// quickLinkLabel3
+			// tlsServiceManager
 			// 
-			this.quickLinkLabel3.AutoSize = true;
-			this.quickLinkLabel3.Cursor = Cursors.Hand;
-			this.quickLinkLabel3.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.quickLinkLabel3.ForeColor = Color.Black;
-			this.quickLinkLabel3.Image = (Image)resources.GetObject("tlsServiceManager.Image");
-			this.quickLinkLabel3.ImageAlign = ContentAlignment.MiddleLeft;
-			this.quickLinkLabel3.Location = new Point(27, 148);
-			this.quickLinkLabel3.MinimumSize = new Size(148, 22);
-			this.quickLinkLabel3.Name = "tlsServiceManager";
-			this.quickLinkLabel3.Size = new Size(148, 22);
-			this.quickLinkLabel3.TabIndex = 100;
-			this.quickLinkLabel3.Text = "Service Manager";
-			this.quickLinkLabel3.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.quickLinkLabel3, "Speeds up your computer by disabling unneeded/resource hog services.\r\n");
-			this.quickLinkLabel3.Click += new EventHandler(this.OnOpenProcessClick);
-			this.quickLinkLabel3.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.quickLinkLabel3.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsServiceManager.AutoSize = true;
+			this.tlsServiceManager.Cursor = Cursors.Hand;
+			this.tlsServiceManager.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsServiceManager.ForeColor = Color.Black;
+			this.tlsServiceManager.Image = (Image)resources.GetObject("tlsServiceManager.Image");
+			this.tlsServiceManager.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsServiceManager.Location = new Point(27, 148);
+			this.tlsServiceManager.MinimumSize = new Size(148, 22);
+			this.tlsServiceManager.Name = "tlsServiceManager";
+			this.tlsServiceManager.Size = new Size(148, 22);
+			this.tlsServiceManager.TabIndex = 100;
+			this.tlsServiceManager.Text = "Service Manager";
+			this.tlsServiceManager.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsServiceManager, "Speeds up your computer by disabling unneeded/resource hog services.\r\n");
+			this.tlsServiceManager.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsServiceManager.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsServiceManager.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// helpLabel
+			// tlsTuneUP
 			// 
-			this.helpLabel.AutoSize = true;
-			this.helpLabel.Cursor = Cursors.Hand;
-			this.helpLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.helpLabel.ForeColor = Color.Black;
-			this.helpLabel.Image = (Image)resources.GetObject("tlsTuneUP.Image");
-			this.helpLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.helpLabel.Location = new Point(29, 220);
-			this.helpLabel.MinimumSize = new Size(155, 22);
-			this.helpLabel.Name = "tlsTuneUP";
-			this.helpLabel.Size = new Size(155, 22);
-			this.helpLabel.TabIndex = 99;
-			this.helpLabel.Text = "Tune up computer";
-			this.helpLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.helpLabel, "Modifies computer settings for optimal performance.\r\n");
-			this.helpLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.helpLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.helpLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsTuneUP.AutoSize = true;
+			this.tlsTuneUP.Cursor = Cursors.Hand;
+			this.tlsTuneUP.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsTuneUP.ForeColor = Color.Black;
+			this.tlsTuneUP.Image = (Image)resources.GetObject("tlsTuneUP.Image");
+			this.tlsTuneUP.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsTuneUP.Location = new Point(29, 220);
+			this.tlsTuneUP.MinimumSize = new Size(155, 22);
+			this.tlsTuneUP.Name = "tlsTuneUP";
+			this.tlsTuneUP.Size = new Size(155, 22);
+			this.tlsTuneUP.TabIndex = 99;
+			this.tlsTuneUP.Text = "Tune up computer";
+			this.tlsTuneUP.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsTuneUP, "Modifies computer settings for optimal performance.\r\n");
+			this.tlsTuneUP.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsTuneUP.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsTuneUP.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// pcCleanerLabel
+			// tlsPCCleaner
 			// 
-			this.pcCleanerLabel.AutoSize = true;
-			this.pcCleanerLabel.Cursor = Cursors.Hand;
-			this.pcCleanerLabel.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.pcCleanerLabel.ForeColor = Color.Black;
-			this.pcCleanerLabel.Image = (Image)resources.GetObject("tlsPCCleaner.Image");
-			this.pcCleanerLabel.ImageAlign = ContentAlignment.MiddleLeft;
-			this.pcCleanerLabel.Location = new Point(26, 76);
-			this.pcCleanerLabel.MinimumSize = new Size(130, 22);
-			this.pcCleanerLabel.Name = "tlsPCCleaner";
-			this.pcCleanerLabel.Size = new Size(130, 22);
-			this.pcCleanerLabel.TabIndex = 97;
-			this.pcCleanerLabel.Text = "Clean your PC";
-			this.pcCleanerLabel.TextAlign = ContentAlignment.MiddleRight;
-			this.toolTip.SetToolTip(this.pcCleanerLabel, "Cleans up your PC by removing temporary/junk files.");
-			this.pcCleanerLabel.Click += new EventHandler(this.OnOpenProcessClick);
-			this.pcCleanerLabel.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
-			this.pcCleanerLabel.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
+			this.tlsPCCleaner.AutoSize = true;
+			this.tlsPCCleaner.Cursor = Cursors.Hand;
+			this.tlsPCCleaner.Font = new Font("Calibri", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tlsPCCleaner.ForeColor = Color.Black;
+			this.tlsPCCleaner.Image = (Image)resources.GetObject("tlsPCCleaner.Image");
+			this.tlsPCCleaner.ImageAlign = ContentAlignment.MiddleLeft;
+			this.tlsPCCleaner.Location = new Point(26, 76);
+			this.tlsPCCleaner.MinimumSize = new Size(130, 22);
+			this.tlsPCCleaner.Name = "tlsPCCleaner";
+			this.tlsPCCleaner.Size = new Size(130, 22);
+			this.tlsPCCleaner.TabIndex = 97;
+			this.tlsPCCleaner.Text = "Clean your PC";
+			this.tlsPCCleaner.TextAlign = ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.tlsPCCleaner, "Cleans up your PC by removing temporary/junk files.");
+			this.tlsPCCleaner.Click += new EventHandler(this.OnOpenProcessClick);
+			this.tlsPCCleaner.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
+			this.tlsPCCleaner.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
-			// restoreLabel
+			// THeaderOptimization
 			// 
-			this.restoreLabel.AutoSize = true;
-			this.restoreLabel.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
-			this.restoreLabel.ForeColor = Color.LightSteelBlue;
-			this.restoreLabel.Location = new Point(13, 33);
-			this.restoreLabel.Name = "THeaderOptimization";
-			this.restoreLabel.Size = new Size(119, 25);
-			this.restoreLabel.TabIndex = 74;
-			this.restoreLabel.Text = "Optimization";
+			this.THeaderOptimization.AutoSize = true;
+			this.THeaderOptimization.Font = new Font("Segoe UI", 14.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
+			this.THeaderOptimization.ForeColor = Color.LightSteelBlue;
+			this.THeaderOptimization.Location = new Point(13, 33);
+			this.THeaderOptimization.Name = "THeaderOptimization";
+			this.THeaderOptimization.Size = new Size(119, 25);
+			this.THeaderOptimization.TabIndex = 74;
+			this.THeaderOptimization.Text = "Optimization";
 			// 
-			// iconPictureBox
+			// LinePictureBox
 			// 
-			this.iconPictureBox.Image = (Image)resources.GetObject("LinePictureBox.Image");
-			this.iconPictureBox.Location = new Point(17, 61);
-			this.iconPictureBox.Margin = new Padding(0);
-			this.iconPictureBox.Name = "LinePictureBox";
-			this.iconPictureBox.Size = new Size(292, 10);
-			this.iconPictureBox.TabIndex = 59;
-			this.iconPictureBox.TabStop = false;
+			this.LinePictureBox.Image = (Image)resources.GetObject("LinePictureBox.Image");
+			this.LinePictureBox.Location = new Point(17, 61);
+			this.LinePictureBox.Margin = new Padding(0);
+			this.LinePictureBox.Name = "LinePictureBox";
+			this.LinePictureBox.Size = new Size(292, 10);
+			this.LinePictureBox.TabIndex = 59;
+			this.LinePictureBox.TabStop = false;
 			// 
 			// trayIcon
 			// 
-			this.trayIcon.ContextMenuStrip = this.trayMenu;
+			this.trayIcon.ContextMenuStrip = this.TrayCMS;
 			this.trayIcon.Icon = (Icon)resources.GetObject("NI1.Icon");
 			this.trayIcon.Text = "RenriNo";
 			this.trayIcon.Visible = true;
 			this.trayIcon.DoubleClick += new EventHandler(this.ShowFromTray);
 			// 
-			// trayMenu
+			// TrayCMS
 			// 
-			this.trayMenu.Items.AddRange(new ToolStripItem[] {
-            this.openMenuItem,
-            this.languageMenuItem,
-            this.settingsMenuItem,
-            this.hideMenuItem,
-            this.exitMenuItem,
-            this.showMenuItem});
-			this.trayMenu.Name = "TrayCMS";
-			this.trayMenu.ShowImageMargin = false;
-			this.trayMenu.Size = new Size(168, 136);
+			this.TrayCMS.Items.AddRange(new ToolStripItem[] {
+            this.clickRepairToolStripMenuItem,
+            this.TurboModeCMS,
+            this.restoreToolStripMenuItem,
+            this.hideToolStripMenuItem,
+            this.checkForUpdateToolStripMenuItem,
+            this.exitToolStripMenuItem});
+			this.TrayCMS.Name = "TrayCMS";
+			this.TrayCMS.ShowImageMargin = false;
+			this.TrayCMS.Size = new Size(168, 136);
 			// 
-			// openMenuItem
+			// clickRepairToolStripMenuItem
 			// 
-			this.openMenuItem.Name = "clickRepairToolStripMenuItem";
-			this.openMenuItem.Size = new Size(167, 22);
-			this.openMenuItem.Text = "1-Click Optimize";
-			this.openMenuItem.Click += new EventHandler(this.OptimizeNow);
+			this.clickRepairToolStripMenuItem.Name = "clickRepairToolStripMenuItem";
+			this.clickRepairToolStripMenuItem.Size = new Size(167, 22);
+			this.clickRepairToolStripMenuItem.Text = "1-Click Optimize";
+			this.clickRepairToolStripMenuItem.Click += new EventHandler(this.OptimizeNow);
 			// 
-			// languageMenuItem
+			// TurboModeCMS
 			// 
-			this.languageMenuItem.Name = "TurboModeCMS";
-			this.languageMenuItem.Size = new Size(167, 22);
-			this.languageMenuItem.Text = "Turbo Mode: Turn ON";
-			this.languageMenuItem.Click += new EventHandler(this.OnTurboToggleClick);
+			this.TurboModeCMS.Name = "TurboModeCMS";
+			this.TurboModeCMS.Size = new Size(167, 22);
+			this.TurboModeCMS.Text = "Turbo Mode: Turn ON";
+			this.TurboModeCMS.Click += new EventHandler(this.OnTurboToggleClick);
 			// 
-			// settingsMenuItem
+			// restoreToolStripMenuItem
 			// 
-			this.settingsMenuItem.Name = "restoreToolStripMenuItem";
-			this.settingsMenuItem.Size = new Size(167, 22);
-			this.settingsMenuItem.Text = "Restore Form";
-			this.settingsMenuItem.Click += new EventHandler(this.RestoreFromTray);
+			this.restoreToolStripMenuItem.Name = "restoreToolStripMenuItem";
+			this.restoreToolStripMenuItem.Size = new Size(167, 22);
+			this.restoreToolStripMenuItem.Text = "Restore Form";
+			this.restoreToolStripMenuItem.Click += new EventHandler(this.RestoreFromTray);
 			// 
-			// hideMenuItem
+			// hideToolStripMenuItem
 			// 
-			this.hideMenuItem.Name = "hideToolStripMenuItem";
-			this.hideMenuItem.Size = new Size(167, 22);
-			this.hideMenuItem.Text = "Hide Form";
-			this.hideMenuItem.Click += new EventHandler(this.HideToTray);
+			this.hideToolStripMenuItem.Name = "hideToolStripMenuItem";
+			this.hideToolStripMenuItem.Size = new Size(167, 22);
+			this.hideToolStripMenuItem.Text = "Hide Form";
+			this.hideToolStripMenuItem.Click += new EventHandler(this.HideToTray);
 			// 
-			// exitMenuItem
+			// checkForUpdateToolStripMenuItem
 			// 
-			this.exitMenuItem.Name = "checkForUpdateToolStripMenuItem";
-			this.exitMenuItem.Size = new Size(167, 22);
-			this.exitMenuItem.Text = "Check For Update";
-			this.exitMenuItem.Click += new EventHandler(this.CheckForUpdate);
+			this.checkForUpdateToolStripMenuItem.Name = "checkForUpdateToolStripMenuItem";
+			this.checkForUpdateToolStripMenuItem.Size = new Size(167, 22);
+			this.checkForUpdateToolStripMenuItem.Text = "Check For Update";
+			this.checkForUpdateToolStripMenuItem.Click += new EventHandler(this.CheckForUpdate);
 			// 
-			// showMenuItem
+			// exitToolStripMenuItem
 			// 
-			this.showMenuItem.Name = "exitToolStripMenuItem";
-			this.showMenuItem.Size = new Size(167, 22);
-			this.showMenuItem.Text = "E&xit";
-			this.showMenuItem.Click += new EventHandler(this.ExitApplication);
+			this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+			this.exitToolStripMenuItem.Size = new Size(167, 22);
+			this.exitToolStripMenuItem.Text = "E&xit";
+			this.exitToolStripMenuItem.Click += new EventHandler(this.ExitApplication);
 			// 
 			// toolTip
 			// 
@@ -1731,679 +1728,679 @@ namespace RenriNo
 			this.toolTip.IsBalloon = true;
 			this.toolTip.ReshowDelay = 500;
 			// 
-			// selectedLabel
+			// spPCCleanlbl
 			// 
-			this.selectedLabel.BackColor = Color.FromArgb(51, 70, 109);
-			this.selectedLabel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.selectedLabel.ForeColor = Color.White;
-			this.selectedLabel.Location = new Point(35, 87);
-			this.selectedLabel.Name = "spPCCleanlbl";
-			this.selectedLabel.Size = new Size(150, 22);
-			this.selectedLabel.TabIndex = 1;
-			this.selectedLabel.Text = "PC Cleaner";
-			this.selectedLabel.TextAlign = ContentAlignment.MiddleLeft;
-			this.selectedLabel.Click += new EventHandler(this.OnSectionLabelClick);
-			this.selectedLabel.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.selectedLabel.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spPCCleanlbl.BackColor = Color.FromArgb(51, 70, 109);
+			this.spPCCleanlbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spPCCleanlbl.ForeColor = Color.White;
+			this.spPCCleanlbl.Location = new Point(35, 87);
+			this.spPCCleanlbl.Name = "spPCCleanlbl";
+			this.spPCCleanlbl.Size = new Size(150, 22);
+			this.spPCCleanlbl.TabIndex = 1;
+			this.spPCCleanlbl.Text = "PC Cleaner";
+			this.spPCCleanlbl.TextAlign = ContentAlignment.MiddleLeft;
+			this.spPCCleanlbl.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spPCCleanlbl.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spPCCleanlbl.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// cpuLabel
+			// SettingsLbl
 			// 
-			this.cpuLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.cpuLabel.AutoSize = true;
-			this.cpuLabel.BackColor = Color.Transparent;
-			this.cpuLabel.Cursor = Cursors.Hand;
-			this.cpuLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.cpuLabel.ForeColor = Color.White;
-			this.cpuLabel.Location = new Point(787, 9);
-			this.cpuLabel.Name = "SettingsLbl";
-			this.cpuLabel.Size = new Size(49, 15);
-			this.cpuLabel.TabIndex = 85;
-			this.cpuLabel.Text = "Settings";
-			this.cpuLabel.Click += new EventHandler(this.OnEmptyArgsClick);
-			this.cpuLabel.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.cpuLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.SettingsLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.SettingsLbl.AutoSize = true;
+			this.SettingsLbl.BackColor = Color.Transparent;
+			this.SettingsLbl.Cursor = Cursors.Hand;
+			this.SettingsLbl.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.SettingsLbl.ForeColor = Color.White;
+			this.SettingsLbl.Location = new Point(787, 9);
+			this.SettingsLbl.Name = "SettingsLbl";
+			this.SettingsLbl.Size = new Size(49, 15);
+			this.SettingsLbl.TabIndex = 85;
+			this.SettingsLbl.Text = "Settings";
+			this.SettingsLbl.Click += new EventHandler(this.OnEmptyArgsClick);
+			this.SettingsLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.SettingsLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// leftPanel
+			// TurboPanel
 			// 
-			this.leftPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.TurboPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.leftPanel.BackColor = Color.Transparent;
-			this.leftPanel.Controls.Add(this.sectionLabel);
-			this.leftPanel.Controls.Add(this.diskCaptionLabel);
-			this.leftPanel.Controls.Add(this.taskLabel);
-			this.leftPanel.Controls.Add(this.memoryLabel);
-			this.leftPanel.Controls.Add(this.logoImage);
-			this.leftPanel.Controls.Add(this.RegistryCleanerButton);
-			this.leftPanel.Controls.Add(this.UninstallButton);
-			this.leftPanel.Location = new Point(0, 0);
-			this.leftPanel.Margin = new Padding(0);
-			this.leftPanel.Name = "TurboPanel";
-			this.leftPanel.Size = new Size(704, 495);
-			this.leftPanel.TabIndex = 97;
-			this.leftPanel.Visible = false;
+			this.TurboPanel.BackColor = Color.Transparent;
+			this.TurboPanel.Controls.Add(this.TurboConfigLbl);
+			this.TurboPanel.Controls.Add(this.TurboMessageLbl);
+			this.TurboPanel.Controls.Add(this.TurboStatuslbl);
+			this.TurboPanel.Controls.Add(this.TurboStatusHeader);
+			this.TurboPanel.Controls.Add(this.TurboImgPB);
+			this.TurboPanel.Controls.Add(this.TurboTurnOffBtn);
+			this.TurboPanel.Controls.Add(this.TurboTurnONbtn);
+			this.TurboPanel.Location = new Point(0, 0);
+			this.TurboPanel.Margin = new Padding(0);
+			this.TurboPanel.Name = "TurboPanel";
+			this.TurboPanel.Size = new Size(704, 495);
+			this.TurboPanel.TabIndex = 97;
+			this.TurboPanel.Visible = false;
 			// 
-			// sectionLabel
+			// TurboConfigLbl
 			// 
-			this.sectionLabel.AutoSize = true;
-			this.sectionLabel.BackColor = Color.Transparent;
-			this.sectionLabel.Cursor = Cursors.Hand;
-			this.sectionLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.sectionLabel.ForeColor = Color.DarkGray;
-			this.sectionLabel.Location = new Point(303, 392);
-			this.sectionLabel.Name = "TurboConfigLbl";
-			this.sectionLabel.Size = new Size(79, 21);
-			this.sectionLabel.TabIndex = 83;
-			this.sectionLabel.Text = "Configure";
-			this.sectionLabel.Click += new EventHandler(this.OnTurboConfigClick);
-			this.sectionLabel.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.sectionLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.TurboConfigLbl.AutoSize = true;
+			this.TurboConfigLbl.BackColor = Color.Transparent;
+			this.TurboConfigLbl.Cursor = Cursors.Hand;
+			this.TurboConfigLbl.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TurboConfigLbl.ForeColor = Color.DarkGray;
+			this.TurboConfigLbl.Location = new Point(303, 392);
+			this.TurboConfigLbl.Name = "TurboConfigLbl";
+			this.TurboConfigLbl.Size = new Size(79, 21);
+			this.TurboConfigLbl.TabIndex = 83;
+			this.TurboConfigLbl.Text = "Configure";
+			this.TurboConfigLbl.Click += new EventHandler(this.OnTurboConfigClick);
+			this.TurboConfigLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.TurboConfigLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// diskCaptionLabel
+			// TurboMessageLbl
 			// 
-			this.diskCaptionLabel.AutoSize = true;
-			this.diskCaptionLabel.BackColor = Color.Transparent;
-			this.diskCaptionLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.diskCaptionLabel.ForeColor = Color.FromArgb(33, 33, 33);
-			this.diskCaptionLabel.Location = new Point(9, 40);
-			this.diskCaptionLabel.Name = "TurboMessageLbl";
-			this.diskCaptionLabel.Size = new Size(423, 21);
-			this.diskCaptionLabel.TabIndex = 82;
-			this.diskCaptionLabel.Text = "Turbo Mode lets you dramatically enhance computer speed.";
+			this.TurboMessageLbl.AutoSize = true;
+			this.TurboMessageLbl.BackColor = Color.Transparent;
+			this.TurboMessageLbl.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TurboMessageLbl.ForeColor = Color.FromArgb(33, 33, 33);
+			this.TurboMessageLbl.Location = new Point(9, 40);
+			this.TurboMessageLbl.Name = "TurboMessageLbl";
+			this.TurboMessageLbl.Size = new Size(423, 21);
+			this.TurboMessageLbl.TabIndex = 82;
+			this.TurboMessageLbl.Text = "Turbo Mode lets you dramatically enhance computer speed.";
 			// 
-			// taskLabel
+			// TurboStatuslbl
 			// 
-			this.taskLabel.AutoSize = true;
-			this.taskLabel.BackColor = Color.Transparent;
-			this.taskLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.taskLabel.ForeColor = Color.Crimson;
-			this.taskLabel.Location = new Point(349, 363);
-			this.taskLabel.Name = "TurboStatuslbl";
-			this.taskLabel.Size = new Size(38, 21);
-			this.taskLabel.TabIndex = 81;
-			this.taskLabel.Text = "OFF";
+			this.TurboStatuslbl.AutoSize = true;
+			this.TurboStatuslbl.BackColor = Color.Transparent;
+			this.TurboStatuslbl.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TurboStatuslbl.ForeColor = Color.Crimson;
+			this.TurboStatuslbl.Location = new Point(349, 363);
+			this.TurboStatuslbl.Name = "TurboStatuslbl";
+			this.TurboStatuslbl.Size = new Size(38, 21);
+			this.TurboStatuslbl.TabIndex = 81;
+			this.TurboStatuslbl.Text = "OFF";
 			// 
-			// memoryLabel
+			// TurboStatusHeader
 			// 
-			this.memoryLabel.AutoSize = true;
-			this.memoryLabel.BackColor = Color.Transparent;
-			this.memoryLabel.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.memoryLabel.ForeColor = Color.FromArgb(33, 33, 33);
-			this.memoryLabel.Location = new Point(236, 363);
-			this.memoryLabel.Name = "TurboStatusHeader";
-			this.memoryLabel.Size = new Size(98, 21);
-			this.memoryLabel.TabIndex = 80;
-			this.memoryLabel.Text = "Turbo Mode:";
+			this.TurboStatusHeader.AutoSize = true;
+			this.TurboStatusHeader.BackColor = Color.Transparent;
+			this.TurboStatusHeader.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TurboStatusHeader.ForeColor = Color.FromArgb(33, 33, 33);
+			this.TurboStatusHeader.Location = new Point(236, 363);
+			this.TurboStatusHeader.Name = "TurboStatusHeader";
+			this.TurboStatusHeader.Size = new Size(98, 21);
+			this.TurboStatusHeader.TabIndex = 80;
+			this.TurboStatusHeader.Text = "Turbo Mode:";
 			// 
-			// logoImage
+			// TurboImgPB
 			// 
-			this.logoImage.Image = (Image)global::Resources.LocalizedResources.SpeedOFF;
-			this.logoImage.Location = new Point(267, 130);
-			this.logoImage.Name = "TurboImgPB";
-			this.logoImage.Size = new Size(156, 158);
-			this.logoImage.TabIndex = 3;
-			this.logoImage.TabStop = false;
+			this.TurboImgPB.Image = (Image)global::Resources.LocalizedResources.SpeedOFF;
+			this.TurboImgPB.Location = new Point(267, 130);
+			this.TurboImgPB.Name = "TurboImgPB";
+			this.TurboImgPB.Size = new Size(156, 158);
+			this.TurboImgPB.TabIndex = 3;
+			this.TurboImgPB.TabStop = false;
 			// 
-			// RegistryCleanerButton
+			// TurboTurnOffBtn
 			// 
-			this.RegistryCleanerButton.BackColor = Color.FromArgb(51, 70, 109);
-			this.RegistryCleanerButton.BorderColor = Color.White;
-			this.RegistryCleanerButton.CornerRadius = 8;
-			this.RegistryCleanerButton.FlatAppearance.BorderColor = Color.FromArgb(31, 31, 31);
-			this.RegistryCleanerButton.FlatAppearance.BorderSize = 0;
-			this.RegistryCleanerButton.FlatStyle = FlatStyle.Flat;
-			this.RegistryCleanerButton.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.RegistryCleanerButton.ForeColor = Color.White;
-			this.RegistryCleanerButton.HoverLightenPercentage = 0.1F;
-			this.RegistryCleanerButton.ImageAlign = ContentAlignment.TopCenter;
-			this.RegistryCleanerButton.Location = new Point(347, 310);
-			this.RegistryCleanerButton.Margin = new Padding(0);
-			this.RegistryCleanerButton.Name = "TurboTurnOffBtn";
-			this.RegistryCleanerButton.Size = new Size(166, 42);
-			this.RegistryCleanerButton.TabIndex = 2;
-			this.RegistryCleanerButton.TabStop = false;
-			this.RegistryCleanerButton.Text = "Turn OFF";
-			this.RegistryCleanerButton.UseVisualStyleBackColor = false;
-			this.RegistryCleanerButton.Click += new EventHandler(this.OnTurboOffClick);
+			this.TurboTurnOffBtn.BackColor = Color.FromArgb(51, 70, 109);
+			this.TurboTurnOffBtn.BorderColor = Color.White;
+			this.TurboTurnOffBtn.CornerRadius = 8;
+			this.TurboTurnOffBtn.FlatAppearance.BorderColor = Color.FromArgb(31, 31, 31);
+			this.TurboTurnOffBtn.FlatAppearance.BorderSize = 0;
+			this.TurboTurnOffBtn.FlatStyle = FlatStyle.Flat;
+			this.TurboTurnOffBtn.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TurboTurnOffBtn.ForeColor = Color.White;
+			this.TurboTurnOffBtn.HoverLightenPercentage = 0.1F;
+			this.TurboTurnOffBtn.ImageAlign = ContentAlignment.TopCenter;
+			this.TurboTurnOffBtn.Location = new Point(347, 310);
+			this.TurboTurnOffBtn.Margin = new Padding(0);
+			this.TurboTurnOffBtn.Name = "TurboTurnOffBtn";
+			this.TurboTurnOffBtn.Size = new Size(166, 42);
+			this.TurboTurnOffBtn.TabIndex = 2;
+			this.TurboTurnOffBtn.TabStop = false;
+			this.TurboTurnOffBtn.Text = "Turn OFF";
+			this.TurboTurnOffBtn.UseVisualStyleBackColor = false;
+			this.TurboTurnOffBtn.Click += new EventHandler(this.OnTurboOffClick);
 			// 
-			// UninstallButton
+			// TurboTurnONbtn
 			// 
-			this.UninstallButton.BackColor = Color.FromArgb(51, 70, 109);
-			this.UninstallButton.BorderColor = Color.White;
-			this.UninstallButton.CornerRadius = 8;
-			this.UninstallButton.FlatAppearance.BorderColor = Color.FromArgb(31, 31, 31);
-			this.UninstallButton.FlatAppearance.BorderSize = 0;
-			this.UninstallButton.FlatStyle = FlatStyle.Flat;
-			this.UninstallButton.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.UninstallButton.ForeColor = Color.White;
-			this.UninstallButton.HoverLightenPercentage = 0.1F;
-			this.UninstallButton.ImageAlign = ContentAlignment.TopCenter;
-			this.UninstallButton.Location = new Point(168, 310);
-			this.UninstallButton.Margin = new Padding(0);
-			this.UninstallButton.Name = "TurboTurnONbtn";
-			this.UninstallButton.Size = new Size(166, 42);
-			this.UninstallButton.TabIndex = 1;
-			this.UninstallButton.TabStop = false;
-			this.UninstallButton.Text = "Turn ON";
-			this.UninstallButton.UseVisualStyleBackColor = false;
-			this.UninstallButton.Click += new EventHandler(this.OnTurboOnClick);
+			this.TurboTurnONbtn.BackColor = Color.FromArgb(51, 70, 109);
+			this.TurboTurnONbtn.BorderColor = Color.White;
+			this.TurboTurnONbtn.CornerRadius = 8;
+			this.TurboTurnONbtn.FlatAppearance.BorderColor = Color.FromArgb(31, 31, 31);
+			this.TurboTurnONbtn.FlatAppearance.BorderSize = 0;
+			this.TurboTurnONbtn.FlatStyle = FlatStyle.Flat;
+			this.TurboTurnONbtn.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TurboTurnONbtn.ForeColor = Color.White;
+			this.TurboTurnONbtn.HoverLightenPercentage = 0.1F;
+			this.TurboTurnONbtn.ImageAlign = ContentAlignment.TopCenter;
+			this.TurboTurnONbtn.Location = new Point(168, 310);
+			this.TurboTurnONbtn.Margin = new Padding(0);
+			this.TurboTurnONbtn.Name = "TurboTurnONbtn";
+			this.TurboTurnONbtn.Size = new Size(166, 42);
+			this.TurboTurnONbtn.TabIndex = 1;
+			this.TurboTurnONbtn.TabStop = false;
+			this.TurboTurnONbtn.Text = "Turn ON";
+			this.TurboTurnONbtn.UseVisualStyleBackColor = false;
+			this.TurboTurnONbtn.Click += new EventHandler(this.OnTurboOnClick);
 			// 
-			// rightPanel
+			// StatusPanel
 			// 
-			this.rightPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.StatusPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.rightPanel.BackColor = Color.Transparent;
-			this.rightPanel.Controls.Add(this.busyIndicator);
-			this.rightPanel.Controls.Add(this.defragPanel);
-			this.rightPanel.Controls.Add(this.summaryPicture);
-			this.rightPanel.Controls.Add(this.tipLabelSeven);
-			this.rightPanel.Controls.Add(this.tipPictureBoxOne);
-			this.rightPanel.Controls.Add(this.tipLabelOne);
-			this.rightPanel.Controls.Add(this.tipLabelTwo);
-			this.rightPanel.Controls.Add(this.tipLabelThree);
-			this.rightPanel.Controls.Add(this.tipLabelFour);
-			this.rightPanel.Controls.Add(this.tipLabelFive);
-			this.rightPanel.Controls.Add(this.selectedLabel);
-			this.rightPanel.Controls.Add(this.summaryLabel);
-			this.rightPanel.Location = new Point(0, 0);
-			this.rightPanel.Margin = new Padding(0);
-			this.rightPanel.Name = "StatusPanel";
-			this.rightPanel.Size = new Size(704, 495);
-			this.rightPanel.TabIndex = 98;
-			this.rightPanel.Visible = false;
+			this.StatusPanel.BackColor = Color.Transparent;
+			this.StatusPanel.Controls.Add(this.LBar1);
+			this.StatusPanel.Controls.Add(this.StatusSubPnl);
+			this.StatusPanel.Controls.Add(this.StatusPB1);
+			this.StatusPanel.Controls.Add(this.StatusConditonLbl1);
+			this.StatusPanel.Controls.Add(this.SideDividerPB);
+			this.StatusPanel.Controls.Add(this.spServiceManagerlbl);
+			this.StatusPanel.Controls.Add(this.spTuneUPlbl);
+			this.StatusPanel.Controls.Add(this.spDiskDefraglbl);
+			this.StatusPanel.Controls.Add(this.spSpywareDefenderlbl);
+			this.StatusPanel.Controls.Add(this.spStartupManager);
+			this.StatusPanel.Controls.Add(this.spPCCleanlbl);
+			this.StatusPanel.Controls.Add(this.spSummarylbl);
+			this.StatusPanel.Location = new Point(0, 0);
+			this.StatusPanel.Margin = new Padding(0);
+			this.StatusPanel.Name = "StatusPanel";
+			this.StatusPanel.Size = new Size(704, 495);
+			this.StatusPanel.TabIndex = 98;
+			this.StatusPanel.Visible = false;
 			// 
-			// defragPanel
+			// StatusSubPnl
 			// 
-			this.defragPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.StatusSubPnl.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.defragPanel.Controls.Add(this.themeLabel);
-			this.defragPanel.Controls.Add(this.processTitleLabel);
-			this.defragPanel.Controls.Add(this.detailsGrid);
-			this.defragPanel.Controls.Add(this.defragGrid);
-			this.defragPanel.Controls.Add(this.backLabel);
-			this.defragPanel.Location = new Point(214, 87);
-			this.defragPanel.Name = "StatusSubPnl";
-			this.defragPanel.Size = new Size(479, 402);
-			this.defragPanel.TabIndex = 77;
+			this.StatusSubPnl.Controls.Add(this.OpenStatusSoftwareLbl);
+			this.StatusSubPnl.Controls.Add(this.spOvarallSummary);
+			this.StatusSubPnl.Controls.Add(this.SummaryGridView);
+			this.StatusSubPnl.Controls.Add(this.StatusGridView);
+			this.StatusSubPnl.Controls.Add(this.StatusGridViewBorderLbl);
+			this.StatusSubPnl.Location = new Point(214, 87);
+			this.StatusSubPnl.Name = "StatusSubPnl";
+			this.StatusSubPnl.Size = new Size(479, 402);
+			this.StatusSubPnl.TabIndex = 77;
 			// 
-			// themeLabel
+			// OpenStatusSoftwareLbl
 			// 
-			this.themeLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-			this.themeLabel.BackColor = Color.Transparent;
-			this.themeLabel.Cursor = Cursors.Hand;
-			this.themeLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.themeLabel.ForeColor = Color.DarkGray;
-			this.themeLabel.Location = new Point(213, 381);
-			this.themeLabel.Margin = new Padding(0);
-			this.themeLabel.Name = "OpenStatusSoftwareLbl";
-			this.themeLabel.Size = new Size(260, 15);
-			this.themeLabel.TabIndex = 100;
-			this.themeLabel.Text = "...";
-			this.themeLabel.TextAlign = ContentAlignment.TopRight;
-			this.themeLabel.Click += new EventHandler(this.OnTileClick);
-			this.themeLabel.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.themeLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.OpenStatusSoftwareLbl.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+			this.OpenStatusSoftwareLbl.BackColor = Color.Transparent;
+			this.OpenStatusSoftwareLbl.Cursor = Cursors.Hand;
+			this.OpenStatusSoftwareLbl.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.OpenStatusSoftwareLbl.ForeColor = Color.DarkGray;
+			this.OpenStatusSoftwareLbl.Location = new Point(213, 381);
+			this.OpenStatusSoftwareLbl.Margin = new Padding(0);
+			this.OpenStatusSoftwareLbl.Name = "OpenStatusSoftwareLbl";
+			this.OpenStatusSoftwareLbl.Size = new Size(260, 15);
+			this.OpenStatusSoftwareLbl.TabIndex = 100;
+			this.OpenStatusSoftwareLbl.Text = "...";
+			this.OpenStatusSoftwareLbl.TextAlign = ContentAlignment.TopRight;
+			this.OpenStatusSoftwareLbl.Click += new EventHandler(this.OnTileClick);
+			this.OpenStatusSoftwareLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.OpenStatusSoftwareLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// processTitleLabel
+			// spOvarallSummary
 			// 
-			this.processTitleLabel.AutoSize = true;
-			this.processTitleLabel.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.processTitleLabel.ForeColor = Color.Black;
-			this.processTitleLabel.Location = new Point(0, 7);
-			this.processTitleLabel.Name = "spOvarallSummary";
-			this.processTitleLabel.Size = new Size(80, 20);
-			this.processTitleLabel.TabIndex = 2;
-			this.processTitleLabel.Text = "Summary...";
+			this.spOvarallSummary.AutoSize = true;
+			this.spOvarallSummary.Font = new Font("Segoe UI", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spOvarallSummary.ForeColor = Color.Black;
+			this.spOvarallSummary.Location = new Point(0, 7);
+			this.spOvarallSummary.Name = "spOvarallSummary";
+			this.spOvarallSummary.Size = new Size(80, 20);
+			this.spOvarallSummary.TabIndex = 2;
+			this.spOvarallSummary.Text = "Summary...";
 			// 
-			// detailsGrid
+			// SummaryGridView
 			// 
-			this.detailsGrid.AllowUserToAddRows = false;
-			this.detailsGrid.AllowUserToDeleteRows = false;
-			this.detailsGrid.AllowUserToResizeColumns = false;
-			this.detailsGrid.AllowUserToResizeRows = false;
-			this.detailsGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.SummaryGridView.AllowUserToAddRows = false;
+			this.SummaryGridView.AllowUserToDeleteRows = false;
+			this.SummaryGridView.AllowUserToResizeColumns = false;
+			this.SummaryGridView.AllowUserToResizeRows = false;
+			this.SummaryGridView.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.detailsGrid.BackgroundColor = Color.White;
-			this.detailsGrid.BorderStyle = BorderStyle.None;
-			this.detailsGrid.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
-			this.detailsGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
-			this.detailsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.detailsGrid.ColumnHeadersVisible = false;
-			this.detailsGrid.Columns.AddRange(new DataGridViewColumn[] {
-            this.processNameColumn,
-            this.processIdColumn,
-            this.processStatusColumn});
-			this.detailsGrid.GridColor = Color.FromArgb(31, 31, 31);
-			this.detailsGrid.Location = new Point(4, 41);
-			this.detailsGrid.Margin = new Padding(0);
-			this.detailsGrid.MultiSelect = false;
-			this.detailsGrid.Name = "SummaryGridView";
-			this.detailsGrid.ReadOnly = true;
-			this.detailsGrid.RowHeadersVisible = false;
+			this.SummaryGridView.BackgroundColor = Color.White;
+			this.SummaryGridView.BorderStyle = BorderStyle.None;
+			this.SummaryGridView.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
+			this.SummaryGridView.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
+			this.SummaryGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.SummaryGridView.ColumnHeadersVisible = false;
+			this.SummaryGridView.Columns.AddRange(new DataGridViewColumn[] {
+            this.dataGridViewTextBoxColumn2,
+            this.dataGridViewTextBoxColumn4,
+            this.PercenClm});
+			this.SummaryGridView.GridColor = Color.FromArgb(31, 31, 31);
+			this.SummaryGridView.Location = new Point(4, 41);
+			this.SummaryGridView.Margin = new Padding(0);
+			this.SummaryGridView.MultiSelect = false;
+			this.SummaryGridView.Name = "SummaryGridView";
+			this.SummaryGridView.ReadOnly = true;
+			this.SummaryGridView.RowHeadersVisible = false;
 			dataGridViewCellStyle2.BackColor = Color.White;
 			dataGridViewCellStyle2.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			dataGridViewCellStyle2.ForeColor = Color.White;
 			dataGridViewCellStyle2.SelectionBackColor = Color.FromArgb(31, 31, 31);
 			dataGridViewCellStyle2.SelectionForeColor = Color.White;
-			this.detailsGrid.RowsDefaultCellStyle = dataGridViewCellStyle2;
-			this.detailsGrid.RowTemplate.Height = 24;
-			this.detailsGrid.ScrollBars = ScrollBars.Vertical;
-			this.detailsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			this.detailsGrid.Size = new Size(466, 331);
-			this.detailsGrid.TabIndex = 99;
-			this.detailsGrid.Visible = false;
+			this.SummaryGridView.RowsDefaultCellStyle = dataGridViewCellStyle2;
+			this.SummaryGridView.RowTemplate.Height = 24;
+			this.SummaryGridView.ScrollBars = ScrollBars.Vertical;
+			this.SummaryGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			this.SummaryGridView.Size = new Size(466, 331);
+			this.SummaryGridView.TabIndex = 99;
+			this.SummaryGridView.Visible = false;
 			// 
-			// processNameColumn
+			// dataGridViewTextBoxColumn2
 			// 
-			this.processNameColumn.HeaderText = "Name";
-			this.processNameColumn.MinimumWidth = 140;
-			this.processNameColumn.Name = "dataGridViewTextBoxColumn2";
-			this.processNameColumn.ReadOnly = true;
-			this.processNameColumn.Width = 140;
+			this.dataGridViewTextBoxColumn2.HeaderText = "Name";
+			this.dataGridViewTextBoxColumn2.MinimumWidth = 140;
+			this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
+			this.dataGridViewTextBoxColumn2.ReadOnly = true;
+			this.dataGridViewTextBoxColumn2.Width = 140;
 			// 
-			// processIdColumn
+			// dataGridViewTextBoxColumn4
 			// 
-			this.processIdColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-			this.processIdColumn.HeaderText = "Status";
-			this.processIdColumn.MinimumWidth = 200;
-			this.processIdColumn.Name = "dataGridViewTextBoxColumn4";
-			this.processIdColumn.ReadOnly = true;
+			this.dataGridViewTextBoxColumn4.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			this.dataGridViewTextBoxColumn4.HeaderText = "Status";
+			this.dataGridViewTextBoxColumn4.MinimumWidth = 200;
+			this.dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
+			this.dataGridViewTextBoxColumn4.ReadOnly = true;
 			// 
-			// processStatusColumn
+			// PercenClm
 			// 
-			this.processStatusColumn.HeaderText = "Percentage";
-			this.processStatusColumn.MinimumWidth = 60;
-			this.processStatusColumn.Name = "PercenClm";
-			this.processStatusColumn.ReadOnly = true;
-			this.processStatusColumn.Width = 60;
+			this.PercenClm.HeaderText = "Percentage";
+			this.PercenClm.MinimumWidth = 60;
+			this.PercenClm.Name = "PercenClm";
+			this.PercenClm.ReadOnly = true;
+			this.PercenClm.Width = 60;
 			// 
-			// defragGrid
+			// StatusGridView
 			// 
-			this.defragGrid.AllowUserToAddRows = false;
-			this.defragGrid.AllowUserToDeleteRows = false;
-			this.defragGrid.AllowUserToResizeColumns = false;
-			this.defragGrid.AllowUserToResizeRows = false;
-			this.defragGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.StatusGridView.AllowUserToAddRows = false;
+			this.StatusGridView.AllowUserToDeleteRows = false;
+			this.StatusGridView.AllowUserToResizeColumns = false;
+			this.StatusGridView.AllowUserToResizeRows = false;
+			this.StatusGridView.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.defragGrid.BackgroundColor = Color.White;
-			this.defragGrid.BorderStyle = BorderStyle.None;
-			this.defragGrid.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
-			this.defragGrid.ClipboardCopyMode = DataGridViewClipboardCopyMode.Disable;
-			this.defragGrid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
-			this.defragGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.defragGrid.ColumnHeadersVisible = false;
-			this.defragGrid.Columns.AddRange(new DataGridViewColumn[] {
-            this.logDateColumn,
-            this.logTextColumn});
-			this.defragGrid.GridColor = Color.FromArgb(31, 31, 31);
-			this.defragGrid.Location = new Point(4, 41);
-			this.defragGrid.Margin = new Padding(0);
-			this.defragGrid.MultiSelect = false;
-			this.defragGrid.Name = "StatusGridView";
-			this.defragGrid.ReadOnly = true;
-			this.defragGrid.RowHeadersVisible = false;
+			this.StatusGridView.BackgroundColor = Color.White;
+			this.StatusGridView.BorderStyle = BorderStyle.None;
+			this.StatusGridView.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
+			this.StatusGridView.ClipboardCopyMode = DataGridViewClipboardCopyMode.Disable;
+			this.StatusGridView.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
+			this.StatusGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.StatusGridView.ColumnHeadersVisible = false;
+			this.StatusGridView.Columns.AddRange(new DataGridViewColumn[] {
+            this.dataGridViewTextBoxColumn1,
+            this.dataGridViewTextBoxColumn3});
+			this.StatusGridView.GridColor = Color.FromArgb(31, 31, 31);
+			this.StatusGridView.Location = new Point(4, 41);
+			this.StatusGridView.Margin = new Padding(0);
+			this.StatusGridView.MultiSelect = false;
+			this.StatusGridView.Name = "StatusGridView";
+			this.StatusGridView.ReadOnly = true;
+			this.StatusGridView.RowHeadersVisible = false;
 			dataGridViewCellStyle3.BackColor = Color.FromArgb(31, 31, 31);
 			dataGridViewCellStyle3.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			dataGridViewCellStyle3.ForeColor = Color.White;
 			dataGridViewCellStyle3.SelectionBackColor = Color.FromArgb(64, 64, 64);
-			this.defragGrid.RowsDefaultCellStyle = dataGridViewCellStyle3;
-			this.defragGrid.RowTemplate.Height = 20;
-			this.defragGrid.ScrollBars = ScrollBars.Vertical;
-			this.defragGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			this.defragGrid.Size = new Size(466, 331);
-			this.defragGrid.TabIndex = 1;
+			this.StatusGridView.RowsDefaultCellStyle = dataGridViewCellStyle3;
+			this.StatusGridView.RowTemplate.Height = 20;
+			this.StatusGridView.ScrollBars = ScrollBars.Vertical;
+			this.StatusGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			this.StatusGridView.Size = new Size(466, 331);
+			this.StatusGridView.TabIndex = 1;
 			// 
-			// logDateColumn
+			// dataGridViewTextBoxColumn1
 			// 
-			this.logDateColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-			this.logDateColumn.HeaderText = "Name";
-			this.logDateColumn.MinimumWidth = 220;
-			this.logDateColumn.Name = "dataGridViewTextBoxColumn1";
-			this.logDateColumn.ReadOnly = true;
+			this.dataGridViewTextBoxColumn1.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			this.dataGridViewTextBoxColumn1.HeaderText = "Name";
+			this.dataGridViewTextBoxColumn1.MinimumWidth = 220;
+			this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
+			this.dataGridViewTextBoxColumn1.ReadOnly = true;
 			// 
-			// logTextColumn
+			// dataGridViewTextBoxColumn3
 			// 
-			this.logTextColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-			this.logTextColumn.HeaderText = "Status";
-			this.logTextColumn.MinimumWidth = 200;
-			this.logTextColumn.Name = "dataGridViewTextBoxColumn3";
-			this.logTextColumn.ReadOnly = true;
+			this.dataGridViewTextBoxColumn3.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			this.dataGridViewTextBoxColumn3.HeaderText = "Status";
+			this.dataGridViewTextBoxColumn3.MinimumWidth = 200;
+			this.dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
+			this.dataGridViewTextBoxColumn3.ReadOnly = true;
 			// 
-			// backLabel
+			// StatusGridViewBorderLbl
 			// 
-			this.backLabel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.StatusGridViewBorderLbl.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.backLabel.BackColor = Color.LightSteelBlue;
-			this.backLabel.Location = new Point(3, 40);
-			this.backLabel.Name = "StatusGridViewBorderLbl";
-			this.backLabel.Size = new Size(468, 333);
-			this.backLabel.TabIndex = 101;
+			this.StatusGridViewBorderLbl.BackColor = Color.LightSteelBlue;
+			this.StatusGridViewBorderLbl.Location = new Point(3, 40);
+			this.StatusGridViewBorderLbl.Name = "StatusGridViewBorderLbl";
+			this.StatusGridViewBorderLbl.Size = new Size(468, 333);
+			this.StatusGridViewBorderLbl.TabIndex = 101;
 			// 
-			// summaryPicture
+			// StatusPB1
 			// 
-			this.summaryPicture.Image = (Image)global::Resources.LocalizedResources.Q1;
-			this.summaryPicture.Location = new Point(216, 44);
-			this.summaryPicture.Name = "StatusPB1";
-			this.summaryPicture.Size = new Size(28, 28);
-			this.summaryPicture.TabIndex = 76;
-			this.summaryPicture.TabStop = false;
+			this.StatusPB1.Image = (Image)global::Resources.LocalizedResources.Q1;
+			this.StatusPB1.Location = new Point(216, 44);
+			this.StatusPB1.Name = "StatusPB1";
+			this.StatusPB1.Size = new Size(28, 28);
+			this.StatusPB1.TabIndex = 76;
+			this.StatusPB1.TabStop = false;
 			// 
-			// tipLabelSeven
+			// StatusConditonLbl1
 			// 
-			this.tipLabelSeven.AutoSize = true;
-			this.tipLabelSeven.Cursor = Cursors.Default;
-			this.tipLabelSeven.Font = new Font("Segoe UI", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.tipLabelSeven.ForeColor = Color.FromArgb(128, 161, 176);
-			this.tipLabelSeven.ImageAlign = ContentAlignment.MiddleLeft;
-			this.tipLabelSeven.ImageKey = "(none)";
-			this.tipLabelSeven.Location = new Point(250, 48);
-			this.tipLabelSeven.Margin = new Padding(0);
-			this.tipLabelSeven.Name = "StatusConditonLbl1";
-			this.tipLabelSeven.Size = new Size(111, 23);
-			this.tipLabelSeven.TabIndex = 75;
-			this.tipLabelSeven.Text = "PC Status: ...";
-			this.tipLabelSeven.TextAlign = ContentAlignment.MiddleRight;
+			this.StatusConditonLbl1.AutoSize = true;
+			this.StatusConditonLbl1.Cursor = Cursors.Default;
+			this.StatusConditonLbl1.Font = new Font("Segoe UI", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.StatusConditonLbl1.ForeColor = Color.FromArgb(128, 161, 176);
+			this.StatusConditonLbl1.ImageAlign = ContentAlignment.MiddleLeft;
+			this.StatusConditonLbl1.ImageKey = "(none)";
+			this.StatusConditonLbl1.Location = new Point(250, 48);
+			this.StatusConditonLbl1.Margin = new Padding(0);
+			this.StatusConditonLbl1.Name = "StatusConditonLbl1";
+			this.StatusConditonLbl1.Size = new Size(111, 23);
+			this.StatusConditonLbl1.TabIndex = 75;
+			this.StatusConditonLbl1.Text = "PC Status: ...";
+			this.StatusConditonLbl1.TextAlign = ContentAlignment.MiddleRight;
 			// 
-			// tipPictureBoxOne
+			// SideDividerPB
 			// 
-			this.tipPictureBoxOne.Image = (Image)resources.GetObject("SideDividerPB.Image");
-			this.tipPictureBoxOne.Location = new Point(196, 9);
-			this.tipPictureBoxOne.Name = "SideDividerPB";
-			this.tipPictureBoxOne.Size = new Size(1, 352);
-			this.tipPictureBoxOne.TabIndex = 9;
-			this.tipPictureBoxOne.TabStop = false;
+			this.SideDividerPB.Image = (Image)resources.GetObject("SideDividerPB.Image");
+			this.SideDividerPB.Location = new Point(196, 9);
+			this.SideDividerPB.Name = "SideDividerPB";
+			this.SideDividerPB.Size = new Size(1, 352);
+			this.SideDividerPB.TabIndex = 9;
+			this.SideDividerPB.TabStop = false;
 			// 
-			// tipLabelOne
+			// spServiceManagerlbl
 			// 
-			this.tipLabelOne.BackColor = Color.Transparent;
-			this.tipLabelOne.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.tipLabelOne.ForeColor = Color.Black;
-			this.tipLabelOne.Location = new Point(35, 137);
-			this.tipLabelOne.Name = "spServiceManagerlbl";
-			this.tipLabelOne.Size = new Size(150, 22);
-			this.tipLabelOne.TabIndex = 8;
-			this.tipLabelOne.Text = "Service Manager";
-			this.tipLabelOne.TextAlign = ContentAlignment.MiddleLeft;
-			this.tipLabelOne.Click += new EventHandler(this.OnSectionLabelClick);
-			this.tipLabelOne.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.tipLabelOne.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spServiceManagerlbl.BackColor = Color.Transparent;
+			this.spServiceManagerlbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spServiceManagerlbl.ForeColor = Color.Black;
+			this.spServiceManagerlbl.Location = new Point(35, 137);
+			this.spServiceManagerlbl.Name = "spServiceManagerlbl";
+			this.spServiceManagerlbl.Size = new Size(150, 22);
+			this.spServiceManagerlbl.TabIndex = 8;
+			this.spServiceManagerlbl.Text = "Service Manager";
+			this.spServiceManagerlbl.TextAlign = ContentAlignment.MiddleLeft;
+			this.spServiceManagerlbl.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spServiceManagerlbl.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spServiceManagerlbl.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// tipLabelTwo
+			// spTuneUPlbl
 			// 
-			this.tipLabelTwo.BackColor = Color.Transparent;
-			this.tipLabelTwo.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.tipLabelTwo.ForeColor = Color.Black;
-			this.tipLabelTwo.Location = new Point(35, 161);
-			this.tipLabelTwo.Name = "spTuneUPlbl";
-			this.tipLabelTwo.Size = new Size(150, 22);
-			this.tipLabelTwo.TabIndex = 7;
-			this.tipLabelTwo.Text = "Tune UP";
-			this.tipLabelTwo.TextAlign = ContentAlignment.MiddleLeft;
-			this.tipLabelTwo.Click += new EventHandler(this.OnSectionLabelClick);
-			this.tipLabelTwo.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.tipLabelTwo.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spTuneUPlbl.BackColor = Color.Transparent;
+			this.spTuneUPlbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spTuneUPlbl.ForeColor = Color.Black;
+			this.spTuneUPlbl.Location = new Point(35, 161);
+			this.spTuneUPlbl.Name = "spTuneUPlbl";
+			this.spTuneUPlbl.Size = new Size(150, 22);
+			this.spTuneUPlbl.TabIndex = 7;
+			this.spTuneUPlbl.Text = "Tune UP";
+			this.spTuneUPlbl.TextAlign = ContentAlignment.MiddleLeft;
+			this.spTuneUPlbl.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spTuneUPlbl.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spTuneUPlbl.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// tipLabelThree
+			// spDiskDefraglbl
 			// 
-			this.tipLabelThree.BackColor = Color.Transparent;
-			this.tipLabelThree.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.tipLabelThree.ForeColor = Color.Black;
-			this.tipLabelThree.Location = new Point(35, 185);
-			this.tipLabelThree.Name = "spDiskDefraglbl";
-			this.tipLabelThree.Size = new Size(150, 22);
-			this.tipLabelThree.TabIndex = 6;
-			this.tipLabelThree.Text = "Disk Defragmentor";
-			this.tipLabelThree.TextAlign = ContentAlignment.MiddleLeft;
-			this.tipLabelThree.Click += new EventHandler(this.OnSectionLabelClick);
-			this.tipLabelThree.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.tipLabelThree.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spDiskDefraglbl.BackColor = Color.Transparent;
+			this.spDiskDefraglbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spDiskDefraglbl.ForeColor = Color.Black;
+			this.spDiskDefraglbl.Location = new Point(35, 185);
+			this.spDiskDefraglbl.Name = "spDiskDefraglbl";
+			this.spDiskDefraglbl.Size = new Size(150, 22);
+			this.spDiskDefraglbl.TabIndex = 6;
+			this.spDiskDefraglbl.Text = "Disk Defragmentor";
+			this.spDiskDefraglbl.TextAlign = ContentAlignment.MiddleLeft;
+			this.spDiskDefraglbl.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spDiskDefraglbl.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spDiskDefraglbl.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// tipLabelFour
+			// spSpywareDefenderlbl
 			// 
-			this.tipLabelFour.BackColor = Color.Transparent;
-			this.tipLabelFour.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.tipLabelFour.ForeColor = Color.Black;
-			this.tipLabelFour.Location = new Point(35, 209);
-			this.tipLabelFour.Name = "spSpywareDefenderlbl";
-			this.tipLabelFour.Size = new Size(150, 22);
-			this.tipLabelFour.TabIndex = 5;
-			this.tipLabelFour.Text = "Spyware Defender";
-			this.tipLabelFour.TextAlign = ContentAlignment.MiddleLeft;
-			this.tipLabelFour.Click += new EventHandler(this.OnSectionLabelClick);
-			this.tipLabelFour.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.tipLabelFour.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spSpywareDefenderlbl.BackColor = Color.Transparent;
+			this.spSpywareDefenderlbl.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spSpywareDefenderlbl.ForeColor = Color.Black;
+			this.spSpywareDefenderlbl.Location = new Point(35, 209);
+			this.spSpywareDefenderlbl.Name = "spSpywareDefenderlbl";
+			this.spSpywareDefenderlbl.Size = new Size(150, 22);
+			this.spSpywareDefenderlbl.TabIndex = 5;
+			this.spSpywareDefenderlbl.Text = "Spyware Defender";
+			this.spSpywareDefenderlbl.TextAlign = ContentAlignment.MiddleLeft;
+			this.spSpywareDefenderlbl.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spSpywareDefenderlbl.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spSpywareDefenderlbl.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// tipLabelFive
+			// spStartupManager
 			// 
-			this.tipLabelFive.BackColor = Color.Transparent;
-			this.tipLabelFive.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.tipLabelFive.ForeColor = Color.Black;
-			this.tipLabelFive.Location = new Point(35, 113);
-			this.tipLabelFive.Name = "spStartupManager";
-			this.tipLabelFive.Size = new Size(150, 22);
-			this.tipLabelFive.TabIndex = 2;
-			this.tipLabelFive.Text = "Startup Manager";
-			this.tipLabelFive.TextAlign = ContentAlignment.MiddleLeft;
-			this.tipLabelFive.Click += new EventHandler(this.OnSectionLabelClick);
-			this.tipLabelFive.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.tipLabelFive.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spStartupManager.BackColor = Color.Transparent;
+			this.spStartupManager.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spStartupManager.ForeColor = Color.Black;
+			this.spStartupManager.Location = new Point(35, 113);
+			this.spStartupManager.Name = "spStartupManager";
+			this.spStartupManager.Size = new Size(150, 22);
+			this.spStartupManager.TabIndex = 2;
+			this.spStartupManager.Text = "Startup Manager";
+			this.spStartupManager.TextAlign = ContentAlignment.MiddleLeft;
+			this.spStartupManager.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spStartupManager.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spStartupManager.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// summaryLabel
+			// spSummarylbl
 			// 
-			this.summaryLabel.Font = new Font("Segoe UI", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.summaryLabel.ForeColor = Color.Black;
-			this.summaryLabel.Location = new Point(3, 42);
-			this.summaryLabel.Name = "spSummarylbl";
-			this.summaryLabel.Size = new Size(182, 32);
-			this.summaryLabel.TabIndex = 0;
-			this.summaryLabel.Text = "Summary";
-			this.summaryLabel.Click += new EventHandler(this.OnSectionLabelClick);
-			this.summaryLabel.MouseEnter += new EventHandler(this.HighlightLabel);
-			this.summaryLabel.MouseLeave += new EventHandler(this.ClearLabelHighlight);
+			this.spSummarylbl.Font = new Font("Segoe UI", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.spSummarylbl.ForeColor = Color.Black;
+			this.spSummarylbl.Location = new Point(3, 42);
+			this.spSummarylbl.Name = "spSummarylbl";
+			this.spSummarylbl.Size = new Size(182, 32);
+			this.spSummarylbl.TabIndex = 0;
+			this.spSummarylbl.Text = "Summary";
+			this.spSummarylbl.Click += new EventHandler(this.OnSectionLabelClick);
+			this.spSummarylbl.MouseEnter += new EventHandler(this.HighlightLabel);
+			this.spSummarylbl.MouseLeave += new EventHandler(this.ClearLabelHighlight);
 			// 
-			// ramLabel
+			// TopMenuShowLbl
 			// 
-			this.ramLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.ramLabel.BackColor = Color.Transparent;
-			this.ramLabel.Cursor = Cursors.Hand;
-			this.ramLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.ramLabel.ForeColor = Color.White;
-			this.ramLabel.Image = (Image)resources.GetObject("TopMenuShowLbl.Image");
-			this.ramLabel.ImageAlign = ContentAlignment.MiddleRight;
-			this.ramLabel.Location = new Point(729, 9);
-			this.ramLabel.Name = "TopMenuShowLbl";
-			this.ramLabel.Size = new Size(52, 15);
-			this.ramLabel.TabIndex = 86;
-			this.ramLabel.Text = "Menu";
-			this.ramLabel.Click += new EventHandler(this.OpenMenu);
-			this.ramLabel.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.ramLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.TopMenuShowLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.TopMenuShowLbl.BackColor = Color.Transparent;
+			this.TopMenuShowLbl.Cursor = Cursors.Hand;
+			this.TopMenuShowLbl.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TopMenuShowLbl.ForeColor = Color.White;
+			this.TopMenuShowLbl.Image = (Image)resources.GetObject("TopMenuShowLbl.Image");
+			this.TopMenuShowLbl.ImageAlign = ContentAlignment.MiddleRight;
+			this.TopMenuShowLbl.Location = new Point(729, 9);
+			this.TopMenuShowLbl.Name = "TopMenuShowLbl";
+			this.TopMenuShowLbl.Size = new Size(52, 15);
+			this.TopMenuShowLbl.TabIndex = 86;
+			this.TopMenuShowLbl.Text = "Menu";
+			this.TopMenuShowLbl.Click += new EventHandler(this.OpenMenu);
+			this.TopMenuShowLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.TopMenuShowLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// navPanel
+			// rootPanel
 			// 
-			this.navPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.rootPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-			this.navPanel.Controls.Add(this.settingsPanel);
-			this.navPanel.Controls.Add(this.healthPanel);
-			this.navPanel.Controls.Add(this.leftPanel);
-			this.navPanel.Controls.Add(this.footerPanel);
-			this.navPanel.Controls.Add(this.rightPanel);
-			this.navPanel.Controls.Add(this.contentPanel);
-			this.navPanel.Location = new Point(143, 56);
-			this.navPanel.Name = "rootPanel";
-			this.navPanel.Size = new Size(708, 495);
-			this.navPanel.TabIndex = 103;
+			this.rootPanel.Controls.Add(this.bottomMediaPnl);
+			this.rootPanel.Controls.Add(this.HomePanel);
+			this.rootPanel.Controls.Add(this.TurboPanel);
+			this.rootPanel.Controls.Add(this.ToolsPanel);
+			this.rootPanel.Controls.Add(this.StatusPanel);
+			this.rootPanel.Controls.Add(this.LogsPanel);
+			this.rootPanel.Location = new Point(143, 56);
+			this.rootPanel.Name = "rootPanel";
+			this.rootPanel.Size = new Size(708, 495);
+			this.rootPanel.TabIndex = 103;
 			// 
-			// sidebarPanel
+			// SidePanel
 			// 
-			this.sidebarPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+			this.SidePanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left))));
-			this.sidebarPanel.BackColor = Color.FromArgb(38, 38, 38);
-			this.sidebarPanel.Controls.Add(this.sideImage);
-			this.sidebarPanel.Controls.Add(this.cancelButton);
-			this.sidebarPanel.Controls.Add(this.secondNavButton);
-			this.sidebarPanel.Controls.Add(this.thirdNavButton);
-			this.sidebarPanel.Controls.Add(this.toggleButton);
-			this.sidebarPanel.Controls.Add(this.TitleLabel);
-			this.sidebarPanel.Location = new Point(0, 56);
-			this.sidebarPanel.Name = "SidePanel";
-			this.sidebarPanel.Size = new Size(137, 505);
-			this.sidebarPanel.TabIndex = 104;
+			this.SidePanel.BackColor = Color.FromArgb(38, 38, 38);
+			this.SidePanel.Controls.Add(this.menuPointerImgBox);
+			this.SidePanel.Controls.Add(this.MainStatusBtn);
+			this.SidePanel.Controls.Add(this.MainTurboBtn);
+			this.SidePanel.Controls.Add(this.MainToolboxBtn);
+			this.SidePanel.Controls.Add(this.MainHealthBtn);
+			this.SidePanel.Controls.Add(this.vLbl);
+			this.SidePanel.Location = new Point(0, 56);
+			this.SidePanel.Name = "SidePanel";
+			this.SidePanel.Size = new Size(137, 505);
+			this.SidePanel.TabIndex = 104;
 			// 
-			// sideImage
+			// menuPointerImgBox
 			// 
-			this.sideImage.BackColor = Color.FromArgb(41, 125, 78);
-			this.sideImage.BackgroundImage = (Image)resources.GetObject("menuPointerImgBox.BackgroundImage");
-			this.sideImage.BackgroundImageLayout = ImageLayout.Stretch;
-			this.sideImage.Location = new Point(129, 15);
-			this.sideImage.Name = "menuPointerImgBox";
-			this.sideImage.Size = new Size(8, 16);
-			this.sideImage.TabIndex = 112;
-			this.sideImage.TabStop = false;
+			this.menuPointerImgBox.BackColor = Color.FromArgb(41, 125, 78);
+			this.menuPointerImgBox.BackgroundImage = (Image)resources.GetObject("menuPointerImgBox.BackgroundImage");
+			this.menuPointerImgBox.BackgroundImageLayout = ImageLayout.Stretch;
+			this.menuPointerImgBox.Location = new Point(129, 15);
+			this.menuPointerImgBox.Name = "menuPointerImgBox";
+			this.menuPointerImgBox.Size = new Size(8, 16);
+			this.menuPointerImgBox.TabIndex = 112;
+			this.menuPointerImgBox.TabStop = false;
 			// 
-			// cancelButton
+			// MainStatusBtn
 			// 
-			this.cancelButton.BorderColor = Color.White;
-			this.cancelButton.FlatStyle = FlatStyle.Flat;
-			this.cancelButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.cancelButton.ForeColor = Color.White;
-			this.cancelButton.Image = (Image)resources.GetObject("MainStatusBtn.Image");
-			this.cancelButton.Location = new Point(-1, 139);
-			this.cancelButton.Name = "MainStatusBtn";
-			this.cancelButton.Padding = new Padding(0, 0, 10, 0);
-			this.cancelButton.Size = new Size(139, 48);
-			this.cancelButton.TabIndex = 114;
-			this.cancelButton.Text = "Status";
-			this.cancelButton.TextAlign = ContentAlignment.MiddleLeft;
-			this.cancelButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-			this.cancelButton.UseVisualStyleBackColor = true;
-			this.cancelButton.Click += new EventHandler(this.SelectSideMenu);
+			this.MainStatusBtn.BorderColor = Color.White;
+			this.MainStatusBtn.FlatStyle = FlatStyle.Flat;
+			this.MainStatusBtn.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MainStatusBtn.ForeColor = Color.White;
+			this.MainStatusBtn.Image = (Image)resources.GetObject("MainStatusBtn.Image");
+			this.MainStatusBtn.Location = new Point(-1, 139);
+			this.MainStatusBtn.Name = "MainStatusBtn";
+			this.MainStatusBtn.Padding = new Padding(0, 0, 10, 0);
+			this.MainStatusBtn.Size = new Size(139, 48);
+			this.MainStatusBtn.TabIndex = 114;
+			this.MainStatusBtn.Text = "Status";
+			this.MainStatusBtn.TextAlign = ContentAlignment.MiddleLeft;
+			this.MainStatusBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
+			this.MainStatusBtn.UseVisualStyleBackColor = true;
+			this.MainStatusBtn.Click += new EventHandler(this.SelectSideMenu);
 			// 
-			// secondNavButton
+			// MainTurboBtn
 			// 
-			this.secondNavButton.BorderColor = Color.White;
-			this.secondNavButton.FlatStyle = FlatStyle.Flat;
-			this.secondNavButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.secondNavButton.ForeColor = Color.White;
-			this.secondNavButton.Image = (Image)resources.GetObject("MainTurboBtn.Image");
-			this.secondNavButton.Location = new Point(-1, 92);
-			this.secondNavButton.Name = "MainTurboBtn";
-			this.secondNavButton.Padding = new Padding(0, 0, 12, 0);
-			this.secondNavButton.Size = new Size(139, 48);
-			this.secondNavButton.TabIndex = 113;
-			this.secondNavButton.Text = "Turbo";
-			this.secondNavButton.TextAlign = ContentAlignment.MiddleLeft;
-			this.secondNavButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-			this.secondNavButton.UseVisualStyleBackColor = true;
-			this.secondNavButton.Click += new EventHandler(this.SelectSideMenu);
+			this.MainTurboBtn.BorderColor = Color.White;
+			this.MainTurboBtn.FlatStyle = FlatStyle.Flat;
+			this.MainTurboBtn.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MainTurboBtn.ForeColor = Color.White;
+			this.MainTurboBtn.Image = (Image)resources.GetObject("MainTurboBtn.Image");
+			this.MainTurboBtn.Location = new Point(-1, 92);
+			this.MainTurboBtn.Name = "MainTurboBtn";
+			this.MainTurboBtn.Padding = new Padding(0, 0, 12, 0);
+			this.MainTurboBtn.Size = new Size(139, 48);
+			this.MainTurboBtn.TabIndex = 113;
+			this.MainTurboBtn.Text = "Turbo";
+			this.MainTurboBtn.TextAlign = ContentAlignment.MiddleLeft;
+			this.MainTurboBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
+			this.MainTurboBtn.UseVisualStyleBackColor = true;
+			this.MainTurboBtn.Click += new EventHandler(this.SelectSideMenu);
 			// 
-			// thirdNavButton
+			// MainToolboxBtn
 			// 
-			this.thirdNavButton.BorderColor = Color.White;
-			this.thirdNavButton.FlatStyle = FlatStyle.Flat;
-			this.thirdNavButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.thirdNavButton.ForeColor = Color.White;
-			this.thirdNavButton.Image = (Image)resources.GetObject("MainToolboxBtn.Image");
-			this.thirdNavButton.ImageAlign = ContentAlignment.MiddleLeft;
-			this.thirdNavButton.Location = new Point(-1, 45);
-			this.thirdNavButton.Name = "MainToolboxBtn";
-			this.thirdNavButton.Padding = new Padding(10, 0, 0, 0);
-			this.thirdNavButton.Size = new Size(139, 48);
-			this.thirdNavButton.TabIndex = 111;
-			this.thirdNavButton.Text = "Toolbox";
-			this.thirdNavButton.TextAlign = ContentAlignment.MiddleLeft;
-			this.thirdNavButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-			this.thirdNavButton.UseVisualStyleBackColor = true;
-			this.thirdNavButton.Click += new EventHandler(this.SelectSideMenu);
+			this.MainToolboxBtn.BorderColor = Color.White;
+			this.MainToolboxBtn.FlatStyle = FlatStyle.Flat;
+			this.MainToolboxBtn.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MainToolboxBtn.ForeColor = Color.White;
+			this.MainToolboxBtn.Image = (Image)resources.GetObject("MainToolboxBtn.Image");
+			this.MainToolboxBtn.ImageAlign = ContentAlignment.MiddleLeft;
+			this.MainToolboxBtn.Location = new Point(-1, 45);
+			this.MainToolboxBtn.Name = "MainToolboxBtn";
+			this.MainToolboxBtn.Padding = new Padding(10, 0, 0, 0);
+			this.MainToolboxBtn.Size = new Size(139, 48);
+			this.MainToolboxBtn.TabIndex = 111;
+			this.MainToolboxBtn.Text = "Toolbox";
+			this.MainToolboxBtn.TextAlign = ContentAlignment.MiddleLeft;
+			this.MainToolboxBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
+			this.MainToolboxBtn.UseVisualStyleBackColor = true;
+			this.MainToolboxBtn.Click += new EventHandler(this.SelectSideMenu);
 			// 
-			// toggleButton
+			// MainHealthBtn
 			// 
-			this.toggleButton.BackColor = Color.SeaGreen;
-			this.toggleButton.BorderColor = Color.White;
-			this.toggleButton.FlatStyle = FlatStyle.Flat;
-			this.toggleButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.toggleButton.ForeColor = Color.White;
-			this.toggleButton.Image = (Image)resources.GetObject("MainHealthBtn.Image");
-			this.toggleButton.Location = new Point(-1, 0);
-			this.toggleButton.Name = "MainHealthBtn";
-			this.toggleButton.Padding = new Padding(0, 0, 2, 0);
-			this.toggleButton.Size = new Size(139, 48);
-			this.toggleButton.TabIndex = 110;
-			this.toggleButton.Text = "Health";
-			this.toggleButton.TextAlign = ContentAlignment.MiddleLeft;
-			this.toggleButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-			this.toggleButton.UseVisualStyleBackColor = false;
-			this.toggleButton.Click += new EventHandler(this.SelectSideMenu);
+			this.MainHealthBtn.BackColor = Color.SeaGreen;
+			this.MainHealthBtn.BorderColor = Color.White;
+			this.MainHealthBtn.FlatStyle = FlatStyle.Flat;
+			this.MainHealthBtn.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.MainHealthBtn.ForeColor = Color.White;
+			this.MainHealthBtn.Image = (Image)resources.GetObject("MainHealthBtn.Image");
+			this.MainHealthBtn.Location = new Point(-1, 0);
+			this.MainHealthBtn.Name = "MainHealthBtn";
+			this.MainHealthBtn.Padding = new Padding(0, 0, 2, 0);
+			this.MainHealthBtn.Size = new Size(139, 48);
+			this.MainHealthBtn.TabIndex = 110;
+			this.MainHealthBtn.Text = "Health";
+			this.MainHealthBtn.TextAlign = ContentAlignment.MiddleLeft;
+			this.MainHealthBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
+			this.MainHealthBtn.UseVisualStyleBackColor = false;
+			this.MainHealthBtn.Click += new EventHandler(this.SelectSideMenu);
 			// 
-			// TitleLabel
+			// vLbl
 			// 
-			this.TitleLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-			this.TitleLabel.AutoSize = true;
-			this.TitleLabel.BackColor = Color.Transparent;
-			this.TitleLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.TitleLabel.ForeColor = Color.Silver;
-			this.TitleLabel.Location = new Point(3, 467);
-			this.TitleLabel.Name = "vLbl";
-			this.TitleLabel.Size = new Size(30, 15);
-			this.TitleLabel.TabIndex = 63;
-			this.TitleLabel.Text = "vX.X";
+			this.vLbl.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+			this.vLbl.AutoSize = true;
+			this.vLbl.BackColor = Color.Transparent;
+			this.vLbl.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.vLbl.ForeColor = Color.Silver;
+			this.vLbl.Location = new Point(3, 467);
+			this.vLbl.Name = "vLbl";
+			this.vLbl.Size = new Size(30, 15);
+			this.vLbl.TabIndex = 63;
+			this.vLbl.Text = "vX.X";
 			// 
-			// accentPanel
+			// headerPnl
 			// 
-			this.accentPanel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
-			this.accentPanel.BackColor = Color.FromArgb(40, 67, 99);
-			this.accentPanel.Controls.Add(this.IconPictureBox);
-			this.accentPanel.Controls.Add(this.diskValueLabel);
-			this.accentPanel.Controls.Add(this.LogoCaptionLabel);
-			this.accentPanel.Controls.Add(this.cpuLabel);
-			this.accentPanel.Controls.Add(this.ramLabel);
-			this.accentPanel.Location = new Point(0, 0);
-			this.accentPanel.Name = "headerPnl";
-			this.accentPanel.Size = new Size(863, 56);
-			this.accentPanel.TabIndex = 105;
+			this.headerPnl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+			this.headerPnl.BackColor = Color.FromArgb(40, 67, 99);
+			this.headerPnl.Controls.Add(this.IxvoroLogoPB);
+			this.headerPnl.Controls.Add(this.TopMenuThemeLbl);
+			this.headerPnl.Controls.Add(this.titleHeaderLbl);
+			this.headerPnl.Controls.Add(this.SettingsLbl);
+			this.headerPnl.Controls.Add(this.TopMenuShowLbl);
+			this.headerPnl.Location = new Point(0, 0);
+			this.headerPnl.Name = "headerPnl";
+			this.headerPnl.Size = new Size(863, 56);
+			this.headerPnl.TabIndex = 105;
 			// 
-			// IconPictureBox
+			// IxvoroLogoPB
 			// 
-			this.IconPictureBox.Image = (Image)resources.GetObject("IxvoroLogoPB.Image");
-			this.IconPictureBox.Location = new Point(282, 4);
-			this.IconPictureBox.Name = "IxvoroLogoPB";
-			this.IconPictureBox.Size = new Size(60, 44);
-			this.IconPictureBox.TabIndex = 104;
-			this.IconPictureBox.TabStop = false;
+			this.IxvoroLogoPB.Image = (Image)resources.GetObject("IxvoroLogoPB.Image");
+			this.IxvoroLogoPB.Location = new Point(282, 4);
+			this.IxvoroLogoPB.Name = "IxvoroLogoPB";
+			this.IxvoroLogoPB.Size = new Size(60, 44);
+			this.IxvoroLogoPB.TabIndex = 104;
+			this.IxvoroLogoPB.TabStop = false;
 			// 
-			// diskValueLabel
+			// TopMenuThemeLbl
 			// 
-			this.diskValueLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.diskValueLabel.BackColor = Color.Transparent;
-			this.diskValueLabel.Cursor = Cursors.Hand;
-			this.diskValueLabel.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.diskValueLabel.ForeColor = Color.White;
-			this.diskValueLabel.Image = (Image)resources.GetObject("TopMenuThemeLbl.Image");
-			this.diskValueLabel.Location = new Point(702, 8);
-			this.diskValueLabel.Name = "TopMenuThemeLbl";
-			this.diskValueLabel.Size = new Size(14, 14);
-			this.diskValueLabel.TabIndex = 103;
-			this.diskValueLabel.Click += new EventHandler(this.OnThemeMenuClick);
-			this.diskValueLabel.MouseEnter += new EventHandler(this.OnLabelHoverReset);
-			this.diskValueLabel.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
+			this.TopMenuThemeLbl.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.TopMenuThemeLbl.BackColor = Color.Transparent;
+			this.TopMenuThemeLbl.Cursor = Cursors.Hand;
+			this.TopMenuThemeLbl.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TopMenuThemeLbl.ForeColor = Color.White;
+			this.TopMenuThemeLbl.Image = (Image)resources.GetObject("TopMenuThemeLbl.Image");
+			this.TopMenuThemeLbl.Location = new Point(702, 8);
+			this.TopMenuThemeLbl.Name = "TopMenuThemeLbl";
+			this.TopMenuThemeLbl.Size = new Size(14, 14);
+			this.TopMenuThemeLbl.TabIndex = 103;
+			this.TopMenuThemeLbl.Click += new EventHandler(this.OnThemeMenuClick);
+			this.TopMenuThemeLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
+			this.TopMenuThemeLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
-			// LogoCaptionLabel
+			// titleHeaderLbl
 			// 
-			this.LogoCaptionLabel.AutoSize = true;
-			this.LogoCaptionLabel.Font = new Font("Calibri", 20.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
-			this.LogoCaptionLabel.ForeColor = Color.White;
-			this.LogoCaptionLabel.Location = new Point(10, 14);
-			this.LogoCaptionLabel.Name = "titleHeaderLbl";
-			this.LogoCaptionLabel.Size = new Size(281, 33);
-			this.LogoCaptionLabel.TabIndex = 102;
-			this.LogoCaptionLabel.Text = "RenriNo";
-			this.LogoCaptionLabel.Click += new EventHandler(this.OnNoOpClick);
+			this.titleHeaderLbl.AutoSize = true;
+			this.titleHeaderLbl.Font = new Font("Calibri", 20.25F, FontStyle.Italic, GraphicsUnit.Point, 0);
+			this.titleHeaderLbl.ForeColor = Color.White;
+			this.titleHeaderLbl.Location = new Point(10, 14);
+			this.titleHeaderLbl.Name = "titleHeaderLbl";
+			this.titleHeaderLbl.Size = new Size(281, 33);
+			this.titleHeaderLbl.TabIndex = 102;
+			this.titleHeaderLbl.Text = "RenriNo";
+			this.titleHeaderLbl.Click += new EventHandler(this.OnNoOpClick);
 			// 
 			// Main
 			// 
@@ -2411,9 +2408,9 @@ namespace RenriNo
 			this.AutoScaleMode = AutoScaleMode.Dpi;
 			this.BackColor = Color.White;
 			this.ClientSize = new Size(848, 546);
-			this.Controls.Add(this.accentPanel);
-			this.Controls.Add(this.sidebarPanel);
-			this.Controls.Add(this.navPanel);
+			this.Controls.Add(this.headerPnl);
+			this.Controls.Add(this.SidePanel);
+			this.Controls.Add(this.rootPanel);
 			this.Icon = (Icon)resources.GetObject("$this.Icon");
 			this.Margin = new Padding(0);
 			this.MaximizeBox = false;
@@ -2427,58 +2424,58 @@ namespace RenriNo
 			this.Shown += new EventHandler(this.ShowFirstRunPrompt);
 			this.BackColorChanged += new EventHandler(this.SyncButtonBorders);
 			this.MouseDown += new MouseEventHandler(this.OnTitleBarMouseDown);
-			this.healthPanel.ResumeLayout(false);
-			this.healthPanel.PerformLayout();
-			((ISupportInitialize)this.LogoPictureBox).EndInit();
-			((ISupportInitialize)this.startupSwitch).EndInit();
-			((ISupportInitialize)this.SwitchTwo).EndInit();
-			((ISupportInitialize)this.SwitchThree).EndInit();
-			((ISupportInitialize)this.notifySwitch).EndInit();
-			((ISupportInitialize)this.bootSwitch).EndInit();
-			((ISupportInitialize)this.cacheSwitch).EndInit();
-			((ISupportInitialize)this.pcCleanerSwitch).EndInit();
-			this.bottomPanel.ResumeLayout(false);
-			this.bottomPanel.PerformLayout();
-			this.dividerPanel.ResumeLayout(false);
-			this.dividerPanel.PerformLayout();
-			this.overlayPanel.ResumeLayout(false);
-			this.overlayPanel.PerformLayout();
-			((ISupportInitialize)this.bannerPictureBox).EndInit();
-			this.settingsPanel.ResumeLayout(false);
-			this.settingsPanel.PerformLayout();
-			((ISupportInitialize)this.cpuPictureBox).EndInit();
-			((ISupportInitialize)this.statusPictureBox).EndInit();
-			((ISupportInitialize)this.updateImage).EndInit();
-			((ISupportInitialize)this.toolImage).EndInit();
-			((ISupportInitialize)this.busyIndicator).EndInit();
-			this.contentPanel.ResumeLayout(false);
-			this.contentPanel.PerformLayout();
-			((ISupportInitialize)this.logGrid).EndInit();
-			this.footerPanel.ResumeLayout(false);
-			this.footerPanel.PerformLayout();
-			((ISupportInitialize)this.servicePictureBox).EndInit();
-			((ISupportInitialize)this.startupPictureBox).EndInit();
-			((ISupportInitialize)this.cleanupPictureBox).EndInit();
-			((ISupportInitialize)this.iconPictureBox).EndInit();
-			this.trayMenu.ResumeLayout(false);
-			this.leftPanel.ResumeLayout(false);
-			this.leftPanel.PerformLayout();
-			((ISupportInitialize)this.logoImage).EndInit();
-			this.rightPanel.ResumeLayout(false);
-			this.rightPanel.PerformLayout();
-			this.defragPanel.ResumeLayout(false);
-			this.defragPanel.PerformLayout();
-			((ISupportInitialize)this.detailsGrid).EndInit();
-			((ISupportInitialize)this.defragGrid).EndInit();
-			((ISupportInitialize)this.summaryPicture).EndInit();
-			((ISupportInitialize)this.tipPictureBoxOne).EndInit();
-			this.navPanel.ResumeLayout(false);
-			this.sidebarPanel.ResumeLayout(false);
-			this.sidebarPanel.PerformLayout();
-			((ISupportInitialize)this.sideImage).EndInit();
-			this.accentPanel.ResumeLayout(false);
-			this.accentPanel.PerformLayout();
-			((ISupportInitialize)this.IconPictureBox).EndInit();
+			this.HomePanel.ResumeLayout(false);
+			this.HomePanel.PerformLayout();
+			((ISupportInitialize)this.debloatWin10PB).EndInit();
+			((ISupportInitialize)this.StartupManagerSB).EndInit();
+			((ISupportInitialize)this.TuneUpSB).EndInit();
+			((ISupportInitialize)this.SpywareDefenderSB).EndInit();
+			((ISupportInitialize)this.ServiceManagerSB).EndInit();
+			((ISupportInitialize)this.DefraggerSB).EndInit();
+			((ISupportInitialize)this.CleanRamSB).EndInit();
+			((ISupportInitialize)this.PCCleanerSB).EndInit();
+			this.homeQuickToolsPnl.ResumeLayout(false);
+			this.homeQuickToolsPnl.PerformLayout();
+			this.homeInfoPnl.ResumeLayout(false);
+			this.homeInfoPnl.PerformLayout();
+			this.MessagePanel.ResumeLayout(false);
+			this.MessagePanel.PerformLayout();
+			((ISupportInitialize)this.conditionPB).EndInit();
+			this.bottomMediaPnl.ResumeLayout(false);
+			this.bottomMediaPnl.PerformLayout();
+			((ISupportInitialize)this.YTImgBox).EndInit();
+			((ISupportInitialize)this.TwtrImgBox).EndInit();
+			((ISupportInitialize)this.FbImgBox).EndInit();
+			((ISupportInitialize)this.FbLikeImgBox).EndInit();
+			((ISupportInitialize)this.LBar1).EndInit();
+			this.LogsPanel.ResumeLayout(false);
+			this.LogsPanel.PerformLayout();
+			((ISupportInitialize)this.logsGridView).EndInit();
+			this.ToolsPanel.ResumeLayout(false);
+			this.ToolsPanel.PerformLayout();
+			((ISupportInitialize)this.PBoxLine1).EndInit();
+			((ISupportInitialize)this.PBoxLine2).EndInit();
+			((ISupportInitialize)this.PBoxLine3).EndInit();
+			((ISupportInitialize)this.LinePictureBox).EndInit();
+			this.TrayCMS.ResumeLayout(false);
+			this.TurboPanel.ResumeLayout(false);
+			this.TurboPanel.PerformLayout();
+			((ISupportInitialize)this.TurboImgPB).EndInit();
+			this.StatusPanel.ResumeLayout(false);
+			this.StatusPanel.PerformLayout();
+			this.StatusSubPnl.ResumeLayout(false);
+			this.StatusSubPnl.PerformLayout();
+			((ISupportInitialize)this.SummaryGridView).EndInit();
+			((ISupportInitialize)this.StatusGridView).EndInit();
+			((ISupportInitialize)this.StatusPB1).EndInit();
+			((ISupportInitialize)this.SideDividerPB).EndInit();
+			this.rootPanel.ResumeLayout(false);
+			this.SidePanel.ResumeLayout(false);
+			this.SidePanel.PerformLayout();
+			((ISupportInitialize)this.menuPointerImgBox).EndInit();
+			this.headerPnl.ResumeLayout(false);
+			this.headerPnl.PerformLayout();
+			((ISupportInitialize)this.IxvoroLogoPB).EndInit();
 			this.ResumeLayout(false);
 		}
 	}

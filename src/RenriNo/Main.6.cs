@@ -123,7 +123,7 @@ namespace RenriNo
 
         private void UpdateOneClickButtonText()
         {
-            oneClickButton.Text = Strings.OneClickMaintenanceMessage;
+            OneClickCMS.Text = Strings.OneClickMaintenanceMessage;
         }
         #endregion
 

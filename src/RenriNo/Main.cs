@@ -24,150 +24,150 @@ namespace RenriNo
     {
         #region Controls
         private IContainer components;
-        private Panel healthPanel;
-        private Panel contentPanel;
-        private DataGridView logGrid;
+        private Panel HomePanel;
+        private Panel LogsPanel;
+        private DataGridView logsGridView;
         private Timer refreshTimer;
-        private Panel footerPanel;
-        private Label clockLabel;
+        private Panel ToolsPanel;
+        private Label sysTime;
         private NotifyIcon trayIcon;
-        private ContextMenuStrip trayMenu;
-        private ToolStripMenuItem openMenuItem;
-        private ToolStripMenuItem settingsMenuItem;
-        private ToolStripMenuItem exitMenuItem;
-        private ToolStripMenuItem showMenuItem;
-        private ToolStripMenuItem hideMenuItem;
-        private Label headerLabel;
-        private PictureBox busyIndicator;
-        private Label versionLabel;
-        private RoundedButton oneClickButton;
-        private Label osLabel;
-        private PictureBox iconPictureBox;
-        private Button helpButton;
-        private PictureBox bannerPictureBox;
+        private ContextMenuStrip TrayCMS;
+        private ToolStripMenuItem clickRepairToolStripMenuItem;
+        private ToolStripMenuItem restoreToolStripMenuItem;
+        private ToolStripMenuItem checkForUpdateToolStripMenuItem;
+        private ToolStripMenuItem exitToolStripMenuItem;
+        private ToolStripMenuItem hideToolStripMenuItem;
+        private Label osInfoLbl;
+        private PictureBox LBar1;
+        private Label vHomeLbl;
+        private RoundedButton OneClickCMS;
+        private Label conditionStatusLbl;
+        private PictureBox LinePictureBox;
+        private Button lgvClearBtn;
+        private PictureBox conditionPB;
         private ToolTip toolTip;
-        private PictureBox statusPictureBox;
-        private Label cpuLabel;
-        private Label ramLabel;
-        private Label ItemLabel1;
-        private Label ItemLabel2;
-        private Label ItemLabel3;
-        private Label ItemLabel4;
-        private Label ItemLabel5;
-        private Label ItemLabel6;
-        private Label ItemLabel7;
-        private Panel overlayPanel;
-        private Label cleanupLabel;
-        private Label cleanupValueLabel;
-        private Label gamingLabel;
-        private Label backupLabel;
-        private Label restoreLabel;
-        private Label quickLinkLabel2;
-        private Label quickLinkLabel3;
-        private Label helpLabel;
-        private Label optimizeLabel;
-        private Label defragLabel;
-        private Label RegistryCleanerLabel;
-        private Label scheduleLabel;
-        private Label repairLabel;
-        private Label systemLabel;
-        private Label securityLabel;
-        private PictureBox cleanupPictureBox;
-        private Label backupCaptionLabel;
-        private PictureBox startupPictureBox;
-        private Label serviceCaptionLabel;
-        private PictureBox servicePictureBox;
-        private Label quickLinkLabel5;
-        private Label defragCaptionLabel;
-        private Label systemCaptionLabel;
-        private Label pcCleanerLabel;
-        private Panel leftPanel;
-        private Panel rightPanel;
-        private Label tipLabelOne;
-        private Label tipLabelTwo;
-        private Label tipLabelThree;
-        private Label tipLabelFour;
-        private Label tipLabelFive;
-        private Label selectedLabel;
-        private Label summaryLabel;
-        private PictureBox tipPictureBoxOne;
-        private PictureBox summaryPicture;
-        private Label tipLabelSeven;
-        private Panel defragPanel;
-        private DataGridView defragGrid;
-        private Label processTitleLabel;
-        private DataGridView detailsGrid;
-        private DataGridViewTextBoxColumn processNameColumn;
-        private DataGridViewTextBoxColumn processIdColumn;
-        private DataGridViewTextBoxColumn processStatusColumn;
-        private Label processHintLabel;
-        private DataGridViewImageColumn processIconColumn;
-        private DataGridViewTextBoxColumn processSizeColumn;
-        private DataGridViewTextBoxColumn processPathColumn;
-        private DataGridViewTextBoxColumn processDateColumn;
-        private DataGridViewTextBoxColumn processTypeColumn;
-        private PictureBox logoImage;
-        private RoundedButton RegistryCleanerButton;
-        private RoundedButton UninstallButton;
-        private Label taskLabel;
-        private Label memoryLabel;
-        private Label diskCaptionLabel;
-        private Label sectionLabel;
-        private ToolStripMenuItem languageMenuItem;
-        private Label themeLabel;
-        private Label fontLabel;
-        private Label scaleLabel;
-        private Label alertLabel;
-        private Label accentLabel;
-        private Label shadowLabel;
-        private Label borderLabel;
-        private Label hintLabel;
-        private Label noticeLabel;
-        private PictureBox toolImage;
-        private PictureBox updateImage;
-        private Label quickLinkLabel4;
-        private Panel navPanel;
-        private Panel sidebarPanel;
-        private NoFocusButton cancelButton;
-        private PictureBox sideImage;
-        private NoFocusButton secondNavButton;
-        private NoFocusButton thirdNavButton;
-        private NoFocusButton toggleButton;
-        private Label TitleLabel;
-        private Panel accentPanel;
-        private Label LogoCaptionLabel;
-        private Panel bottomPanel;
-        private Panel dividerPanel;
-        private Label subtitleLabel;
-        private Label emptyStateLabel;
-        private Label hintTextLabel;
-        private Label captionLabel;
-        private Label releaseLabel;
-        private Label detailLabel;
-        private Label descriptionLabel;
-        private Label bannerLabel;
-        private Label mutedLabel;
-        private Panel settingsPanel;
-        private Label countLabel;
-        private Label logCountLabel;
-        private Label dimLabel;
-        private Label backLabel;
-        private Label ItemLabel8;
-        private PegaSwitchbox pcCleanerSwitch;
-        private PegaSwitchbox startupSwitch;
-        private PegaSwitchbox SwitchTwo;
-        private PegaSwitchbox SwitchThree;
-        private PegaSwitchbox notifySwitch;
-        private PegaSwitchbox bootSwitch;
-        private PegaSwitchbox cacheSwitch;
-        private Label diskValueLabel;
-        private DataGridViewTextBoxColumn logDateColumn;
-        private DataGridViewTextBoxColumn logTextColumn;
-        private PictureBox IconPictureBox;
-        private PictureBox LogoPictureBox;
-        private Label memoryValueLabel;
-        private PictureBox cpuPictureBox;
-        private Label cpuValueLabel;
+        private PictureBox TwtrImgBox;
+        private Label SettingsLbl;
+        private Label TopMenuShowLbl;
+        private Label DcCBlbl;
+        private Label smCBlbl;
+        private Label svmCBlbl;
+        private Label MemoryCBlbl;
+        private Label SpywareCBlbl;
+        private Label defragCBlbl;
+        private Label TuCBlbl;
+        private Panel MessagePanel;
+        private Label MHeaderLbl;
+        private Label MBodyLbl;
+        private Label ConfigureLbl;
+        private Label tlsBackupManager;
+        private Label THeaderOptimization;
+        private Label tlsStartupManager;
+        private Label tlsServiceManager;
+        private Label tlsTuneUP;
+        private Label tlsBrowserBooster;
+        private Label tlsDiskDefrag;
+        private Label tlsRegistryCleaner;
+        private Label tlsScheduleMngr;
+        private Label tlsAutoShut;
+        private Label tlsCleanMemory;
+        private Label THeaderPesonal;
+        private PictureBox PBoxLine3;
+        private Label THeaderSecurity;
+        private PictureBox PBoxLine2;
+        private Label THeaderOther;
+        private PictureBox PBoxLine1;
+        private Label tlsSpyDefender;
+        private Label tlsRepairHD;
+        private Label tlsShowLogs;
+        private Label tlsPCCleaner;
+        private Panel TurboPanel;
+        private Panel StatusPanel;
+        private Label spServiceManagerlbl;
+        private Label spTuneUPlbl;
+        private Label spDiskDefraglbl;
+        private Label spSpywareDefenderlbl;
+        private Label spStartupManager;
+        private Label spPCCleanlbl;
+        private Label spSummarylbl;
+        private PictureBox SideDividerPB;
+        private PictureBox StatusPB1;
+        private Label StatusConditonLbl1;
+        private Panel StatusSubPnl;
+        private DataGridView StatusGridView;
+        private Label spOvarallSummary;
+        private DataGridView SummaryGridView;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private DataGridViewTextBoxColumn PercenClm;
+        private Label LogsPanelStatus;
+        private DataGridViewImageColumn ImgClm;
+        private DataGridViewTextBoxColumn appNameClm;
+        private DataGridViewTextBoxColumn appTaskClm;
+        private DataGridViewTextBoxColumn appStatusClm;
+        private DataGridViewTextBoxColumn appDateClm;
+        private PictureBox TurboImgPB;
+        private RoundedButton TurboTurnOffBtn;
+        private RoundedButton TurboTurnONbtn;
+        private Label TurboStatuslbl;
+        private Label TurboStatusHeader;
+        private Label TurboMessageLbl;
+        private Label TurboConfigLbl;
+        private ToolStripMenuItem TurboModeCMS;
+        private Label OpenStatusSoftwareLbl;
+        private Label tlsProtectFolder;
+        private Label tlsRegistryBackup;
+        private Label tlsMonitorTemp;
+        private Label checkUpdatelbl;
+        private Label tlsEncryptFile;
+        private Label tlsTaskManager;
+        private Label tlsDeepCleaner;
+        private Label tlsForceDeleter;
+        private PictureBox FbLikeImgBox;
+        private PictureBox FbImgBox;
+        private Label tlsPrivacyGuard;
+        private Panel rootPanel;
+        private Panel SidePanel;
+        private NoFocusButton MainStatusBtn;
+        private PictureBox menuPointerImgBox;
+        private NoFocusButton MainTurboBtn;
+        private NoFocusButton MainToolboxBtn;
+        private NoFocusButton MainHealthBtn;
+        private Label vLbl;
+        private Panel headerPnl;
+        private Label titleHeaderLbl;
+        private Panel homeQuickToolsPnl;
+        private Panel homeInfoPnl;
+        private Label homeQuickToolHeaderLbl;
+        private Label MetroQTUpgradeLbl;
+        private Label MetroQTLbl6;
+        private Label MetroQTLbl5;
+        private Label MetroQTLbl4;
+        private Label MetroQTLbl3;
+        private Label MetroQTLbl2;
+        private Label MetroQTLbl1;
+        private Label homeInfoHeaderLbl;
+        private Panel bottomMediaPnl;
+        private Label InfoOSLbl;
+        private Label licenseStatusLbl;
+        private Label InfoLicenseLbl;
+        private Label StatusGridViewBorderLbl;
+        private Label DebloatHealthLbl;
+        private PegaSwitchbox PCCleanerSB;
+        private PegaSwitchbox StartupManagerSB;
+        private PegaSwitchbox TuneUpSB;
+        private PegaSwitchbox SpywareDefenderSB;
+        private PegaSwitchbox ServiceManagerSB;
+        private PegaSwitchbox DefraggerSB;
+        private PegaSwitchbox CleanRamSB;
+        private Label TopMenuThemeLbl;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private PictureBox IxvoroLogoPB;
+        private PictureBox debloatWin10PB;
+        private Label logsPanelHelpLbl;
+        private PictureBox YTImgBox;
+        private Label tlsUninstallProgram;
         #endregion
 
         internal Main()
@@ -179,11 +179,11 @@ namespace RenriNo
             #region SSU Logic
             // ApplyTheme runs later in this constructor, and its HeaderBackground case colours
             // SULogic.ActionButton. The button therefore has to be assigned here first.
-            SULogic.ActionButton = toggleButton;
-            SULogic.ContentPanel = healthPanel;
+            SULogic.ActionButton = MainHealthBtn;
+            SULogic.ContentPanel = HomePanel;
             // CurrentStatus holds a control Name, not its text. The theme code passes it to
             // FindLabelByName so the selected About label keeps its colour.
-            SULogic.CurrentStatus = selectedLabel.Name;
+            SULogic.CurrentStatus = spPCCleanlbl.Name;
             // Settings are loaded before ApplyTheme reads ThemeSettings. The command-line flags
             // are applied after this so that -hide and -optimize set StartSystemUtilitiesHidden on
             // the loaded settings.
@@ -277,7 +277,7 @@ namespace RenriNo
         {
             #region UI
             var spl = Application.ProductVersion.Split('.');
-            TitleLabel.Text = @"v" + spl[0] + "." + spl[1] + "." + spl[2];
+            vLbl.Text = @"v" + spl[0] + "." + spl[1] + "." + spl[2];
             #endregion
 
             #region Main Logic
@@ -293,19 +293,19 @@ namespace RenriNo
             // Any result other than "11", including an empty one, is shown as Windows 10.
             var osVer = os == "11" ? "11" : "10";
             os = osVer;
-            headerLabel.Text = "Windows " + os;
+            osInfoLbl.Text = "Windows " + os;
             #endregion
 
             #region Windows Version
             // These labels are appended to, not replaced, so this handler must run once per form.
             // A second run would add the version twice.
-            ItemLabel8.Text = ItemLabel8.Text + " " + osVer;
-            releaseLabel.Text = releaseLabel.Text + " " + osVer;
-            quickLinkLabel4.Text = "Windows " + osVer + " Optimizer";
+            DebloatHealthLbl.Text = DebloatHealthLbl.Text + " " + osVer;
+            MetroQTLbl4.Text = MetroQTLbl4.Text + " " + osVer;
+            tlsPrivacyGuard.Text = "Windows " + osVer + " Optimizer";
             #endregion
 
-            // Started only after ItemLabel8 has the version appended, because the completion
-            // handler builds the pending-update text from ItemLabel8.Text.
+            // Started only after DebloatHealthLbl has the version appended, because the completion
+            // handler builds the pending-update text from DebloatHealthLbl.Text.
             RunOsInfoWorker();
         }
 
@@ -333,7 +333,7 @@ namespace RenriNo
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler((object sender, RunWorkerCompletedEventArgs e) =>
             {
                 // 1-Click Maintenance waits for the schedules and the licence state.
-                oneClickButton.Enabled = true;
+                OneClickCMS.Enabled = true;
                 // So do the config's switch and Turbo lines, which consult the licence; -optimize
                 // then runs Analyze and Optimize, and FinishOptimization exits.
                 LoadSettingsFile();
@@ -344,12 +344,12 @@ namespace RenriNo
                     // An installed upgrade package suppresses the upgrade button entirely.
                     if (InstalledPackage.GetPackages().Any(x => x.Contains("ixvoro-ssu-upgrade"))) return;
                     // The button appears only for two or more pending updates; with exactly one
-                    // nothing is shown. For example, 3 gives "3 " followed by ItemLabel8's text.
+                    // nothing is shown. For example, 3 gives "3 " followed by DebloatHealthLbl's text.
                     if (LicenseInfo.PendingUpdates > 1)
                     {
-                        selectedLabel.Text = $"{LicenseInfo.PendingUpdates} {ItemLabel8.Text}";
-                        toggleButton.Visible = true;
-                        FadeAnimation.FadeInAsync(toggleButton, 3000);
+                        spPCCleanlbl.Text = $"{LicenseInfo.PendingUpdates} {DebloatHealthLbl.Text}";
+                        MainHealthBtn.Visible = true;
+                        FadeAnimation.FadeInAsync(MainHealthBtn, 3000);
                     }
                 }
                 else
@@ -380,7 +380,7 @@ namespace RenriNo
             }
 
             // Runs on every ApplyTheme call and replaces the image with its recoloured copy.
-            emptyStateLabel.Image = ThemeColors2.Highlite(emptyStateLabel.Image, Color.White, Color.Crimson, 100);
+            MetroQTUpgradeLbl.Image = ThemeColors2.Highlite(MetroQTUpgradeLbl.Image, Color.White, Color.Crimson, 100);
 
             // Each key must be a ThemeColorType name, since Enum.Parse is case-sensitive, and each
             // value must be an HTML colour. A bad entry throws and only that entry is skipped.
@@ -418,7 +418,7 @@ namespace RenriNo
             switch (ColorTypes)
             {
                 case ThemeColorType.LabelForeground:
-                    var highliteColor = ThemeColors2.Highlite(bannerLabel.Image);
+                    var highliteColor = ThemeColors2.Highlite(MetroQTLbl1.Image);
                     var controls = GetLabelGroup(LabelGroup.Headers);
                     foreach (var control in controls)
                     {
@@ -427,7 +427,7 @@ namespace RenriNo
                         control.ForeColor = color;
                     }
 
-                    ItemLabel8.ForeColor = color;
+                    DebloatHealthLbl.ForeColor = color;
                     break;
 
                 case ThemeColorType.ButtonBackground:
@@ -439,21 +439,21 @@ namespace RenriNo
                     else
                         labelColor = color;
 
-                    oneClickButton.BackColor = color;
-                    RegistryCleanerButton.BackColor = color;
-                    UninstallButton.BackColor = color;
+                    OneClickCMS.BackColor = color;
+                    TurboTurnOffBtn.BackColor = color;
+                    TurboTurnONbtn.BackColor = color;
                     // Re-runs the selected label's click handler so that label is refreshed after
                     // the button colour has changed.
-                    OnSectionLabelClick(selectedLabel, EventArgs.Empty);
-                    helpButton.FlatAppearance.MouseOverBackColor = color;
+                    OnSectionLabelClick(spPCCleanlbl, EventArgs.Empty);
+                    lgvClearBtn.FlatAppearance.MouseOverBackColor = color;
                     foreach (var accent in GetLabelGroup(LabelGroup.Captions))
                         accent.ForeColor = labelColor;
-                    versionLabel.ForeColor = labelColor;
-                    accentLabel.ForeColor = labelColor;
-                    processHintLabel.ForeColor = labelColor;
-                    backLabel.BackColor = color;
+                    vHomeLbl.ForeColor = labelColor;
+                    checkUpdatelbl.ForeColor = labelColor;
+                    LogsPanelStatus.ForeColor = labelColor;
+                    StatusGridViewBorderLbl.BackColor = color;
 
-                    var buttons = new List<DataGridView> { logGrid, defragGrid, detailsGrid };
+                    var buttons = new List<DataGridView> { logsGridView, StatusGridView, SummaryGridView };
                     foreach (DataGridView button in buttons)
                     {
                         button.RowsDefaultCellStyle.SelectionBackColor = color;
@@ -465,7 +465,7 @@ namespace RenriNo
 
                 case ThemeColorType.TextBackground:
                     BackColor = color;
-                    foreach (DataGridView grids in new List<DataGridView> { logGrid, defragGrid, detailsGrid })
+                    foreach (DataGridView grids in new List<DataGridView> { logsGridView, StatusGridView, SummaryGridView })
                     {
                         grids.RowsDefaultCellStyle.ForeColor = IsDarkColor(color) ? Color.White : Color.Black;
                         grids.BackgroundColor = color;
@@ -479,21 +479,21 @@ namespace RenriNo
                     else
                         tableDarkerBackground = ControlPaint.Dark(color, -0.3f);
 
-                    overlayPanel.BackColor = tableDarkerBackground;
+                    MessagePanel.BackColor = tableDarkerBackground;
                     if (IsDarkColor(color))
-                        cleanupLabel.ForeColor = cleanupValueLabel.ForeColor = Color.White;
+                        MHeaderLbl.ForeColor = MBodyLbl.ForeColor = Color.White;
                     else
-                        cleanupLabel.ForeColor = cleanupValueLabel.ForeColor = Color.Black;
+                        MHeaderLbl.ForeColor = MBodyLbl.ForeColor = Color.Black;
                     GetNoFocusButtons().ToList().ForEach(i => i.FlatAppearance.BorderColor = color);
                     // The bottom panel ignores the chosen colour and uses only RGB 22,22,22 or
                     // WhiteSmoke, depending on brightness.
-                    bottomPanel.BackColor = IsDarkColor(color) ? Color.FromArgb(22, 22, 22) : Color.WhiteSmoke;
+                    homeQuickToolsPnl.BackColor = IsDarkColor(color) ? Color.FromArgb(22, 22, 22) : Color.WhiteSmoke;
                     break;
 
                 // SessionForeground also sets these buttons' BackColor, and whichever entry is
                 // applied last decides.
                 case ThemeColorType.UpdateBackground:
-                    sidebarPanel.BackColor = color;
+                    SidePanel.BackColor = color;
                     GetNoFocusButtons().ToList().ForEach(i => i.BackColor = color);
                     break;
 
@@ -501,7 +501,7 @@ namespace RenriNo
                     GetNoFocusButtons().ToList().ForEach(i => i.BackColor = color);
                     break;
 
-                // SULogic.ActionButton is toggleButton, assigned in the constructor before
+                // SULogic.ActionButton is MainHealthBtn, assigned in the constructor before
                 // ApplyTheme runs.
                 case ThemeColorType.HeaderBackground:
                     SULogic.ActionButton.BackColor = color;
@@ -509,31 +509,31 @@ namespace RenriNo
                     // On a dark page the divider is darkened from the header colour, on a light
                     // one lightened.
                     var dividerColor = isDarkTheme ? ControlPaint.Dark(color, 0.3f) : ControlPaint.Light(color, 1.9f);
-                    dividerPanel.BackColor = dividerColor;
+                    homeInfoPnl.BackColor = dividerColor;
                     var textColor = isDarkTheme ? ControlPaint.Light(color, 0.9f) : color;
-                    sideImage.BackColor = color;
-                    subtitleLabel.ForeColor = mutedLabel.ForeColor = textColor;
-                    dimLabel.ForeColor = countLabel.ForeColor = ControlPaint.Light(textColor, 0.7f);
+                    menuPointerImgBox.BackColor = color;
+                    homeQuickToolHeaderLbl.ForeColor = homeInfoHeaderLbl.ForeColor = textColor;
+                    InfoLicenseLbl.ForeColor = InfoOSLbl.ForeColor = ControlPaint.Light(textColor, 0.7f);
                     var headerColor = IsDarkColor(dividerColor) ? Color.Gainsboro : Color.FromArgb(33, 33, 33);
-                    logCountLabel.ForeColor = headerColor;
-                    clockLabel.ForeColor = headerLabel.ForeColor = headerColor;
+                    licenseStatusLbl.ForeColor = headerColor;
+                    sysTime.ForeColor = osInfoLbl.ForeColor = headerColor;
                     break;
 
                 case ThemeColorType.SessionBackground:
-                    accentPanel.BackColor = color;
+                    headerPnl.BackColor = color;
                     break;
 
                 case ThemeColorType.UpdateDownloadForeground:
-                    LogoCaptionLabel.ForeColor = color;
+                    titleHeaderLbl.ForeColor = color;
                     // The image is replaced by its recoloured copy, so the next theme change
                     // starts from that copy. This is why the source colour is read from the
                     // current image rather than fixed.
-                    IconPictureBox.Image = ThemeColors2.Highlite(IconPictureBox.Image, ThemeColors2.Highlite(IconPictureBox.Image), color, 100);
-                    cpuLabel.ForeColor = color;
-                    ramLabel.ForeColor = color;
-                    ramLabel.Image = ThemeColors2.Highlite(ramLabel.Image, ThemeColors2.Highlite(ramLabel.Image), color, 100);
-                    diskValueLabel.ForeColor = color;
-                    diskValueLabel.Image = ThemeColors2.Highlite(diskValueLabel.Image, ThemeColors2.Highlite(diskValueLabel.Image), color, 100);
+                    IxvoroLogoPB.Image = ThemeColors2.Highlite(IxvoroLogoPB.Image, ThemeColors2.Highlite(IxvoroLogoPB.Image), color, 100);
+                    SettingsLbl.ForeColor = color;
+                    TopMenuShowLbl.ForeColor = color;
+                    TopMenuShowLbl.Image = ThemeColors2.Highlite(TopMenuShowLbl.Image, ThemeColors2.Highlite(TopMenuShowLbl.Image), color, 100);
+                    TopMenuThemeLbl.ForeColor = color;
+                    TopMenuThemeLbl.Image = ThemeColors2.Highlite(TopMenuThemeLbl.Image, ThemeColors2.Highlite(TopMenuThemeLbl.Image), color, 100);
                     break;
 
                 // Checked settings labels take this colour and unchecked ones take
@@ -567,16 +567,16 @@ namespace RenriNo
                         }
                     }
 
-                    themeLabel.ForeColor = color;
-                    diskCaptionLabel.ForeColor = color;
-                    memoryLabel.ForeColor = color;
-                    processTitleLabel.ForeColor = color;
-                    helpButton.ForeColor = color;
+                    OpenStatusSoftwareLbl.ForeColor = color;
+                    TurboMessageLbl.ForeColor = color;
+                    TurboStatusHeader.ForeColor = color;
+                    spOvarallSummary.ForeColor = color;
+                    lgvClearBtn.ForeColor = color;
                     break;
 
                 case ThemeColorType.CategorySwitchboxBackground:
-                    sectionLabel.ForeColor = color;
-                    gamingLabel.ForeColor = color;
+                    TurboConfigLbl.ForeColor = color;
+                    ConfigureLbl.ForeColor = color;
                     GetLabelGroup(LabelGroup.AppTiles).ToList().ForEach(i =>
                     {
                         var chk = (PegaSwitchbox)GetLabelIcon(i, true);
@@ -737,7 +737,7 @@ namespace RenriNo
         {
             // Hiding the tray icon keeps it from lingering in the notification area after exit.
             trayIcon.Visible = false;
-            trayMenu.Dispose();
+            TrayCMS.Dispose();
             toolTip.Dispose();
             // Ends this thread's message loop once the form has closed.
             Application.ExitThread();
@@ -807,8 +807,8 @@ namespace RenriNo
                         catch
                         {
                         }
-                    if (logGrid.Rows.Count > 0)
-                        logGrid.Rows[0].Selected = true;
+                    if (logsGridView.Rows.Count > 0)
+                        logsGridView.Rows[0].Selected = true;
                 }
             }
         }
@@ -827,39 +827,39 @@ namespace RenriNo
             Bitmap img = null;
             if (strs[0] == "PCCleaner")
             {
-                img = (Bitmap)pcCleanerLabel.Image;
+                img = (Bitmap)tlsPCCleaner.Image;
             }
             else if (strs[0] == "StartupManager")
             {
-                img = (Bitmap)quickLinkLabel2.Image;
+                img = (Bitmap)tlsStartupManager.Image;
             }
             else if (strs[0] == "ServiceManager")
             {
-                img = (Bitmap)quickLinkLabel3.Image;
+                img = (Bitmap)tlsServiceManager.Image;
             }
             else if (strs[0] == "TuneUP")
             {
-                img = (Bitmap)helpLabel.Image;
+                img = (Bitmap)tlsTuneUP.Image;
             }
             else if (strs[0] == "Defragmentor")
             {
-                img = (Bitmap)defragLabel.Image;
+                img = (Bitmap)tlsDiskDefrag.Image;
             }
             else if (strs[0] == "BackupManager")
             {
-                img = (Bitmap)backupLabel.Image;
+                img = (Bitmap)tlsBackupManager.Image;
             }
             else if (strs[0] == "SystemUtilities")
             {
-                img = (Bitmap)systemLabel.Image;
+                img = (Bitmap)tlsCleanMemory.Image;
             }
             else if (strs[2].Contains("Schedule:"))
             {
-                img = (Bitmap)scheduleLabel.Image;
+                img = (Bitmap)tlsScheduleMngr.Image;
             }
             if (img != null)
             {
-                logGrid.Rows.Insert(0, ThemeColors2.Resize(img, 20, 20), strs[0], strs[1], strs[2], strs[3]);
+                logsGridView.Rows.Insert(0, ThemeColors2.Resize(img, 20, 20), strs[0], strs[1], strs[2], strs[3]);
             }
         }
 
@@ -871,8 +871,8 @@ namespace RenriNo
                 if (MessageBox.Show(Strings.ClearLogHistoryWarning, Strings.Main_Are_you_sure_, MessageBoxButtons.YesNo, MessageBoxIcon.Information) != DialogResult.Yes)
                     return;
             }
-            logGrid.RowCount = 1;
-            logGrid.Rows.Clear();
+            logsGridView.RowCount = 1;
+            logsGridView.Rows.Clear();
             if (File.Exists(SULogic.DataFolder + @"\SU-Logs.ini"))
             {
                 // The file is deleted as well, so a cleared history stays empty on the next load.
@@ -889,10 +889,10 @@ namespace RenriNo
             // count.
             if (LicenseInfo.PendingUpdates == 0)
             {
-                emptyStateLabel.Visible = false;
+                MetroQTUpgradeLbl.Visible = false;
             }
 
-            logCountLabel.Text = LicenseInfo.PendingUpdates.ToString();
+            licenseStatusLbl.Text = LicenseInfo.PendingUpdates.ToString();
         }
 
         #endregion
@@ -909,13 +909,13 @@ namespace RenriNo
             // remove the previous row of this disk before adding the new one
             if (lb.Name == "spDiskDefraglbl")
             {
-                for (var i = defragGrid.Rows.Count - 1; i >= 0; i--)
-                    if (defragGrid.Rows[i].Cells[0].Value.ToString() == s1)
-                        defragGrid.Rows.RemoveAt(i);
+                for (var i = StatusGridView.Rows.Count - 1; i >= 0; i--)
+                    if (StatusGridView.Rows[i].Cells[0].Value.ToString() == s1)
+                        StatusGridView.Rows.RemoveAt(i);
             }
 
             // add diskname
-            defragGrid.Rows.Add(s1, s2);
+            StatusGridView.Rows.Add(s1, s2);
         }
         #endregion
     }

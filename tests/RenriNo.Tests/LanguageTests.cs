@@ -20,7 +20,7 @@ namespace RenriNo.Tests
             Main main = Open(null);
             try
             {
-                Reflect.Call(main, "OpenMenu", Reflect.Get<Label>(main, "ramLabel"), EventArgs.Empty);
+                Reflect.Call(main, "OpenMenu", Reflect.Get<Label>(main, "TopMenuShowLbl"), EventArgs.Empty);
                 // Mono keeps every ToolStrip in ToolStripManager.toolstrips: the menu just shown.
                 var menu = ((List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
                     .Select(w => w.Target).OfType<ContextMenuStrip>().Last(m => m.Visible);
@@ -28,17 +28,17 @@ namespace RenriNo.Tests
                 Assert.Equal(new[] { "Deutsch | de", "English | en" }, items.Select(i => i.Text));
                 Assert.Equal(new[] { false, true }, items.Select(i => i.Font.Bold));
 
-                string logHeader = Reflect.Get<Label>(main, "processHintLabel").Text;
+                string logHeader = Reflect.Get<Label>(main, "LogsPanelStatus").Text;
                 items[0].PerformClick();
                 menu.Dispose();
 
-                Assert.Equal("Computer reinigen", Reflect.Get<Label>(main, "ItemLabel1").Text);
-                Assert.StartsWith("Reinigt", Reflect.Get<ToolTip>(main, "toolTip").GetToolTip(Reflect.Get<Label>(main, "bannerLabel")));
-                Assert.Equal(logHeader, Reflect.Get<Label>(main, "processHintLabel").Text);
+                Assert.Equal("Computer reinigen", Reflect.Get<Label>(main, "DcCBlbl").Text);
+                Assert.StartsWith("Reinigt", Reflect.Get<ToolTip>(main, "toolTip").GetToolTip(Reflect.Get<Label>(main, "MetroQTLbl1")));
+                Assert.Equal(logHeader, Reflect.Get<Label>(main, "LogsPanelStatus").Text);
                 Assert.Equal("de", LangHelper.GetCurrentCulture());
                 Assert.Equal("de", Strings.Culture.Name);
                 // UpdateLayout puts the logo beside the title.
-                Assert.Equal(Reflect.Get<Label>(main, "LogoCaptionLabel").Width + 5, Reflect.Get<PictureBox>(main, "IconPictureBox").Left);
+                Assert.Equal(Reflect.Get<Label>(main, "titleHeaderLbl").Width + 5, Reflect.Get<PictureBox>(main, "IxvoroLogoPB").Left);
             }
             finally
             {
@@ -54,7 +54,7 @@ namespace RenriNo.Tests
             Main main = Open(saved);
             try
             {
-                Assert.Equal(text, Reflect.Get<Label>(main, "ItemLabel1").Text);
+                Assert.Equal(text, Reflect.Get<Label>(main, "DcCBlbl").Text);
                 Assert.Equal(culture, Strings.Culture?.Name);
             }
             finally
@@ -92,7 +92,7 @@ namespace RenriNo.Tests
                 {
                     Assert.Contains(Strings.SULogic_LoadNewLanguage_Language_File_not_found__ + Path.Combine("Languages", "fr.ini"), boxes.Texts);
                     Assert.True(main.Visible);
-                    Assert.Equal("Clean Computer", Reflect.Get<Label>(main, "ItemLabel1").Text);
+                    Assert.Equal("Clean Computer", Reflect.Get<Label>(main, "DcCBlbl").Text);
                 }
                 finally
                 {

@@ -27,7 +27,7 @@ namespace RenriNo.Tests
             Assert.True(File.Exists(TrialFile));
             Assert.Equal((Shared.Registration.Trial, 30), (LicenseInfo.Registration, LicenseInfo.RemainingTime));
             Click(Find(main, "SpywareCBlbl"));
-            Assert.True(Reflect.Get<PegaSwitchbox>(main, "SwitchThree").Checked);
+            Assert.True(Reflect.Get<PegaSwitchbox>(main, "SpywareDefenderSB").Checked);
             using (var boxes = new Boxes())
             {
                 // Past the licence, Turbo looks for its service list, which this run lacks.
@@ -38,7 +38,7 @@ namespace RenriNo.Tests
             SetTrialStart(40);
             LicenseInfo.ScanApplications(LicenseInfo.ScanMode.Default);
             Click(Find(main, "MemoryCBlbl"));
-            Assert.False(Reflect.Get<PegaSwitchbox>(main, "cacheSwitch").Checked);
+            Assert.False(Reflect.Get<PegaSwitchbox>(main, "CleanRamSB").Checked);
             Assert.NotNull(Open<RegisterForm>());
             using (var boxes = new Boxes())
             {

@@ -50,21 +50,21 @@ namespace RenriNo.Tests
         {
             using (var main = Open())
             {
-                var pointer = F<PictureBox>(main, "sideImage");
-                foreach (var (button, panel) in new[] { ("thirdNavButton", "footerPanel"), ("secondNavButton", "leftPanel"), ("cancelButton", "rightPanel"), ("toggleButton", "healthPanel") })
+                var pointer = F<PictureBox>(main, "menuPointerImgBox");
+                foreach (var (button, panel) in new[] { ("MainToolboxBtn", "ToolsPanel"), ("MainTurboBtn", "TurboPanel"), ("MainStatusBtn", "StatusPanel"), ("MainHealthBtn", "HomePanel") })
                 {
                     var side = F<Button>(main, button);
                     side.PerformClick();
                     Assert.True(F<Panel>(main, panel).Visible);
                     Assert.Same(F<Panel>(main, panel), SULogic.ContentPanel);
                     Assert.Equal(side.Top + 15, pointer.Top);
-                    Assert.Equal(new[] { side }, F<Panel>(main, "sidebarPanel").Controls.OfType<NoFocusButton>().Where(b => b.BackColor.ToArgb() == Color.SeaGreen.ToArgb()));
+                    Assert.Equal(new[] { side }, F<Panel>(main, "SidePanel").Controls.OfType<NoFocusButton>().Where(b => b.BackColor.ToArgb() == Color.SeaGreen.ToArgb()));
                 }
                 // Choosing the shown panel again changes nothing.
-                F<Button>(main, "toggleButton").PerformClick();
+                F<Button>(main, "MainHealthBtn").PerformClick();
                 Assert.Equal(15, pointer.Top);
-                Assert.Equal(Color.SeaGreen.ToArgb(), F<Button>(main, "toggleButton").BackColor.ToArgb());
-                Assert.True(F<Panel>(main, "healthPanel").Visible);
+                Assert.Equal(Color.SeaGreen.ToArgb(), F<Button>(main, "MainHealthBtn").BackColor.ToArgb());
+                Assert.True(F<Panel>(main, "HomePanel").Visible);
             }
         });
 
@@ -73,8 +73,8 @@ namespace RenriNo.Tests
         {
             using (var main = Open())
             {
-                var toggle = F<PegaSwitchbox>(main, "pcCleanerSwitch");
-                var label = F<Label>(main, "ItemLabel1");
+                var toggle = F<PegaSwitchbox>(main, "PCCleanerSB");
+                var label = F<Label>(main, "DcCBlbl");
                 foreach (var control in new Control[] { toggle, label })
                 {
                     bool was = toggle.Checked;
@@ -97,12 +97,12 @@ namespace RenriNo.Tests
             using (var main = Open())
             {
                 LicenseInfo.GetVariables_Registration_TrialElapsedTime_TrialRemainingTime_RegisteredDate__AndParse_LicenseKey(Shared.Registration.Trial);
-                Click(F<PegaSwitchbox>(main, "SwitchThree"));
-                Click(F<Label>(main, "ItemLabel4"));
+                Click(F<PegaSwitchbox>(main, "SpywareDefenderSB"));
+                Click(F<Label>(main, "MemoryCBlbl"));
                 var offered = Application.OpenForms.OfType<RegisterForm>().ToList();
                 offered.ForEach(f => f.Dispose());
-                Assert.Equal(on, F<PegaSwitchbox>(main, "SwitchThree").Checked);
-                Assert.Equal(on, F<PegaSwitchbox>(main, "cacheSwitch").Checked);
+                Assert.Equal(on, F<PegaSwitchbox>(main, "SpywareDefenderSB").Checked);
+                Assert.Equal(on, F<PegaSwitchbox>(main, "CleanRamSB").Checked);
                 Assert.Equal(on.ToString(), SULogic.ConfigEntries.Single(c => c[0] == "CleanRamSB")[1]);
                 // Past the trial, the registration window is offered instead.
                 Assert.Equal(!on, offered.Any());
@@ -116,12 +116,12 @@ namespace RenriNo.Tests
             {
                 Assert.Equal(Color.White.ToArgb(), main.BackColor.ToArgb());
                 foreach (var (field, back, colour) in new[] {
-                    ("oneClickButton", true, Color.FromArgb(51, 70, 109)), ("selectedLabel", true, Color.FromArgb(51, 70, 109)),
-                    ("toggleButton", true, Color.SeaGreen), ("thirdNavButton", true, Color.FromArgb(38, 38, 38)),
-                    ("sidebarPanel", true, Color.FromArgb(38, 38, 38)), ("accentPanel", true, Color.FromArgb(40, 67, 99)),
-                    ("bannerLabel", false, Color.DarkSlateGray), ("LogoCaptionLabel", false, Color.White),
-                    ("pcCleanerLabel", false, Color.Black), ("sectionLabel", false, Color.DarkGray),
-                    ("headerLabel", false, Color.FromArgb(33, 33, 33)) })
+                    ("OneClickCMS", true, Color.FromArgb(51, 70, 109)), ("spPCCleanlbl", true, Color.FromArgb(51, 70, 109)),
+                    ("MainHealthBtn", true, Color.SeaGreen), ("MainToolboxBtn", true, Color.FromArgb(38, 38, 38)),
+                    ("SidePanel", true, Color.FromArgb(38, 38, 38)), ("headerPnl", true, Color.FromArgb(40, 67, 99)),
+                    ("MetroQTLbl1", false, Color.DarkSlateGray), ("titleHeaderLbl", false, Color.White),
+                    ("tlsPCCleaner", false, Color.Black), ("TurboConfigLbl", false, Color.DarkGray),
+                    ("osInfoLbl", false, Color.FromArgb(33, 33, 33)) })
                 {
                     var control = F<Control>(main, field);
                     Assert.True(colour.ToArgb() == (back ? control.BackColor : control.ForeColor).ToArgb(), field);
@@ -142,16 +142,16 @@ namespace RenriNo.Tests
             using (main)
             {
                 Assert.Equal(Color.FromArgb(20, 25, 40).ToArgb(), main.BackColor.ToArgb());
-                Assert.Equal(Color.FromArgb(20, 30, 40).ToArgb(), F<Panel>(main, "accentPanel").BackColor.ToArgb());
-                Assert.Equal(Color.FromArgb(20, 24, 40).ToArgb(), F<Button>(main, "oneClickButton").BackColor.ToArgb());
+                Assert.Equal(Color.FromArgb(20, 30, 40).ToArgb(), F<Panel>(main, "headerPnl").BackColor.ToArgb());
+                Assert.Equal(Color.FromArgb(20, 24, 40).ToArgb(), F<Button>(main, "OneClickCMS").BackColor.ToArgb());
                 SULogic.AppSettings.ThemeSettings.ThemeColors[nameof(ThemeColorType.SessionBackground)] = "no colour";
                 Assert.Equal(1, Boxes(() => Reflect.Call(main, "ApplyTheme")));
             }
         });
 
         [Theory]
-        [InlineData("pcCleanerLabel")]
-        [InlineData("bannerLabel")]
+        [InlineData("tlsPCCleaner")]
+        [InlineData("MetroQTLbl1")]
         public void HoverRecoloursTextAndIconAndLeaveRestoresThem(string field) => TestRuntime.Ui(() =>
         {
             using (var main = Open())
@@ -175,7 +175,7 @@ namespace RenriNo.Tests
             using (var main = Open())
             {
                 int width = main.Width;
-                Label left = F<Label>(main, "ItemLabel4"), right = F<Label>(main, "ItemLabel5");
+                Label left = F<Label>(main, "MemoryCBlbl"), right = F<Label>(main, "SpywareCBlbl");
                 string[] english = { left.Text, right.Text };
                 Reflect.Call(main, "UpdateLayout");
                 Assert.Equal(width, main.Width);
@@ -184,13 +184,13 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "UpdateLayout");
                 // The right column moves to leave 6 pixels after the left label, and the panels on
                 // the right stand 6 pixels after the right label.
-                Assert.Equal(left.Right + 6, F<PictureBox>(main, "SwitchThree").Left);
-                Assert.Equal(right.Right + 6, F<Panel>(main, "dividerPanel").Left);
+                Assert.Equal(left.Right + 6, F<PictureBox>(main, "SpywareDefenderSB").Left);
+                Assert.Equal(right.Right + 6, F<Panel>(main, "homeInfoPnl").Left);
                 left.Text = english[0];
                 right.Text = english[1];
                 Reflect.Call(main, "UpdateLayout");
                 Assert.Equal(width, main.Width);
-                Assert.Equal(235, F<PictureBox>(main, "SwitchThree").Left);
+                Assert.Equal(235, F<PictureBox>(main, "SpywareDefenderSB").Left);
             }
         });
     }

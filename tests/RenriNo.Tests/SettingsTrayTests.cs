@@ -39,17 +39,17 @@ namespace RenriNo.Tests
             Func<bool> turbo = null; // TurboLoadStartup:1 turns Turbo on, which here finds no service list and says so
             WithMain(main =>
             {
-                var defrag = Reflect.Get<PegaSwitchbox>(main, "bootSwitch");
-                var header = Reflect.Get<Label>(main, "cleanupLabel");
-                Assert.True(defrag.Checked && Reflect.Get<PegaSwitchbox>(main, "cacheSwitch").Checked && turbo()); // the last two need the licence state
+                var defrag = Reflect.Get<PegaSwitchbox>(main, "DefraggerSB");
+                var header = Reflect.Get<Label>(main, "MHeaderLbl");
+                Assert.True(defrag.Checked && Reflect.Get<PegaSwitchbox>(main, "CleanRamSB").Checked && turbo()); // the last two need the licence state
                 Assert.Equal("Offer|$24|Forum|Blog", string.Join("|", new[] { header.Text, LicenseInfo.Price }.Concat(SULogic.PendingItems.Select(link => link.Description))));
 
                 File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Utility-Config.ini"), "DefraggerSB:False");
                 File.WriteAllText(Path.Combine(TestRuntime.UtilityFolder, "Update-Data.ini"), "SSU-HeaderMessage|News|Read it|https://news.example");
                 bool offThread = false; // the settings tool's exit is handled on the window's own thread
                 Thread ui = Thread.CurrentThread;
-                Reflect.Get<Label>(main, "ItemLabel6").ForeColorChanged += (sender, e) => offThread |= Thread.CurrentThread != ui;
-                Click(main, "cpuLabel");
+                Reflect.Get<Label>(main, "defragCBlbl").ForeColorChanged += (sender, e) => offThread |= Thread.CurrentThread != ui;
+                Click(main, "SettingsLbl");
                 Assert.True(TestRuntime.WaitFor(() => !defrag.Checked && header.Text == "News" && SULogic.PendingItems.Count == 0));
                 Assert.False(offThread);
             }, null, "DefraggerSB:True\nCleanRamSB:True\nTurboLoadStartup:1",
@@ -58,18 +58,18 @@ namespace RenriNo.Tests
         }
 
         [Theory]
-        [InlineData("cpuLabel", "OFF", "SSU-Settings\t\t")]        // Settings
-        [InlineData("gamingLabel", "OFF", "SSU-Settings\t-ocm\t")] // Configuration
-        [InlineData("diskValueLabel", "OFF", "SSU-Settings\t-theme\t")]
-        [InlineData("sectionLabel", "OFF", "SSU-Settings\t-turbo\t")] // Turbo's Configure
-        [InlineData("sectionLabel", "ON", null)]                      // not while Turbo is on: a warning
-        [InlineData("accentLabel", "OFF", "sHelper\t-update\t")]      // Check for update
-        [InlineData("exitMenuItem", "OFF", "sHelper\t-update\t")]     // the tray's Check For Update
+        [InlineData("SettingsLbl", "OFF", "SSU-Settings\t\t")]        // Settings
+        [InlineData("ConfigureLbl", "OFF", "SSU-Settings\t-ocm\t")] // Configuration
+        [InlineData("TopMenuThemeLbl", "OFF", "SSU-Settings\t-theme\t")]
+        [InlineData("TurboConfigLbl", "OFF", "SSU-Settings\t-turbo\t")] // Turbo's Configure
+        [InlineData("TurboConfigLbl", "ON", null)]                      // not while Turbo is on: a warning
+        [InlineData("checkUpdatelbl", "OFF", "sHelper\t-update\t")]      // Check for update
+        [InlineData("checkForUpdateToolStripMenuItem", "OFF", "sHelper\t-update\t")]     // the tray's Check For Update
         public void EachEntryStartsItsToolWithItsArgument(string entry, string turbo, string call)
         {
             WithMain(main =>
             {
-                Reflect.Get<Label>(main, "taskLabel").Text = turbo;
+                Reflect.Get<Label>(main, "TurboStatuslbl").Text = turbo;
                 Func<bool> warned = call == null ? Answer(DialogResult.OK) : null;
                 Click(main, entry);
                 Assert.True(TestRuntime.WaitFor(() => call == null ? warned() : TestRuntime.ToolCalls.Contains(call)));
@@ -105,12 +105,12 @@ namespace RenriNo.Tests
             WithMain(main =>
             {
                 Assert.True(TestRuntime.WaitFor(checkedNow));
-                Click(main, "bootSwitch");
+                Click(main, "DefraggerSB");
             }, new Settings { AutoUpdate = true });
             File.Delete(Path.Combine(TestRuntime.Run, "tool-calls.log"));
             WithMain(main =>
             {
-                Assert.True(Reflect.Get<PegaSwitchbox>(main, "bootSwitch").Checked);
+                Assert.True(Reflect.Get<PegaSwitchbox>(main, "DefraggerSB").Checked);
                 Assert.False(TestRuntime.WaitFor(checkedNow, 1500));
             });
         }
@@ -124,17 +124,17 @@ namespace RenriNo.Tests
             WithMain(main =>
             {
                 Assert.False(OnScreen(main));
-                Click(main, "settingsMenuItem"); // Restore Form
+                Click(main, "restoreToolStripMenuItem"); // Restore Form
                 Assert.True(TestRuntime.WaitFor(() => OnScreen(main)));
-                Assert.Equal("Debloat/Slim Windows 10", Reflect.Get<Label>(main, "ItemLabel8").Text); // loaded once
-                Assert.Equal("Windows 10", Reflect.Get<Label>(main, "headerLabel").Text); // the OS: value
-                Click(main, "hideMenuItem");
+                Assert.Equal("Debloat/Slim Windows 10", Reflect.Get<Label>(main, "DebloatHealthLbl").Text); // loaded once
+                Assert.Equal("Windows 10", Reflect.Get<Label>(main, "osInfoLbl").Text); // the OS: value
+                Click(main, "hideToolStripMenuItem");
                 Assert.True(TestRuntime.WaitFor(() => !OnScreen(main)));
                 Reflect.Call(main, "ShowFromTray", null, EventArgs.Empty); // the icon's double-click
                 Assert.True(TestRuntime.WaitFor(() => OnScreen(main)));
-                Click(main, "openMenuItem"); // 1-Click Optimize
+                Click(main, "clickRepairToolStripMenuItem"); // 1-Click Optimize
                 Assert.True(TestRuntime.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("SystemUtilities|Optimize|")));
-                Click(main, "showMenuItem"); // Exit
+                Click(main, "exitToolStripMenuItem"); // Exit
                 Assert.True(main.IsDisposed);
             }, SULogic.AppSettings);
         }
@@ -180,7 +180,7 @@ namespace RenriNo.Tests
             }
             try
             {
-                WithMain(main => Assert.Equal(shown, Reflect.Get<Label>(main, "selectedLabel").Text.StartsWith(updates + " ")),
+                WithMain(main => Assert.Equal(shown, Reflect.Get<Label>(main, "spPCCleanlbl").Text.StartsWith(updates + " ")),
                     new Settings { EnableUpgradeButton = true }, updateData: string.Join("\n", Enumerable.Repeat("ssu-update|8.1.0", updates)));
             }
             finally
@@ -217,7 +217,7 @@ namespace RenriNo.Tests
                 {
                     early?.Invoke();
                     main = new Main();
-                    Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "oneClickButton").Enabled));
+                    Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "OneClickCMS").Enabled));
                     test(main);
                 }
                 finally

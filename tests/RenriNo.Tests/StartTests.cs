@@ -19,9 +19,9 @@ namespace RenriNo.Tests
 
             Main main = null;
             Assert.True(TestRuntime.WaitFor(() => (main = Application.OpenForms.OfType<Main>().FirstOrDefault()) != null && main.Visible, pump: false));
-            Assert.StartsWith("v8.0.0", Reflect.Get<Label>(main, "TitleLabel").Text);
+            Assert.StartsWith("v8.0.0", Reflect.Get<Label>(main, "vLbl").Text);
 
-            main.Invoke(new MethodInvoker(() => Reflect.Get<ToolStripMenuItem>(main, "showMenuItem").PerformClick()));
+            main.Invoke(new MethodInvoker(() => Reflect.Get<ToolStripMenuItem>(main, "exitToolStripMenuItem").PerformClick()));
             Assert.True(TestRuntime.WaitFor(() => main.IsDisposed, pump: false));
             // The start-up worker ends here, or the next test's thread would take its completion.
             TestRuntime.WaitFor(() => TestRuntime.BusyWorkers() <= idle, pump: false);

@@ -68,17 +68,17 @@ namespace RenriNo.Tests
                 TestRuntime.SetToolOutput("PCCleaner", "SSU-Status|PCCleaner|Junk files|8/10");
                 TestRuntime.SetToolOutput("StartupManager", "SSU-Status|StartupManager|Startup items|3/5");
                 TestRuntime.SetToolOutput("ServiceManager", "SSU-Status|ServiceManager|Services|0/4");
-                Reflect.Get<PegaSwitchbox>(main, "cacheSwitch").Checked = true;
+                Reflect.Get<PegaSwitchbox>(main, "CleanRamSB").Checked = true;
                 var busy = new System.Collections.Generic.List<bool>();
-                var indicator = Reflect.Get<PictureBox>(main, "busyIndicator");
+                var indicator = Reflect.Get<PictureBox>(main, "LBar1");
                 indicator.VisibleChanged += delegate { busy.Add(indicator.Visible); };
-                Label status = L(main, "osLabel"), summary = L(main, "processTitleLabel");
+                Label status = L(main, "conditionStatusLbl"), summary = L(main, "spOvarallSummary");
 
                 Reflect.Call(main, "TurnOffMaintenanceAlt", null, EventArgs.Empty);
                 Assert.True(TestRuntime.WaitFor(() => status.Text.EndsWith("%")));
                 Assert.Equal(Strings.PCStatus + "57.9%", status.Text); // (8 + 3 + 0) / (10 + 5 + 4)
                 Assert.Equal(Strings.OneCMBadCond, summary.Text);
-                Assert.Equal(new[] { "PC Cleaner|Junk files|80.0%", "Startup Manager|Startup items|60.0%", "Service Manager|Services|0.0%" }, Rows(main, "detailsGrid"));
+                Assert.Equal(new[] { "PC Cleaner|Junk files|80.0%", "Startup Manager|Startup items|60.0%", "Service Manager|Services|0.0%" }, Rows(main, "SummaryGridView"));
                 Assert.Equal(new[] { "PCCleaner -scannow -autoclose -hide -normal", "StartupManager -scannow -autoclose -hide -uc -nn -df", "ServiceManager -scannow -autoclose -hide -nb", "TuneUP -scannow -autoclose -hide" }, Calls());
                 Assert.Equal(new[] { true, false }, busy);
 
@@ -86,7 +86,7 @@ namespace RenriNo.Tests
                 Assert.True(TestRuntime.WaitFor(() => File.Exists(LogFile)));
                 Assert.Contains("SystemUtilities|Optimize|Successfully performed 1-Click Optimization.|", File.ReadAllText(LogFile));
                 Assert.Equal(Strings.OneCMCompletedText + "|" + Strings.OneCMCompletedSummary, status.Text + "|" + summary.Text);
-                Assert.Contains("MemoryCleaner|" + Strings.RamCleanedUpSuccess + "|100.0%", Rows(main, "detailsGrid"));
+                Assert.Contains("MemoryCleaner|" + Strings.RamCleanedUpSuccess + "|100.0%", Rows(main, "SummaryGridView"));
                 Assert.Equal(new[] { "PCCleaner -cleannow", "StartupManager -optimizenow", "ServiceManager -optimizenow", "TuneUP -optimizenow" }, Calls().Skip(4).Select(c => c.Substring(0, c.IndexOf(" -autoclose"))));
                 Assert.Equal(new[] { true, false, true, false }, busy);
             }
@@ -105,7 +105,7 @@ namespace RenriNo.Tests
                 SULogic.StatusEntries.Add("PCCleaner|Checked|" + score);
                 SULogic.AppSettings.OneCMS_OverallSummary = string.Empty;
                 Reflect.Call(main, "RefreshHealthStatus");
-                Assert.Equal((prefix == null ? "" : Strings.ResourceManager.GetString(prefix)) + text, L(main, "osLabel").Text);
+                Assert.Equal((prefix == null ? "" : Strings.ResourceManager.GetString(prefix)) + text, L(main, "conditionStatusLbl").Text);
                 Assert.Equal(summary == null ? "" : Strings.ResourceManager.GetString(summary), SULogic.AppSettings.OneCMS_OverallSummary);
             }
         });
@@ -116,17 +116,17 @@ namespace RenriNo.Tests
             using (Main main = Open())
             {
                 Handle(main, "SSU-Status|Startup Manager|Startup items|3/5", "SSU-Add|Startup Manager|Run key|Not needed"); // a name with its space
-                Label summary = L(main, "processTitleLabel"), open = L(main, "themeLabel");
-                Click(main, "tipLabelFive");
+                Label summary = L(main, "spOvarallSummary"), open = L(main, "OpenStatusSoftwareLbl");
+                Click(main, "spStartupManager");
                 Assert.Equal("Startup items", summary.Text);
-                Assert.Equal(new[] { "Run key|Not needed" }, Rows(main, "defragGrid"));
+                Assert.Equal(new[] { "Run key|Not needed" }, Rows(main, "StatusGridView"));
                 Assert.Equal("Open Startup Manager", open.Text);
-                Click(main, "themeLabel");
+                Click(main, "OpenStatusSoftwareLbl");
                 Assert.True(TestRuntime.WaitFor(() => Calls().Contains("StartupManager -scannow -autoclose -hide -uc -nn -df")));
 
-                Click(main, "summaryLabel");
+                Click(main, "spSummarylbl");
                 Assert.False(open.Visible);
-                Assert.Equal(new[] { "Startup Manager|Startup items|60.0%" }, Rows(main, "detailsGrid"));
+                Assert.Equal(new[] { "Startup Manager|Startup items|60.0%" }, Rows(main, "SummaryGridView"));
             }
         });
 
@@ -138,15 +138,15 @@ namespace RenriNo.Tests
             using (Process defrag = Process.Start(copy, "60"))
             using (Main main = Open())
             {
-                Click(main, "tipLabelThree");
+                Click(main, "spDiskDefraglbl");
                 Handle(main, "SSU-Add|Defragmentor|C:|Please Wait...", "SSU-Add|Defragmentor|D:|Done");
-                Assert.Contains(Strings.DefragCancelWarning, Answer("No", () => Click(main, "themeLabel")));
-                Assert.Equal(new[] { "C:|Please Wait...", "D:|Done" }, Rows(main, "defragGrid"));
+                Assert.Contains(Strings.DefragCancelWarning, Answer("No", () => Click(main, "OpenStatusSoftwareLbl")));
+                Assert.Equal(new[] { "C:|Please Wait...", "D:|Done" }, Rows(main, "StatusGridView"));
                 Assert.False(defrag.HasExited);
 
-                Answer("Yes", () => Click(main, "themeLabel"));
-                Assert.Equal(new[] { "D:|Done", "C:|Cancelled..." }, Rows(main, "defragGrid"));
-                Assert.Equal("Defrag Operation Cancelled...", L(main, "processTitleLabel").Text);
+                Answer("Yes", () => Click(main, "OpenStatusSoftwareLbl"));
+                Assert.Equal(new[] { "D:|Done", "C:|Cancelled..." }, Rows(main, "StatusGridView"));
+                Assert.Equal("Defrag Operation Cancelled...", L(main, "spOvarallSummary").Text);
                 Assert.True(defrag.WaitForExit(5000));
             }
         });
@@ -157,12 +157,12 @@ namespace RenriNo.Tests
             using (Main main = Open())
             {
                 File.WriteAllText(Path.Combine(TestRuntime.Run, "bin", "FolderProtector.lnk"), "");
-                foreach (string label in new[] { "quickLinkLabel2", "quickLinkLabel4", "optimizeLabel", "scheduleLabel", "repairLabel", "cpuValueLabel", "fontLabel" })
+                foreach (string label in new[] { "tlsStartupManager", "tlsPrivacyGuard", "tlsBrowserBooster", "tlsScheduleMngr", "tlsAutoShut", "tlsUninstallProgram", "tlsProtectFolder" })
                 {
                     Click(main, label);
                 }
-                Assert.Contains(Strings.RegistryCleanerOpenWarning, Answer("No", () => Click(main, "RegistryCleanerLabel")));
-                Answer("Yes", () => Click(main, "RegistryCleanerLabel"));
+                Assert.Contains(Strings.RegistryCleanerOpenWarning, Answer("No", () => Click(main, "tlsRegistryCleaner")));
+                Answer("Yes", () => Click(main, "tlsRegistryCleaner"));
                 Assert.True(TestRuntime.WaitFor(() => Calls().Length == 6));
                 Assert.Equal(new[] { "PrivacyGuardian -license=Trial", "RegistryCleaner -license=Trial", "ScheduleManager ", "ScheduleManager -autoshut", "StartupManager ", "sHelper -browser -license=Trial" }, Calls().OrderBy(c => c, StringComparer.Ordinal));
                 Assert.Contains("Appwiz.cpl\n", TestRuntime.WindowsCalls);
@@ -181,7 +181,7 @@ namespace RenriNo.Tests
                 Environment.CurrentDirectory = empty;
                 try
                 {
-                    Assert.EndsWith(Strings.Main_OpenProcessBtnClick_File_not_found__ + "IxvoroCD", Answer("OK", () => Click(main, "defragCaptionLabel")));
+                    Assert.EndsWith(Strings.Main_OpenProcessBtnClick_File_not_found__ + "IxvoroCD", Answer("OK", () => Click(main, "tlsRepairHD")));
                 }
                 finally
                 {
@@ -223,8 +223,8 @@ namespace RenriNo.Tests
                 Assert.Equal("Guide", SULogic.PendingItems.Single().Description);
                 Assert.Contains("SSU E:ASC1", File.ReadAllText(errors));
                 Assert.Contains(SULogic.ScheduledTasks, t => t.Report == SULogic.App.PCCleaner && t.Method == "Clean" && t.TimeToDo == "02:05:pm");
-                Assert.Equal("Offer|Half price", L(main, "cleanupLabel").Text + "|" + L(main, "cleanupValueLabel").Text);
-                Assert.Contains("http://127.0.0.1/offer", Answer("OK", () => Click(main, "cleanupValueLabel")));
+                Assert.Equal("Offer|Half price", L(main, "MHeaderLbl").Text + "|" + L(main, "MBodyLbl").Text);
+                Assert.Contains("http://127.0.0.1/offer", Answer("OK", () => Click(main, "MBodyLbl")));
             }
         });
 
@@ -241,7 +241,7 @@ namespace RenriNo.Tests
                 // One run at a time: two log lines written at once may lose one (LogMessage drops what fails).
                 Assert.True(TestRuntime.WaitFor(() => File.Exists(LogFile) && File.ReadAllText(LogFile).Contains("PCCleaner|Clean|")));
                 Handle(main, "schedulerunnow|1-ClickMaintenance|Analyze|Dont Optimize"); // as with the space
-                Assert.True(TestRuntime.WaitFor(() => L(main, "osLabel").Text.EndsWith("100.0%") && Calls().Length == 6));
+                Assert.True(TestRuntime.WaitFor(() => L(main, "conditionStatusLbl").Text.EndsWith("100.0%") && Calls().Length == 6));
                 Assert.Contains("sHelper -update -now", Calls());
                 Assert.Contains("PCCleaner -cleannow -autoclose -hide -normal", Calls());
                 Assert.Contains("TuneUP -scannow -autoclose -hide", Calls());
@@ -259,17 +259,17 @@ namespace RenriNo.Tests
             {
                 File.WriteAllLines(LogFile, new[] { "PCCleaner|Clean|Scheduled Task: Now|01/02d", "Unknown|Task|Done|01/03d",
                     "1-Click Maintenance|Analyze|Schedule: Weekly|01/04d", "SystemUtilities|Optimize|Done|01/05d" });
-                Click(main, "systemCaptionLabel");
-                Assert.True(Reflect.Get<Panel>(main, "contentPanel").Visible);
+                Click(main, "tlsShowLogs");
+                Assert.True(Reflect.Get<Panel>(main, "LogsPanel").Visible);
                 Assert.Equal(new[] { "SystemUtilities|Optimize|Done|01/05d", "1-Click Maintenance|Analyze|Schedule: Weekly|01/04d",
-                    "PCCleaner|Clean|Scheduled Task: Now|01/02d" }, Rows(main, "logGrid"));
-                Assert.All(Reflect.Get<DataGridView>(main, "logGrid").Rows.Cast<DataGridViewRow>(), r => Assert.NotNull(r.Cells[0].Value));
-                Assert.EndsWith(Strings.LogsPanelHelpMessage, Answer("OK", () => Click(main, "memoryValueLabel")));
+                    "PCCleaner|Clean|Scheduled Task: Now|01/02d" }, Rows(main, "logsGridView"));
+                Assert.All(Reflect.Get<DataGridView>(main, "logsGridView").Rows.Cast<DataGridViewRow>(), r => Assert.NotNull(r.Cells[0].Value));
+                Assert.EndsWith(Strings.LogsPanelHelpMessage, Answer("OK", () => Click(main, "logsPanelHelpLbl")));
 
-                Assert.Contains(Strings.ClearLogHistoryWarning, Answer("No", () => Click(main, "helpButton")));
-                Assert.Equal(3, Rows(main, "logGrid").Length);
-                Answer("Yes", () => Click(main, "helpButton"));
-                Assert.Empty(Rows(main, "logGrid"));
+                Assert.Contains(Strings.ClearLogHistoryWarning, Answer("No", () => Click(main, "lgvClearBtn")));
+                Assert.Equal(3, Rows(main, "logsGridView").Length);
+                Answer("Yes", () => Click(main, "lgvClearBtn"));
+                Assert.Empty(Rows(main, "logsGridView"));
                 Assert.False(File.Exists(LogFile));
             }
         });

@@ -32,7 +32,7 @@ namespace RenriNo.Tests
             BackOfficeService.Reload();
             var main = new Main();
             Reflect.Get<System.Windows.Forms.Timer>(main, "refreshTimer").Stop();
-            Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "oneClickButton").Enabled));
+            Assert.True(TestRuntime.WaitFor(() => Reflect.Get<Button>(main, "OneClickCMS").Enabled));
             return main;
         }
 
@@ -63,11 +63,11 @@ namespace RenriNo.Tests
             WriteTurboConfig("SvcA", "SvcB");
             using (Main main = Start())
             {
-                var label = Reflect.Get<Label>(main, "taskLabel");
-                var tray = Reflect.Get<ToolStripMenuItem>(main, "languageMenuItem");
-                Reflect.Get<Button>(main, "secondNavButton").PerformClick();
-                Reflect.Get<Button>(main, "UninstallButton").PerformClick();
-                Reflect.Get<Button>(main, "UninstallButton").PerformClick();
+                var label = Reflect.Get<Label>(main, "TurboStatuslbl");
+                var tray = Reflect.Get<ToolStripMenuItem>(main, "TurboModeCMS");
+                Reflect.Get<Button>(main, "MainTurboBtn").PerformClick();
+                Reflect.Get<Button>(main, "TurboTurnONbtn").PerformClick();
+                Reflect.Get<Button>(main, "TurboTurnONbtn").PerformClick();
                 Assert.True(TestRuntime.WaitFor(() => label.Text == "ON"));
                 Assert.Equal("sc stop SvcA\nsc stop SvcB\n", TestRuntime.WindowsCalls);
                 Assert.Equal("Turbo Mode: Turn OFF", tray.Text);
@@ -101,7 +101,7 @@ namespace RenriNo.Tests
                 Reflect.Call(main, "OnTurboToggleClick", null, EventArgs.Empty);
                 // It may open the registration form (unless a tray balloon counts as a second form).
                 Application.OpenForms.OfType<RegisterForm>().ToList().ForEach(f => f.Dispose());
-                Assert.Equal("OFF", Reflect.Get<Label>(main, "taskLabel").Text);
+                Assert.Equal("OFF", Reflect.Get<Label>(main, "TurboStatuslbl").Text);
                 Assert.Equal(string.Empty, TestRuntime.WindowsCalls);
             }
         });
@@ -181,7 +181,7 @@ namespace RenriNo.Tests
             {
                 Reflect.Call(main, "HandleStatusMessage", "scheduleadd|" + task + "|yes|Task|Everyday|" + Now() + "|" + string.Format(schedule, TestRuntime.Run));
                 Tick(main);
-                Assert.True(TestRuntime.WaitFor(() => Calls(call) == 1 && SULogic.StateFlags[0] == 0 && Reflect.Get<Label>(main, "osLabel").Text != "Please wait..."));
+                Assert.True(TestRuntime.WaitFor(() => Calls(call) == 1 && SULogic.StateFlags[0] == 0 && Reflect.Get<Label>(main, "conditionStatusLbl").Text != "Please wait..."));
             }
         });
 
@@ -192,7 +192,7 @@ namespace RenriNo.Tests
             Assert.True(File.Exists(Path.Combine(TestRuntime.Run, "path", "shutdown")));
             using (Main main = Start())
             {
-                var button = Reflect.Get<Button>(main, "oneClickButton");
+                var button = Reflect.Get<Button>(main, "OneClickCMS");
                 SULogic.ParseScheduleLine("AutomaticShutdown|yes|Restart|Everyday|" + Now() + "|Normal Mode");
                 Tick(main);
                 Assert.Equal("Cancel Shutdown", button.Text);
