@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RenriNo.Tests
 {
-    /// <summary>Issue 9: the first-run wizard and the Help menu.</summary>
+    /// <summary>The first-run wizard and the Help menu.</summary>
     public class FirstRunTests : DialogDriver
     {
         private static readonly string[] Panels = { "WelcomePnl", "HowToUsePnl", "SystemRestorePnl", "SupportPnl" };

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace RenriNo.Tests
 {
-    /// <summary>Issue 6: the trial, the registration dialog and the tools' licence argument.</summary>
+    /// <summary>The trial, the registration dialog and the tools' licence argument.</summary>
     public class LicenceTests : DialogDriver
     {
         private static string TrialFile => Path.Combine(TestRuntime.DataFolder, "SSU-Trial.ini");

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace RenriNo.Tests
 {
-    /// <summary>1-Click Maintenance, the Status panel, the Toolbox, the tools' lines and the history logs (issue 4).</summary>
+    /// <summary>1-Click Maintenance, the Status panel, the Toolbox, the tools' lines and the history logs.</summary>
     public class ToolsTests
     {
         private static string LogFile => Path.Combine(TestRuntime.DataFolder, "SU-Logs.ini");
