@@ -1,6 +1,6 @@
 /*
  * user32.c - native stand-in for Windows' user32.dll and psapi.dll, so that the
- * program's d.NativeWindow DllImports answer under Mono on Linux.
+ * program's App.Native.NativeMethods DllImports answer under Mono on Linux.
  * Built by build-native.sh as libuser32.dll.so and libpsapi.dll.so (Mono probes
  * lib<name>.dll.so beside the exe first). It does nothing; it answers plainly:
  *   ReleaseCapture -> TRUE, SendMessage -> 0, PostMessage -> TRUE,

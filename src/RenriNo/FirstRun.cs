@@ -6,10 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
+using App.Native;
 using App.Resources;
 using RenriNo.Classes;
 using Resources;
-using NativeWindow = d.NativeWindow;
 
 namespace RenriNo
 {
@@ -37,10 +37,10 @@ namespace RenriNo
 		{
 			if (e.Button == MouseButtons.Left)
 			{
-				NativeWindow.ReleaseCapture();
+				NativeMethods.ReleaseCapture();
 				// Sends WM_NCLBUTTONDOWN with HTCAPTION so dragging the borderless form or a panel
 				// moves the window.
-				NativeWindow.SendMessage(Handle,0xA1,2,0);
+				NativeMethods.SendMessage(Handle,0xA1,2,0);
 			}
 		}
 

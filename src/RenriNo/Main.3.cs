@@ -8,13 +8,13 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using App.Licensing;
+using App.Native;
 using App.Services;
 using App.Resources;
 using IxvoroHelper.Models.SU;
 using IxvoroHelper.UI;
 using RenriNo.Classes;
 using Resources;
-using NativeWindow = d.NativeWindow;
 
 namespace RenriNo
 {
@@ -235,11 +235,11 @@ namespace RenriNo
 		{
 			if (e.Button == MouseButtons.Left)
 			{
-				NativeWindow.ReleaseCapture();
+				NativeMethods.ReleaseCapture();
 				// 161 is WM_NCLBUTTONDOWN and 2 is HTCAPTION. After ReleaseCapture, this makes
 				// Windows treat the press as a title-bar drag, so the borderless form can be
 				// moved.
-				NativeWindow.SendMessage(this.Handle, 161, 2, 0);
+				NativeMethods.SendMessage(this.Handle, 161, 2, 0);
 			}
 		}
 

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using App.Resources;
 using App.Licensing;
+using App.Native;
 using App.Links;
 using IxvoroHelper;
 using IxvoroHelper.Models;
@@ -225,7 +226,7 @@ namespace RenriNo
         protected override void WndProc(ref Message m)
         {
             // This message brings the window back and is still passed on to base handling.
-            if (m.Msg == d.NativeWindow.WM_SHOWME)
+            if (m.Msg == NativeMethods.WM_SHOWME)
             {
                 RestoreWindow();
             }

@@ -1,4 +1,5 @@
 using App.Licensing;
+using App.Native;
 using App.Resources;
 using IxvoroHelper.Models;
 using RenriNo.Classes;
@@ -263,8 +264,8 @@ namespace RenriNo
       {
         // Releasing capture and posting a caption click lets Windows move the borderless form as
         // if its title bar were dragged.
-        d.NativeWindow.ReleaseCapture();
-        d.NativeWindow.SendMessage(Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
+        NativeMethods.ReleaseCapture();
+        NativeMethods.SendMessage(Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
       }
     }
     #endregion IL

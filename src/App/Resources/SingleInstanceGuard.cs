@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using App.Native;
 
 namespace App.Resources
 {
@@ -24,7 +25,7 @@ namespace App.Resources
         /// </summary>
         internal static void ShowFirstInstance()
         {
-            d.NativeWindow.PostMessage((IntPtr)d.NativeWindow.HWND_BROADCAST, d.NativeWindow.WM_SHOWME, IntPtr.Zero, IntPtr.Zero);
+            NativeMethods.PostMessage((IntPtr)NativeMethods.HWND_BROADCAST, NativeMethods.WM_SHOWME, IntPtr.Zero, IntPtr.Zero);
         }
         #endregion
     }

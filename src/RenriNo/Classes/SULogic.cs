@@ -1,6 +1,7 @@
 using IxvoroHelper.Models.SU;
 using App.Licensing;
 using App.Links;
+using App.Native;
 using App.Resources;
 using System;
 using System.Collections.Generic;
@@ -1152,7 +1153,7 @@ namespace RenriNo.Classes
 				// the loop continues.
 				try
 				{
-					d.NativeWindow.EmptyWorkingSet(process.Handle);
+					NativeMethods.EmptyWorkingSet(process.Handle);
 				}
 				catch
 				{

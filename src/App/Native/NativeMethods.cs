@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace d
+namespace App.Native
 {
     /// <summary>
     /// The Windows calls the program makes: window dragging, the single-instance wake-up message
     /// and memory trimming.
     /// </summary>
-    internal static class NativeWindow
+    internal static class NativeMethods
     {
         /// <summary>
         /// Sent by a second start to every top-level window; the running Main answers it by
