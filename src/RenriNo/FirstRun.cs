@@ -56,16 +56,16 @@ namespace RenriNo
         /// <summary>
         /// Shows the next or the previous panel, or closes the wizard after the last one.
         /// </summary>
-        /// <param name="element">true to move forward, false to move back.</param>
-        private void IndexChanger(bool element)
+        /// <param name="forward">true to move forward, false to move back.</param>
+        private void IndexChanger(bool forward)
 		{
 			// Exactly one panel is visible at a time, and its designer Tag ("1" to "4") is its
 			// step number. First throws if no panel is visible.
 			var currentPnl = PNLCollection.First(p => p.Visible);
-			int idPnl = Convert.ToInt32(currentPnl.Tag);
+			int currentStep = Convert.ToInt32(currentPnl.Tag);
 
 			// Tag 4 is SupportPnl, the last step, so Next acts as Finish there.
-			if (element && idPnl > 3)
+			if (forward && currentStep > 3)
 			{
 				if (_subscribed)
 				{
@@ -81,10 +81,10 @@ namespace RenriNo
 				}
 				return;
 			}
-            int id = element ? idPnl + 1 : idPnl - 1;
+            int nextStep = forward ? currentStep + 1 : currentStep - 1;
             // Back from step 1 would look for Tag 0 and throw. BackBtn is disabled on WelcomePnl
             // so this cannot happen.
-            var nextPnl = PNLCollection.First(p => Convert.ToInt32(p.Tag) == id);
+            var nextPnl = PNLCollection.First(p => Convert.ToInt32(p.Tag) == nextStep);
 			currentPnl.Visible = false;
 			nextPnl.Visible = true;
 			BackBtn.Enabled = nextPnl != WelcomePnl;
