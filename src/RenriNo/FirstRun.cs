@@ -127,17 +127,17 @@ namespace RenriNo
 			}
 
 			Uri URL = new Uri("https://Ixvoro.example/items/other/subscribe-email");
-			string Paraments = $"email={Uri.EscapeDataString(SubscribeEmlTb.Text)}";
+			string parameters = $"email={Uri.EscapeDataString(SubscribeEmlTb.Text)}";
 			// This is process-wide and affects every later request made through
 			// ServicePointManager.
 			ServicePointManager.Expect100Continue = false;
 
             var SubscribeHelper = new BackgroundWorker();
-			SubscribeHelper.DoWork += (douwork,doworkArgs) =>
+			SubscribeHelper.DoWork += (_,__) =>
 			{
 				using (WebClient client = new WebClient())
 				{
-					client.UploadString(URL,Paraments);
+					client.UploadString(URL,parameters);
 				}
 			};
 			// The upload runs off the UI thread. The confirmation is shown and _subscribed is set
