@@ -169,7 +169,7 @@ namespace RenriNo
         private void X_MouseLeave(object sender,EventArgs e) => ((PictureBox)sender).Image = ThemeColors2.Highlite(((PictureBox)sender).Image,Color.Crimson,Color.FromArgb(98,98,98),100);
 
 		private void ClosePB_Click(object sender,EventArgs e)=> Close();
-        private void LinePictureBox_Click(object sender, EventArgs e)
+        private void howToUseLbl_Click(object sender, EventArgs e)
 		{
 
 		}
@@ -490,7 +490,7 @@ namespace RenriNo
 			this.howToUseLbl.Size = new Size(165, 31);
 			this.howToUseLbl.TabIndex = 76;
 			this.howToUseLbl.Text = "How to use?";
-			this.howToUseLbl.Click += new EventHandler(this.LinePictureBox_Click);
+			this.howToUseLbl.Click += new EventHandler(this.howToUseLbl_Click);
 			// 
 			// SystemRestorePnl
 			// 
