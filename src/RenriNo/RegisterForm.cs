@@ -54,14 +54,12 @@ namespace RenriNo
 
     internal RegisterForm(Action parentFormAction = null)
     {
-      //#0003a
       InitializeComponent();
       UpdateParentFormAction = parentFormAction;
     }
 
     private void Reg_FormLoad(object sender, EventArgs e)
     {
-      //#0004
       TopMost = true;
       TopMost = false;
       IxvoroLogoPB.BackColor = Color.Transparent;
@@ -79,7 +77,6 @@ namespace RenriNo
     #region B3.1: REGISTER
     private void LicenseRegisterPB_click(object sender, EventArgs e)
     {
-      //#0006
       ToggleLicenseControls(true);
       // Upper-casing comes first so a suffix typed in any case is stripped, e.g. " abcd-1234
       // (lifetime)" becomes "ABCD-1234".
@@ -96,7 +93,6 @@ namespace RenriNo
 
     public void CompleteRegistration(bool registerSerialKey)
     {
-      //#0010 
       void __()
       {
         // A valid key keeps the current Registration value, and an invalid one passes
@@ -139,7 +135,6 @@ namespace RenriNo
     #region B3.2: MONEY-BACK CLICK
     private void Reg_StartTrialLbl_Click(object sender, EventArgs e)
     {
-      //#0011
       MessageBox.Show(Strings.MoneyBack30Days, "30-Days money-back guaranteed", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
     #endregion B3.2: MONEY-BACK CLICK
@@ -148,7 +143,6 @@ namespace RenriNo
     private void Reg_FreeBtn_click(object sender, EventArgs e)
     {
       UpdateLicenseInformationLables();
-      //#0012
     }
 
     private void FreeBtnPB_Click(object sender, EventArgs e)
@@ -160,7 +154,6 @@ namespace RenriNo
     #region B3.4: UPGRADE
     private void Reg_UpgradeBtnPB_Click(object sender, EventArgs e)
     {
-      //#0013
       if (LicenseInfo.Registration == Registration.Premium
           && MessageBox.Show(Strings.LicenseFullBuyMoreLicense, Strings.RegisterForm_UpgradeBtnPB_Click_Buy_more_license_, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
         return;
@@ -174,7 +167,6 @@ namespace RenriNo
     #region B2: CLOSE FORM
     private void Reg_CloseBtnPB_click(object sender, EventArgs e)
     {
-      //#0015
       Close();
     }
     #endregion B2: CLOSE FORM
@@ -183,7 +175,6 @@ namespace RenriNo
     #region D: HELPERS
     private void UpdateLicenseInformationLables()
     {
-      //#0017
       switch (LicenseInfo.Registration)
       {
         // Any other state leaves both labels unchanged.
@@ -230,7 +221,6 @@ namespace RenriNo
 
     private void ReloadLanguage()
     {
-      //#0018
       LangHelper.LoadNewLanguage(LangHelper.ProgramName.SystemUtilities, this, SULogic.AppSettings.CurrentCulture, null)
         .ForEach(controlInformation =>
         {
@@ -258,7 +248,7 @@ namespace RenriNo
 
     private void CaptionLabel_MouseDown(object sender, MouseEventArgs e)
     {
-      //#0022 - Lets the user move the borderless form by clicking and dragging it
+      // Lets the user move the borderless form by clicking and dragging it
       if (e.Button == MouseButtons.Left)
       {
         // Releasing capture and posting a caption click lets Windows move the borderless form as
