@@ -72,9 +72,9 @@ namespace RenriNo
         ReloadLanguage();
     }
 
-    #region B: BUTTON CLICK FUNCTIONS
-    #region B1: TOGGLE
-    #region B3.1: REGISTER
+    #region BUTTON CLICK FUNCTIONS
+    #region TOGGLE
+    #region REGISTER
     private void LicenseRegisterPB_click(object sender, EventArgs e)
     {
       ToggleLicenseControls(true);
@@ -130,16 +130,16 @@ namespace RenriNo
         _();
       else this.Invoke(new MethodInvoker(_));
     }
-    #endregion B3.1: REGISTER
+    #endregion REGISTER
 
-    #region B3.2: MONEY-BACK CLICK
+    #region MONEY-BACK CLICK
     private void Reg_StartTrialLbl_Click(object sender, EventArgs e)
     {
       MessageBox.Show(Strings.MoneyBack30Days, "30-Days money-back guaranteed", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
-    #endregion B3.2: MONEY-BACK CLICK
+    #endregion MONEY-BACK CLICK
 
-    #region B3.3: FREE
+    #region FREE
     private void Reg_FreeBtn_click(object sender, EventArgs e)
     {
       UpdateLicenseInformationLables();
@@ -149,9 +149,9 @@ namespace RenriNo
     {
       Close();
     }
-    #endregion B3.3: FREE
+    #endregion FREE
 
-    #region B3.4: UPGRADE
+    #region UPGRADE
     private void Reg_UpgradeBtnPB_Click(object sender, EventArgs e)
     {
       if (LicenseInfo.Registration == Registration.Premium
@@ -161,18 +161,18 @@ namespace RenriNo
       var url = "https://vendor.example/purchase-ssup";
       Process.Start(url);
     }
-    #endregion B3.4: UPGRADE
-    #endregion B1: TOGGLE
+    #endregion UPGRADE
+    #endregion TOGGLE
 
-    #region B2: CLOSE FORM
+    #region CLOSE FORM
     private void Reg_CloseBtnPB_click(object sender, EventArgs e)
     {
       Close();
     }
-    #endregion B2: CLOSE FORM
-    #endregion B: BUTTON CLICK FUNCTIONS
+    #endregion CLOSE FORM
+    #endregion BUTTON CLICK FUNCTIONS
 
-    #region D: HELPERS
+    #region HELPERS
     private void UpdateLicenseInformationLables()
     {
       switch (LicenseInfo.Registration)
@@ -207,7 +207,7 @@ namespace RenriNo
           }
       }
     }
-    #endregion D: HELPERS
+    #endregion HELPERS
 
 
 
