@@ -228,9 +228,8 @@ namespace RenriNo
           {
             // Each entry is a control and its new text; a failing entry is logged and the rest
             // still apply.
-            var controlName = controlInformation[0] as Label;
-            var getNewText = controlInformation[1].ToString();
-            controlName.Text = getNewText;
+            var label = controlInformation[0] as Label;
+            label.Text = controlInformation[1].ToString();
           }
           catch (Exception ex)
           {
