@@ -68,7 +68,7 @@ namespace RenriNo
       UpdateLicenseInformationLables();
 
       // Texts are only reloaded when a culture is set and it is not "en".
-      if (SULogic.AppSettings?.CurrentCulture is string culture && SULogic.AppSettings.CurrentCulture != "en")
+      if (SULogic.AppSettings?.CurrentCulture is string culture && culture != "en")
         ReloadLanguage();
     }
 
