@@ -245,7 +245,7 @@ namespace RenriNo
       base.Dispose(disposing);
     }
 
-    private void CaptionLabel_MouseDown(object sender, MouseEventArgs e)
+    private void RegisterForm_MouseDown(object sender, MouseEventArgs e)
     {
       // Lets the user move the borderless form by clicking and dragging it
       if (e.Button == MouseButtons.Left)
@@ -575,7 +575,7 @@ namespace RenriNo
       this.StartPosition = FormStartPosition.CenterScreen;
       this.Text = "Register RenriNo";
       this.Load += new EventHandler(this.Reg_FormLoad);
-      this.MouseDown += new MouseEventHandler(this.CaptionLabel_MouseDown);
+      this.MouseDown += new MouseEventHandler(this.RegisterForm_MouseDown);
       ((ISupportInitialize)(this.FreeBtnPB)).EndInit();
       ((ISupportInitialize)(this.UpgradeBtnPB)).EndInit();
       ((ISupportInitialize)(this.CloseRPB)).EndInit();
