@@ -30,7 +30,7 @@ namespace RenriNo
 
     private IContainer components;
     private TextBox LicenseKeyTB;
-    private Button LicenseRegisterPB;
+    private Button BtnRegister;
     private Label Reg_RegisterLicenseHeader;
     private Label Reg_LicenseInformation;
     private Label bottomborder2;
@@ -122,7 +122,7 @@ namespace RenriNo
     {
       void _()
       {
-        LicenseRegisterPB.Enabled = !disableControls;
+        BtnRegister.Enabled = !disableControls;
         Reg_MessageLbl.Text = disableControls ? "Checking License, Please Wait..." : _trialExpireInformation;
       }
 
@@ -263,7 +263,7 @@ namespace RenriNo
     {
       var resources = new ComponentResourceManager(typeof(RegisterForm));
       this.LicenseKeyTB = new TextBox();
-      this.LicenseRegisterPB = new Button();
+      this.BtnRegister = new Button();
       this.Reg_RegisterLicenseMessage = new Label();
       this.Reg_RegisterLicenseHeader = new Label();
       this.LExpireLbl = new Label();
@@ -300,20 +300,20 @@ namespace RenriNo
       this.LicenseKeyTB.Size = new Size(324, 21);
       this.LicenseKeyTB.TabIndex = 1;
       // 
-      // LicenseRegisterPB
+      // BtnRegister
       // 
-      this.LicenseRegisterPB.BackColor = Color.RoyalBlue;
-      this.LicenseRegisterPB.FlatAppearance.BorderSize = 0;
-      this.LicenseRegisterPB.FlatStyle = FlatStyle.Flat;
-      this.LicenseRegisterPB.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-      this.LicenseRegisterPB.ForeColor = Color.White;
-      this.LicenseRegisterPB.Location = new Point(630, 492);
-      this.LicenseRegisterPB.Name = "BtnRegister";
-      this.LicenseRegisterPB.Size = new Size(67, 23);
-      this.LicenseRegisterPB.TabIndex = 2;
-      this.LicenseRegisterPB.Text = "Register";
-      this.LicenseRegisterPB.UseVisualStyleBackColor = false;
-      this.LicenseRegisterPB.Click += new EventHandler(this.LicenseRegisterPB_click);
+      this.BtnRegister.BackColor = Color.RoyalBlue;
+      this.BtnRegister.FlatAppearance.BorderSize = 0;
+      this.BtnRegister.FlatStyle = FlatStyle.Flat;
+      this.BtnRegister.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.BtnRegister.ForeColor = Color.White;
+      this.BtnRegister.Location = new Point(630, 492);
+      this.BtnRegister.Name = "BtnRegister";
+      this.BtnRegister.Size = new Size(67, 23);
+      this.BtnRegister.TabIndex = 2;
+      this.BtnRegister.Text = "Register";
+      this.BtnRegister.UseVisualStyleBackColor = false;
+      this.BtnRegister.Click += new EventHandler(this.LicenseRegisterPB_click);
       // 
       // Reg_RegisterLicenseMessage
       // 
@@ -550,7 +550,7 @@ namespace RenriNo
       this.Controls.Add(this.CloseRPB);
       this.Controls.Add(this.LicenseKeyTB);
       this.Controls.Add(this.LExpireLbl);
-      this.Controls.Add(this.LicenseRegisterPB);
+      this.Controls.Add(this.BtnRegister);
       this.Controls.Add(this.Reg_MessageLbl);
       this.Controls.Add(this.Reg_RegisterLicenseMessage);
       this.Controls.Add(this.LModeLbl);

@@ -76,7 +76,7 @@ namespace RenriNo.Tests
             LicenseInfo.ScanApplications(LicenseInfo.ScanMode.Default);
             var form = new RegisterForm();
             form.Show();
-            var button = Reflect.Get<Button>(form, "LicenseRegisterPB");
+            var button = Reflect.Get<Button>(form, "BtnRegister");
             var message = Reflect.Get<Label>(form, "Reg_MessageLbl");
             Reflect.Get<TextBox>(form, "LicenseKeyTB").Text = "abcd-1234-efgh (Lifetime)";
             using (var boxes = new Boxes())
