@@ -56,16 +56,16 @@ namespace RenriNo
         /// <summary>
         /// Shows the next or the previous panel, or closes the wizard after the last one.
         /// </summary>
-        /// <param name="element">true to move forward, false to move back.</param>
-        private void IndexChanger(bool element)
+        /// <param name="forward">true to move forward, false to move back.</param>
+        private void IndexChanger(bool forward)
 		{
 			// Exactly one panel is visible at a time, and its designer Tag ("1" to "4") is its
 			// step number. First throws if no panel is visible.
 			var currentPnl = PNLCollection.First(p => p.Visible);
-			int idPnl = Convert.ToInt32(currentPnl.Tag);
+			int currentStep = Convert.ToInt32(currentPnl.Tag);
 
 			// Tag 4 is SupportPnl, the last step, so Next acts as Finish there.
-			if (element && idPnl > 3)
+			if (forward && currentStep > 3)
 			{
 				if (_subscribed)
 				{
@@ -81,10 +81,10 @@ namespace RenriNo
 				}
 				return;
 			}
-            int id = element ? idPnl + 1 : idPnl - 1;
+            int nextStep = forward ? currentStep + 1 : currentStep - 1;
             // Back from step 1 would look for Tag 0 and throw. BackBtn is disabled on WelcomePnl
             // so this cannot happen.
-            var nextPnl = PNLCollection.First(p => Convert.ToInt32(p.Tag) == id);
+            var nextPnl = PNLCollection.First(p => Convert.ToInt32(p.Tag) == nextStep);
 			currentPnl.Visible = false;
 			nextPnl.Visible = true;
 			BackBtn.Enabled = nextPnl != WelcomePnl;
@@ -127,17 +127,17 @@ namespace RenriNo
 			}
 
 			Uri URL = new Uri("https://Ixvoro.example/items/other/subscribe-email");
-			string Paraments = $"email={Uri.EscapeDataString(SubscribeEmlTb.Text)}";
+			string parameters = $"email={Uri.EscapeDataString(SubscribeEmlTb.Text)}";
 			// This is process-wide and affects every later request made through
 			// ServicePointManager.
 			ServicePointManager.Expect100Continue = false;
 
             var SubscribeHelper = new BackgroundWorker();
-			SubscribeHelper.DoWork += (douwork,doworkArgs) =>
+			SubscribeHelper.DoWork += (_,__) =>
 			{
 				using (WebClient client = new WebClient())
 				{
-					client.UploadString(URL,Paraments);
+					client.UploadString(URL,parameters);
 				}
 			};
 			// The upload runs off the UI thread. The confirmation is shown and _subscribed is set
@@ -169,7 +169,7 @@ namespace RenriNo
         private void X_MouseLeave(object sender,EventArgs e) => ((PictureBox)sender).Image = ThemeColors2.Highlite(((PictureBox)sender).Image,Color.Crimson,Color.FromArgb(98,98,98),100);
 
 		private void ClosePB_Click(object sender,EventArgs e)=> Close();
-        private void LinePictureBox_Click(object sender, EventArgs e)
+        private void howToUseLbl_Click(object sender, EventArgs e)
 		{
 
 		}
@@ -490,7 +490,7 @@ namespace RenriNo
 			this.howToUseLbl.Size = new Size(165, 31);
 			this.howToUseLbl.TabIndex = 76;
 			this.howToUseLbl.Text = "How to use?";
-			this.howToUseLbl.Click += new EventHandler(this.LinePictureBox_Click);
+			this.howToUseLbl.Click += new EventHandler(this.howToUseLbl_Click);
 			// 
 			// SystemRestorePnl
 			// 

@@ -31,7 +31,7 @@ namespace RenriNo
 
     private IContainer components;
     private TextBox LicenseKeyTB;
-    private Button LicenseRegisterPB;
+    private Button BtnRegister;
     private Label Reg_RegisterLicenseHeader;
     private Label Reg_LicenseInformation;
     private Label bottomborder2;
@@ -55,14 +55,12 @@ namespace RenriNo
 
     internal RegisterForm(Action parentFormAction = null)
     {
-      //#0003a
       InitializeComponent();
       UpdateParentFormAction = parentFormAction;
     }
 
     private void Reg_FormLoad(object sender, EventArgs e)
     {
-      //#0004
       TopMost = true;
       TopMost = false;
       IxvoroLogoPB.BackColor = Color.Transparent;
@@ -71,16 +69,15 @@ namespace RenriNo
       UpdateLicenseInformationLables();
 
       // Texts are only reloaded when a culture is set and it is not "en".
-      if (SULogic.AppSettings?.CurrentCulture is string culture && SULogic.AppSettings.CurrentCulture != "en")
+      if (SULogic.AppSettings?.CurrentCulture is string culture && culture != "en")
         ReloadLanguage();
     }
 
-    #region B: BUTTON CLICK FUNCTIONS
-    #region B1: TOGGLE
-    #region B3.1: REGISTER
+    #region BUTTON CLICK FUNCTIONS
+    #region TOGGLE
+    #region REGISTER
     private void LicenseRegisterPB_click(object sender, EventArgs e)
     {
-      //#0006
       ToggleLicenseControls(true);
       // Upper-casing comes first so a suffix typed in any case is stripped, e.g. " abcd-1234
       // (lifetime)" becomes "ABCD-1234".
@@ -97,7 +94,6 @@ namespace RenriNo
 
     public void CompleteRegistration(bool registerSerialKey)
     {
-      //#0010 
       void __()
       {
         // A valid key keeps the current Registration value, and an invalid one passes
@@ -127,7 +123,7 @@ namespace RenriNo
     {
       void _()
       {
-        LicenseRegisterPB.Enabled = !disableControls;
+        BtnRegister.Enabled = !disableControls;
         Reg_MessageLbl.Text = disableControls ? "Checking License, Please Wait..." : _trialExpireInformation;
       }
 
@@ -135,33 +131,30 @@ namespace RenriNo
         _();
       else this.Invoke(new MethodInvoker(_));
     }
-    #endregion B3.1: REGISTER
+    #endregion REGISTER
 
-    #region B3.2: MONEY-BACK CLICK
+    #region MONEY-BACK CLICK
     private void Reg_StartTrialLbl_Click(object sender, EventArgs e)
     {
-      //#0011
       MessageBox.Show(Strings.MoneyBack30Days, "30-Days money-back guaranteed", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
-    #endregion B3.2: MONEY-BACK CLICK
+    #endregion MONEY-BACK CLICK
 
-    #region B3.3: FREE
+    #region FREE
     private void Reg_FreeBtn_click(object sender, EventArgs e)
     {
       UpdateLicenseInformationLables();
-      //#0012
     }
 
     private void FreeBtnPB_Click(object sender, EventArgs e)
     {
       Close();
     }
-    #endregion B3.3: FREE
+    #endregion FREE
 
-    #region B3.4: UPGRADE
+    #region UPGRADE
     private void Reg_UpgradeBtnPB_Click(object sender, EventArgs e)
     {
-      //#0013
       if (LicenseInfo.Registration == Registration.Premium
           && MessageBox.Show(Strings.LicenseFullBuyMoreLicense, Strings.RegisterForm_UpgradeBtnPB_Click_Buy_more_license_, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
         return;
@@ -169,22 +162,20 @@ namespace RenriNo
       var url = "https://vendor.example/purchase-ssup";
       Process.Start(url);
     }
-    #endregion B3.4: UPGRADE
-    #endregion B1: TOGGLE
+    #endregion UPGRADE
+    #endregion TOGGLE
 
-    #region B2: CLOSE FORM
+    #region CLOSE FORM
     private void Reg_CloseBtnPB_click(object sender, EventArgs e)
     {
-      //#0015
       Close();
     }
-    #endregion B2: CLOSE FORM
-    #endregion B: BUTTON CLICK FUNCTIONS
+    #endregion CLOSE FORM
+    #endregion BUTTON CLICK FUNCTIONS
 
-    #region D: HELPERS
+    #region HELPERS
     private void UpdateLicenseInformationLables()
     {
-      //#0017
       switch (LicenseInfo.Registration)
       {
         // Any other state leaves both labels unchanged.
@@ -217,7 +208,7 @@ namespace RenriNo
           }
       }
     }
-    #endregion D: HELPERS
+    #endregion HELPERS
 
 
 
@@ -231,7 +222,6 @@ namespace RenriNo
 
     private void ReloadLanguage()
     {
-      //#0018
       LangHelper.LoadNewLanguage(LangHelper.ProgramName.SystemUtilities, this, SULogic.AppSettings.CurrentCulture, null)
         .ForEach(controlInformation =>
         {
@@ -239,9 +229,8 @@ namespace RenriNo
           {
             // Each entry is a control and its new text; a failing entry is logged and the rest
             // still apply.
-            var controlName = controlInformation[0] as Label;
-            var getNewText = controlInformation[1].ToString();
-            controlName.Text = getNewText;
+            var label = controlInformation[0] as Label;
+            label.Text = controlInformation[1].ToString();
           }
           catch (Exception ex)
           {
@@ -257,9 +246,9 @@ namespace RenriNo
       base.Dispose(disposing);
     }
 
-    private void CaptionLabel_MouseDown(object sender, MouseEventArgs e)
+    private void RegisterForm_MouseDown(object sender, MouseEventArgs e)
     {
-      //#0022 - Lets the user move the borderless form by clicking and dragging it
+      // Lets the user move the borderless form by clicking and dragging it
       if (e.Button == MouseButtons.Left)
       {
         // Releasing capture and posting a caption click lets Windows move the borderless form as
@@ -275,7 +264,7 @@ namespace RenriNo
     {
       var resources = new ComponentResourceManager(typeof(RegisterForm));
       this.LicenseKeyTB = new TextBox();
-      this.LicenseRegisterPB = new Button();
+      this.BtnRegister = new Button();
       this.Reg_RegisterLicenseMessage = new Label();
       this.Reg_RegisterLicenseHeader = new Label();
       this.LExpireLbl = new Label();
@@ -312,20 +301,20 @@ namespace RenriNo
       this.LicenseKeyTB.Size = new Size(324, 21);
       this.LicenseKeyTB.TabIndex = 1;
       // 
-      // LicenseRegisterPB
+      // BtnRegister
       // 
-      this.LicenseRegisterPB.BackColor = Color.RoyalBlue;
-      this.LicenseRegisterPB.FlatAppearance.BorderSize = 0;
-      this.LicenseRegisterPB.FlatStyle = FlatStyle.Flat;
-      this.LicenseRegisterPB.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-      this.LicenseRegisterPB.ForeColor = Color.White;
-      this.LicenseRegisterPB.Location = new Point(630, 492);
-      this.LicenseRegisterPB.Name = "BtnRegister";
-      this.LicenseRegisterPB.Size = new Size(67, 23);
-      this.LicenseRegisterPB.TabIndex = 2;
-      this.LicenseRegisterPB.Text = "Register";
-      this.LicenseRegisterPB.UseVisualStyleBackColor = false;
-      this.LicenseRegisterPB.Click += new EventHandler(this.LicenseRegisterPB_click);
+      this.BtnRegister.BackColor = Color.RoyalBlue;
+      this.BtnRegister.FlatAppearance.BorderSize = 0;
+      this.BtnRegister.FlatStyle = FlatStyle.Flat;
+      this.BtnRegister.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.BtnRegister.ForeColor = Color.White;
+      this.BtnRegister.Location = new Point(630, 492);
+      this.BtnRegister.Name = "BtnRegister";
+      this.BtnRegister.Size = new Size(67, 23);
+      this.BtnRegister.TabIndex = 2;
+      this.BtnRegister.Text = "Register";
+      this.BtnRegister.UseVisualStyleBackColor = false;
+      this.BtnRegister.Click += new EventHandler(this.LicenseRegisterPB_click);
       // 
       // Reg_RegisterLicenseMessage
       // 
@@ -562,7 +551,7 @@ namespace RenriNo
       this.Controls.Add(this.CloseRPB);
       this.Controls.Add(this.LicenseKeyTB);
       this.Controls.Add(this.LExpireLbl);
-      this.Controls.Add(this.LicenseRegisterPB);
+      this.Controls.Add(this.BtnRegister);
       this.Controls.Add(this.Reg_MessageLbl);
       this.Controls.Add(this.Reg_RegisterLicenseMessage);
       this.Controls.Add(this.LModeLbl);
@@ -587,7 +576,7 @@ namespace RenriNo
       this.StartPosition = FormStartPosition.CenterScreen;
       this.Text = "Register RenriNo";
       this.Load += new EventHandler(this.Reg_FormLoad);
-      this.MouseDown += new MouseEventHandler(this.CaptionLabel_MouseDown);
+      this.MouseDown += new MouseEventHandler(this.RegisterForm_MouseDown);
       ((ISupportInitialize)(this.FreeBtnPB)).EndInit();
       ((ISupportInitialize)(this.UpgradeBtnPB)).EndInit();
       ((ISupportInitialize)(this.CloseRPB)).EndInit();
