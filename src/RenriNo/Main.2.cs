@@ -77,7 +77,7 @@ namespace RenriNo
         private void ResetScanState()
         {
             this.conditionStatusLbl.Text = Strings.PleaseWaitText;
-            this.RunScheduledTask(LocalizedResources.Q1);
+            this.ShowConditionImage(LocalizedResources.Q1);
             this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
             // Under Mono a handle belongs to the thread that creates it, and InvokeRequired does not
             // look at the parents: the worker would create the busy indicator's handle on its own
@@ -185,7 +185,7 @@ namespace RenriNo
                                     {
                                         //PC is in critical condition
                                         this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
-                                        this.RunScheduledTask(LocalizedResources.B2);
+                                        this.ShowConditionImage(LocalizedResources.B2);
                                         SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMCriticalCond;
                                     }
                                 }
@@ -193,21 +193,21 @@ namespace RenriNo
                                 {
                                     //PC Needs optimization
                                     this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
-                                    this.RunScheduledTask(LocalizedResources.B1);
+                                    this.ShowConditionImage(LocalizedResources.B1);
                                     SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMBadCond;
                                 }
                             }
                             else // PC is OK
                             {
                                 this.conditionStatusLbl.ForeColor = Color.FromArgb(124, 213, 68);
-                                this.RunScheduledTask(LocalizedResources.G1);
+                                this.ShowConditionImage(LocalizedResources.G1);
                                 SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMGoodCond;
                             }
                         }
                         else
                         {
                             this.conditionStatusLbl.ForeColor = Color.FromArgb(34, 175, 167);
-                            this.RunScheduledTask(LocalizedResources.G2);
+                            this.ShowConditionImage(LocalizedResources.G2);
                             SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMExcellentCond;
                         }
                     }
@@ -217,14 +217,14 @@ namespace RenriNo
                         // GetOverallStatus with a placeholder. The stored overall summary keeps
                         // its previous value.
                         this.conditionStatusLbl.Text = "PC Status: ...";
-                        this.RunScheduledTask(LocalizedResources.Q1);
+                        this.ShowConditionImage(LocalizedResources.Q1);
                         this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                     }
                 }
                 else
                 {
                     this.conditionStatusLbl.Text = "PC Status: ...";
-                    this.RunScheduledTask(LocalizedResources.Q1);
+                    this.ShowConditionImage(LocalizedResources.Q1);
                     this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                 }
                 this.OnSectionLabelClick(this.spSummarylbl, EventArgs.Empty);
@@ -235,10 +235,10 @@ namespace RenriNo
             }
         }
         /// <summary>
-        /// The RunScheduledTask
+        /// The ShowConditionImage
         /// </summary>
         /// <param name="image">The <see cref="Image"/></param>
-        private void RunScheduledTask(Image image)
+        private void ShowConditionImage(Image image)
         {
             // The same image is shown in both the banner and the summary. This method must be
             // called on the UI thread.
@@ -256,7 +256,7 @@ namespace RenriNo
                 this.conditionStatusLbl.Text = Strings.OneCMCompletedText;
                 SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMCompletedSummary;
                 this.conditionStatusLbl.ForeColor = Color.FromArgb(34, 175, 167);
-                this.RunScheduledTask(LocalizedResources.G2);
+                this.ShowConditionImage(LocalizedResources.G2);
                 this.OnSectionLabelClick(this.spSummarylbl, EventArgs.Empty);
 
                 // When exit-on-complete is set, the config is written before exiting so the
