@@ -278,14 +278,14 @@ namespace RenriNo
         }
 
         /// <summary>
-        /// The ScheduleJob
+        /// The OpenScheduleManager
         /// </summary>
-        /// <param name="schedule">The <see cref="string"/></param>
-        private void ScheduleJob(string schedule)
+        /// <param name="args">The <see cref="string"/></param>
+        private void OpenScheduleManager(string args)
         {
             try
             {   
-                this.RunApp(SULogic.App.ScheduleManager, schedule);
+                this.RunApp(SULogic.App.ScheduleManager, args);
             }
             catch(Exception ex)
             {

@@ -123,12 +123,12 @@ namespace RenriNo
 
 		private void OnAutoShutClick(object sender, EventArgs e)
 		{
-			this.ScheduleJob("-autoshut -nojoin");
+			this.OpenScheduleManager("-autoshut -nojoin");
 		}
 
 		private void OnNoJoinClick(object sender, EventArgs e)
 		{
-			this.ScheduleJob("-nojoin");
+			this.OpenScheduleManager("-nojoin");
 		}
 
 		private void OnTurboOnClick(object sender, EventArgs e)
