@@ -622,11 +622,11 @@ namespace RenriNo
             SULogic.StateFlags[1] = 0;
         }
         /// <summary>
-        /// The StartAutoClean
+        /// The ClearLogsClicked
         /// </summary>
         /// <param name="sender">The <see cref="object"/></param>
         /// <param name="e">The <see cref="EventArgs"/></param>
-        private void StartAutoClean(object sender, EventArgs e)
+        private void ClearLogsClicked(object sender, EventArgs e)
         {
             this.ClearLogHistory(true);
         }

@@ -985,7 +985,7 @@ namespace RenriNo
 			this.lgvClearBtn.TabIndex = 72;
 			this.lgvClearBtn.Text = "Clear List";
 			this.lgvClearBtn.UseVisualStyleBackColor = true;
-			this.lgvClearBtn.Click += new EventHandler(this.StartAutoClean);
+			this.lgvClearBtn.Click += new EventHandler(this.ClearLogsClicked);
 			// 
 			// logsGridView
 			// 
