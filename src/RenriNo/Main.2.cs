@@ -65,9 +65,9 @@ namespace RenriNo
             // new ones.
             this.ResetScanState();
             var worker = new BackgroundWorker();
-            // No completion handler is attached. ApplyOptimizations turns the busy indicator off
+            // No completion handler is attached. RunSelectedTools turns the busy indicator off
             // itself and hands its UI work back through Invoke or BeginInvoke.
-            worker.DoWork += delegate { this.ApplyOptimizations(optimize); };
+            worker.DoWork += delegate { this.RunSelectedTools(optimize); };
             worker.RunWorkerAsync();
         }
 
@@ -93,10 +93,10 @@ namespace RenriNo
             this.MessagePanel.Visible = false;
         }
         /// <summary>
-        /// The ApplyOptimizations
+        /// The RunSelectedTools
         /// </summary>
         /// <param name="optimize">The <see cref="bool"/></param>
-        private void ApplyOptimizations(bool optimize)
+        private void RunSelectedTools(bool optimize)
         {
             // Runs on the worker thread. The tools run one after another in this fixed order, each
             // only if its switch is on.
