@@ -315,9 +315,9 @@ namespace RenriNo
         {
             SULogic.ScheduledTasks.ToList().ForEach(this.ProcessScheduledTask);
 
-            // Despite the name, this holds the current minute, 0 to 59. The checks below fire on
-            // every tick that falls in a matching minute.
-            int isHalfHour = int.Parse(DateTime.Now.ToString("mm", CultureInfo.InvariantCulture));
+            // The current minute, 0 to 59. The checks below fire on every tick that falls in a
+            // matching minute.
+            int minute = int.Parse(DateTime.Now.ToString("mm", CultureInfo.InvariantCulture));
 
             if (BackOfficeService.IsActive)
             {
@@ -341,7 +341,7 @@ namespace RenriNo
             if (SULogic.StateFlags[2] == 1)
             {
                 // Memory is trimmed in minutes 0, 5, 10 … 55, and only while state flag 2 is 1.
-                if (isHalfHour % 5 == 0)
+                if (minute % 5 == 0)
                     SULogic.TrimMemory();
             }
 
@@ -355,7 +355,7 @@ namespace RenriNo
 
             // Only the Turbo refresh below is limited to minutes 0 and 30. Everything above runs
             // on every tick.
-            if (isHalfHour % 30 != 0)
+            if (minute % 30 != 0)
                 return;
 
             if (RenriNo.Classes.Turbo.IsEnabled)
