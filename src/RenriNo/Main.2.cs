@@ -699,11 +699,11 @@ namespace RenriNo
             }
 
             Button btn = sender as Button;
-            bool IsMenu = (sender as Label)?.Name == "tlsShowLogs";
-            if (btn != null || IsMenu)
+            bool showLogs = (sender as Label)?.Name == "tlsShowLogs";
+            if (btn != null || showLogs)
             {
                 Panel panel;
-                if (IsMenu)
+                if (showLogs)
                     panel = this.LogsPanel;
                 else
                 {
@@ -719,7 +719,7 @@ namespace RenriNo
                     panel.Visible = true;
                     SULogic.ContentPanel.Visible = false;
                     SULogic.ContentPanel = panel;
-                    if (IsMenu)
+                    if (showLogs)
                     {
                         this.logsGridView.RowCount = 1;
                         this.logsGridView.Rows.Clear();
