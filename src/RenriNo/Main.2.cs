@@ -442,9 +442,9 @@ namespace RenriNo
                     menu.Items.Add("Help", null);
                     menu.Items.Add("Language", null);
 
-                    foreach(ToolLink url in SULogic.PendingItems)
+                    foreach(ToolLink link in SULogic.PendingItems)
                     {
-                        menu.Items.Add($@"{url.Description}", null, delegate { SULogic.OpenUrl($@"{url.Url}"); } );
+                        menu.Items.Add($@"{link.Description}", null, delegate { SULogic.OpenUrl($@"{link.Url}"); } );
                     }
 
                     // The fixed indexes 0 to 4 rely on the five top-level entries being added
