@@ -498,9 +498,7 @@ namespace RenriNo
 
                     IxvoroHelper.Models.LangHelper.AvailableLanguage().ForEach(delegate (string[] language)
                     {
-                        var s = new ToolStripMenuItem(language[1], null, this.OnToolStripItemClick);
-
-                        languageItems.Add(s);
+                        languageItems.Add(new ToolStripMenuItem(language[1], null, this.OnToolStripItemClick));
                     });
 
                     // The entry for the current culture is shown in bold.
