@@ -65,9 +65,9 @@ namespace RenriNo
             // new ones.
             this.ResetScanState();
             var worker = new BackgroundWorker();
-            // No completion handler is attached. ApplyOptimizations turns the busy indicator off
+            // No completion handler is attached. RunSelectedTools turns the busy indicator off
             // itself and hands its UI work back through Invoke or BeginInvoke.
-            worker.DoWork += delegate { this.ApplyOptimizations(optimize); };
+            worker.DoWork += delegate { this.RunSelectedTools(optimize); };
             worker.RunWorkerAsync();
         }
 
@@ -77,7 +77,7 @@ namespace RenriNo
         private void ResetScanState()
         {
             this.conditionStatusLbl.Text = Strings.PleaseWaitText;
-            this.RunScheduledTask((Image)LocalizedResources.Q1);
+            this.ShowConditionImage(LocalizedResources.Q1);
             this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
             // Under Mono a handle belongs to the thread that creates it, and InvokeRequired does not
             // look at the parents: the worker would create the busy indicator's handle on its own
@@ -93,10 +93,10 @@ namespace RenriNo
             this.MessagePanel.Visible = false;
         }
         /// <summary>
-        /// The ApplyOptimizations
+        /// The RunSelectedTools
         /// </summary>
         /// <param name="optimize">The <see cref="bool"/></param>
-        private void ApplyOptimizations(bool optimize)
+        private void RunSelectedTools(bool optimize)
         {
             // Runs on the worker thread. The tools run one after another in this fixed order, each
             // only if its switch is on.
@@ -185,7 +185,7 @@ namespace RenriNo
                                     {
                                         //PC is in critical condition
                                         this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
-                                        this.RunScheduledTask((Image)LocalizedResources.B2);
+                                        this.ShowConditionImage(LocalizedResources.B2);
                                         SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMCriticalCond;
                                     }
                                 }
@@ -193,21 +193,21 @@ namespace RenriNo
                                 {
                                     //PC Needs optimization
                                     this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
-                                    this.RunScheduledTask((Image)LocalizedResources.B1);
+                                    this.ShowConditionImage(LocalizedResources.B1);
                                     SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMBadCond;
                                 }
                             }
                             else // PC is OK
                             {
                                 this.conditionStatusLbl.ForeColor = Color.FromArgb(124, 213, 68);
-                                this.RunScheduledTask((Image)LocalizedResources.G1);
+                                this.ShowConditionImage(LocalizedResources.G1);
                                 SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMGoodCond;
                             }
                         }
                         else
                         {
                             this.conditionStatusLbl.ForeColor = Color.FromArgb(34, 175, 167);
-                            this.RunScheduledTask((Image)LocalizedResources.G2);
+                            this.ShowConditionImage(LocalizedResources.G2);
                             SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMExcellentCond;
                         }
                     }
@@ -217,14 +217,14 @@ namespace RenriNo
                         // GetOverallStatus with a placeholder. The stored overall summary keeps
                         // its previous value.
                         this.conditionStatusLbl.Text = "PC Status: ...";
-                        this.RunScheduledTask((Image)LocalizedResources.Q1);
+                        this.ShowConditionImage(LocalizedResources.Q1);
                         this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                     }
                 }
                 else
                 {
                     this.conditionStatusLbl.Text = "PC Status: ...";
-                    this.RunScheduledTask((Image)LocalizedResources.Q1);
+                    this.ShowConditionImage(LocalizedResources.Q1);
                     this.conditionStatusLbl.ForeColor = Color.FromArgb(128, 161, 176);
                 }
                 this.OnSectionLabelClick(this.spSummarylbl, EventArgs.Empty);
@@ -235,10 +235,10 @@ namespace RenriNo
             }
         }
         /// <summary>
-        /// The RunScheduledTask
+        /// The ShowConditionImage
         /// </summary>
         /// <param name="image">The <see cref="Image"/></param>
-        private void RunScheduledTask(Image image)
+        private void ShowConditionImage(Image image)
         {
             // The same image is shown in both the banner and the summary. This method must be
             // called on the UI thread.
@@ -256,7 +256,7 @@ namespace RenriNo
                 this.conditionStatusLbl.Text = Strings.OneCMCompletedText;
                 SULogic.AppSettings.OneCMS_OverallSummary = Strings.OneCMCompletedSummary;
                 this.conditionStatusLbl.ForeColor = Color.FromArgb(34, 175, 167);
-                this.RunScheduledTask((Image)LocalizedResources.G2);
+                this.ShowConditionImage(LocalizedResources.G2);
                 this.OnSectionLabelClick(this.spSummarylbl, EventArgs.Empty);
 
                 // When exit-on-complete is set, the config is written before exiting so the
@@ -278,14 +278,14 @@ namespace RenriNo
         }
 
         /// <summary>
-        /// The ScheduleJob
+        /// The OpenScheduleManager
         /// </summary>
-        /// <param name="schedule">The <see cref="string"/></param>
-        private void ScheduleJob(string schedule)
+        /// <param name="args">The <see cref="string"/></param>
+        private void OpenScheduleManager(string args)
         {
             try
             {   
-                this.RunApp(SULogic.App.ScheduleManager, schedule);
+                this.RunApp(SULogic.App.ScheduleManager, args);
             }
             catch(Exception ex)
             {
@@ -315,9 +315,9 @@ namespace RenriNo
         {
             SULogic.ScheduledTasks.ToList().ForEach(this.ProcessScheduledTask);
 
-            // Despite the name, this holds the current minute, 0 to 59. The checks below fire on
-            // every tick that falls in a matching minute.
-            int isHalfHour = int.Parse(DateTime.Now.ToString("mm", CultureInfo.InvariantCulture));
+            // The current minute, 0 to 59. The checks below fire on every tick that falls in a
+            // matching minute.
+            int minute = int.Parse(DateTime.Now.ToString("mm", CultureInfo.InvariantCulture));
 
             if (BackOfficeService.IsActive)
             {
@@ -341,7 +341,7 @@ namespace RenriNo
             if (SULogic.StateFlags[2] == 1)
             {
                 // Memory is trimmed in minutes 0, 5, 10 … 55, and only while state flag 2 is 1.
-                if (isHalfHour % 5 == 0)
+                if (minute % 5 == 0)
                     SULogic.TrimMemory();
             }
 
@@ -355,7 +355,7 @@ namespace RenriNo
 
             // Only the Turbo refresh below is limited to minutes 0 and 30. Everything above runs
             // on every tick.
-            if (isHalfHour % 30 != 0)
+            if (minute % 30 != 0)
                 return;
 
             if (RenriNo.Classes.Turbo.IsEnabled)
@@ -442,9 +442,9 @@ namespace RenriNo
                     menu.Items.Add("Help", null);
                     menu.Items.Add("Language", null);
 
-                    foreach(ToolLink url in SULogic.PendingItems)
+                    foreach(ToolLink link in SULogic.PendingItems)
                     {
-                        menu.Items.Add($@"{url.Description}", null, delegate { SULogic.OpenUrl($@"{url.Url}"); } );
+                        menu.Items.Add($@"{link.Description}", null, delegate { SULogic.OpenUrl($@"{link.Url}"); } );
                     }
 
                     // The fixed indexes 0 to 4 rely on the five top-level entries being added
@@ -498,9 +498,7 @@ namespace RenriNo
 
                     IxvoroHelper.Models.LangHelper.AvailableLanguage().ForEach(delegate (string[] language)
                     {
-                        var s = new ToolStripMenuItem(language[1], null, this.OnToolStripItemClick);
-
-                        languageItems.Add(s);
+                        languageItems.Add(new ToolStripMenuItem(language[1], null, this.OnToolStripItemClick));
                     });
 
                     // The entry for the current culture is shown in bold.
@@ -622,11 +620,11 @@ namespace RenriNo
             SULogic.StateFlags[1] = 0;
         }
         /// <summary>
-        /// The StartAutoClean
+        /// The ClearLogsClicked
         /// </summary>
         /// <param name="sender">The <see cref="object"/></param>
         /// <param name="e">The <see cref="EventArgs"/></param>
-        private void StartAutoClean(object sender, EventArgs e)
+        private void ClearLogsClicked(object sender, EventArgs e)
         {
             this.ClearLogHistory(true);
         }
@@ -699,11 +697,11 @@ namespace RenriNo
             }
 
             Button btn = sender as Button;
-            bool IsMenu = (sender as Label)?.Name == "tlsShowLogs";
-            if (btn != null || IsMenu)
+            bool showLogs = (sender as Label)?.Name == "tlsShowLogs";
+            if (btn != null || showLogs)
             {
                 Panel panel;
-                if (IsMenu)
+                if (showLogs)
                     panel = this.LogsPanel;
                 else
                 {
@@ -719,7 +717,7 @@ namespace RenriNo
                     panel.Visible = true;
                     SULogic.ContentPanel.Visible = false;
                     SULogic.ContentPanel = panel;
-                    if (IsMenu)
+                    if (showLogs)
                     {
                         this.logsGridView.RowCount = 1;
                         this.logsGridView.Rows.Clear();
@@ -770,7 +768,7 @@ namespace RenriNo
             if (label != null)
             {
                 toggle.Checked = isChecked;
-                label.ForeColor = (isChecked ? ThemeColors2.GetColor((ThemeColorType)7, Color.DarkGray) : ThemeColors2.GetColor((ThemeColorType)8, Color.LightGray));
+                label.ForeColor = (isChecked ? ThemeColors2.GetColor(ThemeColorType.CategorySwitchboxForeground, Color.DarkGray) : ThemeColors2.GetColor(ThemeColorType.CategorySwitchboxBackground, Color.LightGray));
 
                 // Saved under the switch's control name as "True" or "False".
                 SULogic.AddConfigEntry(toggle.Name, isChecked.ToString()); 
@@ -876,7 +874,7 @@ namespace RenriNo
             // theme colour, with white or black text chosen by its darkness.
             if (lbl.Name != SULogic.CurrentStatus)
             {
-                var highlight = ControlPaint.Light(ThemeColors2.GetColor((ThemeColorType)0, lbl.BackColor), 1.5f);
+                var highlight = ControlPaint.Light(ThemeColors2.GetColor(ThemeColorType.StatusList, lbl.BackColor), 1.5f);
                 lbl.BackColor = highlight;
                 lbl.ForeColor = IsDarkColor(highlight) ? Color.White : Color.Black;
             }
@@ -897,7 +895,7 @@ namespace RenriNo
             }
 
             label.BackColor = Color.Transparent;
-            label.ForeColor = ThemeColors2.GetColor((ThemeColorType)7, label.ForeColor);
+            label.ForeColor = ThemeColors2.GetColor(ThemeColorType.CategorySwitchboxForeground, label.ForeColor);
         }
         #endregion
     }
