@@ -126,7 +126,7 @@ namespace RenriNo
 			this.ScheduleJob("-autoshut -nojoin");
 		}
 
-		private void OnNoJoinClick(object sender, EventArgs e)
+		private void OnScheduleManagerClick(object sender, EventArgs e)
 		{
 			this.ScheduleJob("-nojoin");
 		}

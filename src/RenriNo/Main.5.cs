@@ -1491,7 +1491,7 @@ namespace RenriNo
 			this.tlsScheduleMngr.Text = "Schedule Manager";
 			this.tlsScheduleMngr.TextAlign = ContentAlignment.MiddleRight;
 			this.toolTip.SetToolTip(this.tlsScheduleMngr, "Manages your scheduled tasks.");
-			this.tlsScheduleMngr.Click += new EventHandler(this.OnNoJoinClick);
+			this.tlsScheduleMngr.Click += new EventHandler(this.OnScheduleManagerClick);
 			this.tlsScheduleMngr.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
 			this.tlsScheduleMngr.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 

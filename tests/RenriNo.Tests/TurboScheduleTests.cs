@@ -125,7 +125,7 @@ namespace RenriNo.Tests
             {
                 Assert.Equal(new[] { "Soon", "Old" }, SULogic.ScheduledTasks.Select(t => t.Method));
                 File.WriteAllText(Data("SSU-Schedule.ini"), countdown + "Defragmentor|yes|Saved|Every Monday|01:00:AM|1\n");
-                Reflect.Call(main, "OnNoJoinClick", null, EventArgs.Empty);
+                Reflect.Call(main, "OnScheduleManagerClick", null, EventArgs.Empty);
                 Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Method).SequenceEqual(new[] { "Soon", "Saved" })));
             }
         });
