@@ -473,7 +473,7 @@ namespace RenriNo
 
                     if (editItems != null)
                     {
-                        editItems.Add($"{Strings.CMS_Settings}", null, new EventHandler(this.OnEmptyArgsClick));
+                        editItems.Add($"{Strings.CMS_Settings}", null, new EventHandler(this.OnSettingsClick));
                     }
 
                     if (taskItems != null)

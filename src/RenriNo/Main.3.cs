@@ -204,7 +204,7 @@ namespace RenriNo
 			this.StatusConditonLbl1.Text = this.conditionStatusLbl.Text;
 		}
 
-		private void OnEmptyArgsClick(object sender, EventArgs e)
+		private void OnSettingsClick(object sender, EventArgs e)
 		{
 			this.OpenSettingsWindow(string.Empty, true);
 		}

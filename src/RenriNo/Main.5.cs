@@ -1756,7 +1756,7 @@ namespace RenriNo
 			this.SettingsLbl.Size = new Size(49, 15);
 			this.SettingsLbl.TabIndex = 85;
 			this.SettingsLbl.Text = "Settings";
-			this.SettingsLbl.Click += new EventHandler(this.OnEmptyArgsClick);
+			this.SettingsLbl.Click += new EventHandler(this.OnSettingsClick);
 			this.SettingsLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
 			this.SettingsLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
