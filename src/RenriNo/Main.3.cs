@@ -348,7 +348,7 @@ namespace RenriNo
 			this.OpenSettingsWindow("-theme", true);
 		}
 
-		private void OnSecondaryOpenClick(object sender, EventArgs e)
+		private void OnOpenPrivacyGuardClick(object sender, EventArgs e)
 		{
 			this.OnOpenProcessClick(this.tlsPrivacyGuard, e);
 		}

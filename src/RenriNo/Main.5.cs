@@ -342,7 +342,7 @@ namespace RenriNo
 			this.DebloatHealthLbl.TabIndex = 100;
 			this.DebloatHealthLbl.Text = "Debloat/Slim Windows";
 			this.toolTip.SetToolTip(this.DebloatHealthLbl, "Speeds up your PC by debloating and slimming down Windows 10/11. ");
-			this.DebloatHealthLbl.Click += new EventHandler(this.OnSecondaryOpenClick);
+			this.DebloatHealthLbl.Click += new EventHandler(this.OnOpenPrivacyGuardClick);
 			this.DebloatHealthLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
 			this.DebloatHealthLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
