@@ -266,7 +266,7 @@ namespace RenriNo
 			SULogic.OpenUrl(this.MHeaderLbl.Tag.ToString());
 		}
 
-		private void OnTileClick(object sender, EventArgs e)
+		private void OnOpenStatusSoftwareClick(object sender, EventArgs e)
 		{
 			// The selected status entry is recognised by its StatusList back colour, which
 			// OnSectionLabelClick sets. Labels are tested in this order, and the first match wins.

@@ -1939,7 +1939,7 @@ namespace RenriNo
 			this.OpenStatusSoftwareLbl.TabIndex = 100;
 			this.OpenStatusSoftwareLbl.Text = "...";
 			this.OpenStatusSoftwareLbl.TextAlign = ContentAlignment.TopRight;
-			this.OpenStatusSoftwareLbl.Click += new EventHandler(this.OnTileClick);
+			this.OpenStatusSoftwareLbl.Click += new EventHandler(this.OnOpenStatusSoftwareClick);
 			this.OpenStatusSoftwareLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
 			this.OpenStatusSoftwareLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
