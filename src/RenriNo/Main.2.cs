@@ -765,7 +765,7 @@ namespace RenriNo
                     isChecked = false;
             }
 
-            Label label = (Label)this.GetLabelIcon(toggle, false);
+            Label label = (Label)this.GetLinkedControl(toggle, false);
             // When no label is linked, the switch is neither updated nor saved.
             if (label != null)
             {
@@ -785,7 +785,7 @@ namespace RenriNo
         private void LabelToggleClicked(object sender, EventArgs e)
         {
             var label = sender as Label;
-            PegaSwitchbox toggle = (PegaSwitchbox)this.GetLabelIcon(label, true);
+            PegaSwitchbox toggle = (PegaSwitchbox)this.GetLinkedControl(label, true);
             this.ToggleSwitch(toggle, true);
         }
 

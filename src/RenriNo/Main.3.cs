@@ -432,10 +432,10 @@ namespace RenriNo
 		/// The sender's Name picks the matching tile or switch. A null sender or an unknown name
 		/// gives DcCBlbl.
 		/// </summary>
-		private object GetLabelIcon(object sender, bool isButton)
+		private object GetLinkedControl(object sender, bool senderIsLabel)
 		{
 			string text;
-			if (!isButton)
+			if (!senderIsLabel)
 			{
 				PictureBox pictureBox = sender as PictureBox;
 				text = ((pictureBox != null) ? pictureBox.Name : null);

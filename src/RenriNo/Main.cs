@@ -539,12 +539,12 @@ namespace RenriNo
 
                 // Checked settings labels take this colour and unchecked ones take
                 // CategorySwitchboxBackground, so the two cases together colour every AppTiles
-                // label. Each label's icon must be a PegaSwitchbox, otherwise the cast throws
-                // and ApplyTheme reports it.
+                // label. Each label's linked control must be a PegaSwitchbox, otherwise the cast
+                // throws and ApplyTheme reports it.
                 case ThemeColorType.CategorySwitchboxForeground:
                     foreach (var label in GetLabelGroup(LabelGroup.AppTiles))
                     {
-                        var chk = (PegaSwitchbox)GetLabelIcon(label, true);
+                        var chk = (PegaSwitchbox)GetLinkedControl(label, true);
                         if (chk.Checked)
                         {
                             label.ForeColor = color;
@@ -580,7 +580,7 @@ namespace RenriNo
                     ConfigureLbl.ForeColor = color;
                     GetLabelGroup(LabelGroup.AppTiles).ToList().ForEach(i =>
                     {
-                        var chk = (PegaSwitchbox)GetLabelIcon(i, true);
+                        var chk = (PegaSwitchbox)GetLinkedControl(i, true);
 
                         if (!chk.Checked)
                         {
