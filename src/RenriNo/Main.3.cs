@@ -434,23 +434,22 @@ namespace RenriNo
 		/// </summary>
 		private object GetLinkedControl(object sender, bool senderIsLabel)
 		{
-			string text;
+			string name;
 			if (!senderIsLabel)
 			{
 				PictureBox pictureBox = sender as PictureBox;
-				text = ((pictureBox != null) ? pictureBox.Name : null);
+				name = ((pictureBox != null) ? pictureBox.Name : null);
 			}
 			else
 			{
 				Label label = sender as Label;
-				text = ((label != null) ? label.Name : null);
+				name = ((label != null) ? label.Name : null);
 			}
-			string str = text;
-			if (str == null)
+			if (name == null)
 			{
 				return this.DcCBlbl;
 			}
-			switch (str)
+			switch (name)
 			{
 			case "SpywareDefenderSB":
 				return this.SpywareCBlbl;
