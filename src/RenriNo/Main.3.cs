@@ -642,11 +642,11 @@ namespace RenriNo
 			return this.GetBrightness(color) < 130;
 		}
 
-		private void RunProcessWorker(object p)
+		private void RunProcessWorker(object state)
 		{
-			object[] array = (object[])p;
-			SULogic.App appName = (SULogic.App)array[0];
-			string args = (string)array[1];
+			object[] parameters = (object[])state;
+			SULogic.App appName = (SULogic.App)parameters[0];
+			string args = (string)parameters[1];
 			string fileName = string.Format("bin/{0}.exe", appName);
 			Process process = null;
 			try
@@ -711,10 +711,9 @@ namespace RenriNo
 			}
 			finally
 			{
-				Process process2 = process;
-				if (process2 != null)
+				if (process != null)
 				{
-					process2.Dispose();
+					process.Dispose();
 				}
 			}
 		}
