@@ -733,11 +733,11 @@ namespace RenriNo
 				MessageBox.Show(Strings.BinDirectoryNotFound, Strings.Main_OpenProcessBtnClick_File_not_found_error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			bool flag;
+			bool noJoin;
 			// "-nojoin" is a flag for this method only and never reaches the tool. Without it the
 			// calling thread blocks until the tool exits, and when that is the UI thread, status
 			// lines posted through BeginInvoke are only shown afterwards.
-			if (flag = args.Contains("-nojoin"))
+			if (noJoin = args.Contains("-nojoin"))
 			{
 				args = args.Replace("-nojoin", string.Empty).Trim();
 			}
@@ -750,13 +750,12 @@ namespace RenriNo
 			{
 				IsBackground = true
 			};
-			object[] array = new object[]
+			thread.Start(new object[]
 			{
 				appName,
 				args
-			};
-			thread.Start(array);
-			if (!flag)
+			});
+			if (!noJoin)
 			{
 				thread.Join();
 			}
