@@ -115,9 +115,9 @@ namespace RenriNo
 					}
 				}
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
-				SULogic.LogError(value, false, "E:OPBC1");
+				SULogic.LogError(ex, false, "E:OPBC1");
 			}
 		}
 
@@ -785,20 +785,20 @@ namespace RenriNo
 						if (Enum.IsDefined(typeof(SULogic.App), data[1]))
 						{
 							response = string.Join("|", data);
-							SULogic.App appName2 = (SULogic.App)Enum.Parse(typeof(SULogic.App), data[1]);
+							SULogic.App appName = (SULogic.App)Enum.Parse(typeof(SULogic.App), data[1]);
 							if (string.Equals(data[0], "ssu-add", StringComparison.OrdinalIgnoreCase))
 							{
 								SULogic.AddAddonEntry(response.Replace(data[0] + "|", string.Empty));
-								this.AddOrReplaceDefragRow(this.GetAppLabel(appName2), data[2], data[3]);
+								this.AddOrReplaceDefragRow(this.GetAppLabel(appName), data[2], data[3]);
 							}
 							else if (string.Equals(data[0], "ssu-status", StringComparison.OrdinalIgnoreCase) || string.Equals(data[0], "ssu-tempstatus", StringComparison.OrdinalIgnoreCase))
 							{
-								this.ProcessStatusMessage(this.GetAppLabel(appName2), response);
+								this.ProcessStatusMessage(this.GetAppLabel(appName), response);
 								this.spOvarallSummary.Text = data[2];
 							}
 							else if (string.Equals(data[0], "schedulerunnow", StringComparison.OrdinalIgnoreCase))
 							{
-								this.LaunchApplication(appName2, data[2], data[3]);
+								this.LaunchApplication(appName, data[2], data[3]);
 							}
 							else if (string.Equals(data[0], "scheduleadd", StringComparison.OrdinalIgnoreCase))
 							{
@@ -827,7 +827,7 @@ namespace RenriNo
 						{
 							BackOfficeService.Reload();
 						}
-						string[] data2 = response.Split(new char[]
+						string[] fields = response.Split(new char[]
 						{
 							'|'
 						});
@@ -835,15 +835,15 @@ namespace RenriNo
 						// Tags so either label opens it through OnTagLinkClick.
 						if (response.Contains("SSU-HeaderMessage|"))
 						{
-							SULogic.AddConfigEntry("HeaderMessage", response.Replace(data2[0] + "|", string.Empty));
-							this.MHeaderLbl.Text = data2[1];
-							this.MBodyLbl.Text = data2[2];
-							this.MHeaderLbl.Tag = data2[3];
-							this.MBodyLbl.Tag = data2[3];
+							SULogic.AddConfigEntry("HeaderMessage", response.Replace(fields[0] + "|", string.Empty));
+							this.MHeaderLbl.Text = fields[1];
+							this.MBodyLbl.Text = fields[2];
+							this.MHeaderLbl.Tag = fields[3];
+							this.MBodyLbl.Tag = fields[3];
 						}
 						else if (response.Contains("SSU-Update|Available|"))
 						{
-							if (MessageBox.Show(string.Format(Strings.UpdateAvailableWarning, data2[2], data2[3]), Strings.UpdateAvailableTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand) == DialogResult.Yes)
+							if (MessageBox.Show(string.Format(Strings.UpdateAvailableWarning, fields[2], fields[3]), Strings.UpdateAvailableTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand) == DialogResult.Yes)
 							{
 								this.RunApp(SULogic.App.sHelper, "-update -now -nojoin");
 							}
@@ -854,17 +854,17 @@ namespace RenriNo
 						}
 						else if (response.Contains("SSU-SPrice|"))
 						{
-							SULogic.AddConfigEntry("SPrice", data2[1]);
-							LicenseInfo.Price = data2[1];
+							SULogic.AddConfigEntry("SPrice", fields[1]);
+							LicenseInfo.Price = fields[1];
 						}
 						else if (response.Contains("SSU-Log|"))
 						{
 							SULogic.LogMessage(response.Replace("SSU-Log|", ""));
 						}
 					}
-					catch (Exception value)
+					catch (Exception ex)
 					{
-						SULogic.LogError(value, false, "E:ASC1");
+						SULogic.LogError(ex, false, "E:ASC1");
 					}
 					return;
 				}
