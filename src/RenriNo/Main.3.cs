@@ -68,23 +68,23 @@ namespace RenriNo
 				Label label = sender as Label;
 				if (label != null)
 				{
-					string text = SULogic.GetToolCommand(label.Name);
+					string command = SULogic.GetToolCommand(label.Name);
 					// A tool command is "name" or "name,args". For example, "Tool,-x" gives the
 					// file name "Tool" and the args "-x". Only the text between the first and
 					// second comma is taken as args.
-					string args = text.Contains(",") ? text.Split(new char[]
+					string args = command.Contains(",") ? command.Split(new char[]
 					{
 						','
 					})[1] : string.Empty;
-					string fileName = text.Replace("," + args, string.Empty);
+					string fileName = command.Replace("," + args, string.Empty);
 					// These tools go through RunApp so their output feeds the status list. The
 					// "-nojoin" appended with no separator is stripped again in RunApp, so
 					// "-x-nojoin" ends up as "-x". A name missing from the App enum starts
 					// nothing.
-					bool flag = fileName == "SpywareDefender" || fileName == "sHelper" || fileName == "RegistryCleaner" || fileName == "PrivacyGuardian";
+					bool isTrackedTool = fileName == "SpywareDefender" || fileName == "sHelper" || fileName == "RegistryCleaner" || fileName == "PrivacyGuardian";
 					if (File.Exists("bin\\" + fileName + ".exe"))
 					{
-						if (flag)
+						if (isTrackedTool)
 						{
 							if (Enum.IsDefined(typeof(SULogic.App), fileName))
 							{
