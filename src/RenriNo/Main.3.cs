@@ -270,33 +270,33 @@ namespace RenriNo
 		{
 			// The selected status entry is recognised by its StatusList back colour, which
 			// OnSectionLabelClick sets. Labels are tested in this order, and the first match wins.
-			Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
-			if (this.spPCCleanlbl.BackColor == color)
+			Color selectedColor = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
+			if (this.spPCCleanlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.PCCleaner, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.PCCleaner, false)));
 				return;
 			}
-			if (this.spStartupManager.BackColor == color)
+			if (this.spStartupManager.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.StartupManager, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.StartupManager, false)));
 				return;
 			}
-			if (this.spServiceManagerlbl.BackColor == color)
+			if (this.spServiceManagerlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.ServiceManager, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.ServiceManager, false)));
 				return;
 			}
-			if (this.spTuneUPlbl.BackColor == color)
+			if (this.spTuneUPlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.TuneUP, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.TuneUP, false)));
 				return;
 			}
-			if (this.spSpywareDefenderlbl.BackColor == color)
+			if (this.spSpywareDefenderlbl.BackColor == selectedColor)
 			{
 				this.OnOpenProcessClick(this.tlsSpyDefender, EventArgs.Empty);
 				return;
 			}
-			if (this.spDiskDefraglbl.BackColor == color)
+			if (this.spDiskDefraglbl.BackColor == selectedColor)
 			{
 				if (MessageBox.Show(Strings.DefragCancelWarning, Strings.Main_Are_you_sure_, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) != DialogResult.Yes)
 				{
@@ -315,10 +315,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color color = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-				Color color2 = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
-				label.ForeColor = color2;
-				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
+				Color normalColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				Color hoverColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				label.ForeColor = hoverColor;
+				label.Image = ThemeColors2.Highlite(label.Image, normalColor, hoverColor, 100);
 			}
 		}
 
@@ -327,10 +327,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
-				Color color2 = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-				label.ForeColor = color2;
-				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
+				Color hoverColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				Color normalColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				label.ForeColor = normalColor;
+				label.Image = ThemeColors2.Highlite(label.Image, hoverColor, normalColor, 100);
 			}
 		}
 
