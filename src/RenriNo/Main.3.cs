@@ -231,7 +231,7 @@ namespace RenriNo
 			this.TurnTurboOn();
 		}
 
-		private void OnTitleBarMouseDown(object b, MouseEventArgs e)
+		private void OnTitleBarMouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -365,32 +365,32 @@ namespace RenriNo
 			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
 		}
 
-		private void OnLabelHoverLight(object s, EventArgs e)
+		private void OnLabelHoverLight(object sender, EventArgs e)
 		{
-			Label label = s as Label;
+			Label label = sender as Label;
 			if (label != null)
 			{
-				ApplyLabelColor(s, ControlPaint.Light(label.ForeColor));
+				ApplyLabelColor(sender, ControlPaint.Light(label.ForeColor));
 			}
 		}
 
-		private void OnLabelHoverReset(object s, EventArgs e)
+		private void OnLabelHoverReset(object sender, EventArgs e)
 		{
-			ApplyLabelColor(s, ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty));
+			ApplyLabelColor(sender, ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty));
 		}
 
-		private void OnLabelHoverHighlight(object s, EventArgs e)
+		private void OnLabelHoverHighlight(object sender, EventArgs e)
 		{
-			ApplyLabelColor(s, ThemeColors2.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
+			ApplyLabelColor(sender, ThemeColors2.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
 		}
 
 		/// <summary>
 		/// The old fore colour is kept in Tag as a decimal ARGB string for OnLabelHoverRestore, and
 		/// the icon is recoloured from old to new. Color.Empty keeps the current colour.
 		/// </summary>
-		private static void ApplyLabelColor(object s, Color newColor)
+		private static void ApplyLabelColor(object sender, Color newColor)
 		{
-			Label label = s as Label;
+			Label label = sender as Label;
 			if (label != null)
 			{
 				Color foreColor = label.ForeColor;
@@ -407,9 +407,9 @@ namespace RenriNo
 			}
 		}
 
-		private void OnLabelHoverRestore(object s, EventArgs e)
+		private void OnLabelHoverRestore(object sender, EventArgs e)
 		{
-			Label label = s as Label;
+			Label label = sender as Label;
 			if (label != null)
 			{
 				object tag = label.Tag;
