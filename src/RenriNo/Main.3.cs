@@ -413,8 +413,8 @@ namespace RenriNo
 			if (label != null)
 			{
 				object tag = label.Tag;
-				string text = (tag != null) ? tag.ToString() : null;
-				if (!string.IsNullOrEmpty(text))
+				string savedArgb = (tag != null) ? tag.ToString() : null;
+				if (!string.IsNullOrEmpty(savedArgb))
 				{
 					Color currentColor = label.ForeColor;
 					// Tag must hold an int ARGB string here; int.Parse throws on any other text.
@@ -486,10 +486,10 @@ namespace RenriNo
 
 		private Label FindLabelByName(string name)
 		{
-			Control[] array = this.Controls.Find(name, true);
+			Control[] matches = this.Controls.Find(name, true);
 			// Finds the first control with this name at any depth; a missing or non-Label control
 			// yields spPCCleanlbl.
-			return (array.FirstOrDefault<Control>() as Label) ?? this.spPCCleanlbl;
+			return (matches.FirstOrDefault<Control>() as Label) ?? this.spPCCleanlbl;
 		}
 
 		private Label GetAppLabel(SULogic.App appName)
