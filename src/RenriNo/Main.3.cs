@@ -29,9 +29,9 @@ namespace RenriNo
 			}
 			// The previous selection is looked up by the name stored in CurrentStatus; an unknown
 			// name falls back to spPCCleanlbl.
-			Label selectedTab = this.FindLabelByName(SULogic.CurrentStatus);
-			selectedTab.BackColor = Color.Transparent;
-			selectedTab.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+			Label previousSelection = this.FindLabelByName(SULogic.CurrentStatus);
+			previousSelection.BackColor = Color.Transparent;
+			previousSelection.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
 			Color backColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.BackColor);
 			label.BackColor = backColor;
 			// Text contrast follows the new back colour: white on dark, black on light.
