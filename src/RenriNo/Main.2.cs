@@ -473,7 +473,7 @@ namespace RenriNo
 
                     if (editItems != null)
                     {
-                        editItems.Add($"{Strings.CMS_Settings}", null, new EventHandler(this.OnEmptyArgsClick));
+                        editItems.Add($"{Strings.CMS_Settings}", null, new EventHandler(this.OnSettingsClick));
                     }
 
                     if (taskItems != null)
@@ -763,7 +763,7 @@ namespace RenriNo
                     isChecked = false;
             }
 
-            Label label = (Label)this.GetLabelIcon(toggle, false);
+            Label label = (Label)this.GetLinkedControl(toggle, false);
             // When no label is linked, the switch is neither updated nor saved.
             if (label != null)
             {
@@ -783,7 +783,7 @@ namespace RenriNo
         private void LabelToggleClicked(object sender, EventArgs e)
         {
             var label = sender as Label;
-            PegaSwitchbox toggle = (PegaSwitchbox)this.GetLabelIcon(label, true);
+            PegaSwitchbox toggle = (PegaSwitchbox)this.GetLinkedControl(label, true);
             this.ToggleSwitch(toggle, true);
         }
 

@@ -29,9 +29,9 @@ namespace RenriNo
 			}
 			// The previous selection is looked up by the name stored in CurrentStatus; an unknown
 			// name falls back to spPCCleanlbl.
-			Label selectedTab = this.FindLabelByName(SULogic.CurrentStatus);
-			selectedTab.BackColor = Color.Transparent;
-			selectedTab.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+			Label previousSelection = this.FindLabelByName(SULogic.CurrentStatus);
+			previousSelection.BackColor = Color.Transparent;
+			previousSelection.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
 			Color backColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.BackColor);
 			label.BackColor = backColor;
 			// Text contrast follows the new back colour: white on dark, black on light.
@@ -68,23 +68,23 @@ namespace RenriNo
 				Label label = sender as Label;
 				if (label != null)
 				{
-					string text = SULogic.GetToolCommand(label.Name);
+					string command = SULogic.GetToolCommand(label.Name);
 					// A tool command is "name" or "name,args". For example, "Tool,-x" gives the
 					// file name "Tool" and the args "-x". Only the text between the first and
 					// second comma is taken as args.
-					string args = text.Contains(",") ? text.Split(new char[]
+					string args = command.Contains(",") ? command.Split(new char[]
 					{
 						','
 					})[1] : string.Empty;
-					string fileName = text.Replace("," + args, string.Empty);
+					string fileName = command.Replace("," + args, string.Empty);
 					// These tools go through RunApp so their output feeds the status list. The
 					// "-nojoin" appended with no separator is stripped again in RunApp, so
 					// "-x-nojoin" ends up as "-x". A name missing from the App enum starts
 					// nothing.
-					bool flag = fileName == "SpywareDefender" || fileName == "sHelper" || fileName == "RegistryCleaner" || fileName == "PrivacyGuardian";
+					bool isTrackedTool = fileName == "SpywareDefender" || fileName == "sHelper" || fileName == "RegistryCleaner" || fileName == "PrivacyGuardian";
 					if (File.Exists("bin\\" + fileName + ".exe"))
 					{
-						if (flag)
+						if (isTrackedTool)
 						{
 							if (Enum.IsDefined(typeof(SULogic.App), fileName))
 							{
@@ -115,9 +115,9 @@ namespace RenriNo
 					}
 				}
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
-				SULogic.LogError(value, false, "E:OPBC1");
+				SULogic.LogError(ex, false, "E:OPBC1");
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace RenriNo
 			this.OpenScheduleManager("-autoshut -nojoin");
 		}
 
-		private void OnNoJoinClick(object sender, EventArgs e)
+		private void OnScheduleManagerClick(object sender, EventArgs e)
 		{
 			this.OpenScheduleManager("-nojoin");
 		}
@@ -204,7 +204,7 @@ namespace RenriNo
 			this.StatusConditonLbl1.Text = this.conditionStatusLbl.Text;
 		}
 
-		private void OnEmptyArgsClick(object sender, EventArgs e)
+		private void OnSettingsClick(object sender, EventArgs e)
 		{
 			this.OpenSettingsWindow(string.Empty, true);
 		}
@@ -231,7 +231,7 @@ namespace RenriNo
 			this.TurnTurboOn();
 		}
 
-		private void OnTitleBarMouseDown(object b, MouseEventArgs e)
+		private void OnTitleBarMouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -266,37 +266,37 @@ namespace RenriNo
 			SULogic.OpenUrl(this.MHeaderLbl.Tag.ToString());
 		}
 
-		private void OnTileClick(object sender, EventArgs e)
+		private void OnOpenStatusSoftwareClick(object sender, EventArgs e)
 		{
 			// The selected status entry is recognised by its StatusList back colour, which
 			// OnSectionLabelClick sets. Labels are tested in this order, and the first match wins.
-			Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
-			if (this.spPCCleanlbl.BackColor == color)
+			Color selectedColor = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
+			if (this.spPCCleanlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.PCCleaner, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.PCCleaner, false)));
 				return;
 			}
-			if (this.spStartupManager.BackColor == color)
+			if (this.spStartupManager.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.StartupManager, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.StartupManager, false)));
 				return;
 			}
-			if (this.spServiceManagerlbl.BackColor == color)
+			if (this.spServiceManagerlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.ServiceManager, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.ServiceManager, false)));
 				return;
 			}
-			if (this.spTuneUPlbl.BackColor == color)
+			if (this.spTuneUPlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.TuneUP, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.TuneUP, false)));
 				return;
 			}
-			if (this.spSpywareDefenderlbl.BackColor == color)
+			if (this.spSpywareDefenderlbl.BackColor == selectedColor)
 			{
 				this.OnOpenProcessClick(this.tlsSpyDefender, EventArgs.Empty);
 				return;
 			}
-			if (this.spDiskDefraglbl.BackColor == color)
+			if (this.spDiskDefraglbl.BackColor == selectedColor)
 			{
 				if (MessageBox.Show(Strings.DefragCancelWarning, Strings.Main_Are_you_sure_, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) != DialogResult.Yes)
 				{
@@ -315,10 +315,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color color = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-				Color color2 = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
-				label.ForeColor = color2;
-				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
+				Color normalColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				Color hoverColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				label.ForeColor = hoverColor;
+				label.Image = ThemeColors2.Highlite(label.Image, normalColor, hoverColor, 100);
 			}
 		}
 
@@ -327,10 +327,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
-				Color color2 = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-				label.ForeColor = color2;
-				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
+				Color hoverColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				Color normalColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				label.ForeColor = normalColor;
+				label.Image = ThemeColors2.Highlite(label.Image, hoverColor, normalColor, 100);
 			}
 		}
 
@@ -348,7 +348,7 @@ namespace RenriNo
 			this.OpenSettingsWindow("-theme", true);
 		}
 
-		private void OnSecondaryOpenClick(object sender, EventArgs e)
+		private void OnOpenPrivacyGuardClick(object sender, EventArgs e)
 		{
 			this.OnOpenProcessClick(this.tlsPrivacyGuard, e);
 		}
@@ -365,32 +365,32 @@ namespace RenriNo
 			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
 		}
 
-		private void OnLabelHoverLight(object s, EventArgs e)
+		private void OnLabelHoverLight(object sender, EventArgs e)
 		{
-			Label label = s as Label;
+			Label label = sender as Label;
 			if (label != null)
 			{
-				ApplyLabelColor(s, ControlPaint.Light(label.ForeColor));
+				ApplyLabelColor(sender, ControlPaint.Light(label.ForeColor));
 			}
 		}
 
-		private void OnLabelHoverReset(object s, EventArgs e)
+		private void OnLabelHoverReset(object sender, EventArgs e)
 		{
-			ApplyLabelColor(s, ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty));
+			ApplyLabelColor(sender, ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty));
 		}
 
-		private void OnLabelHoverHighlight(object s, EventArgs e)
+		private void OnLabelHoverHighlight(object sender, EventArgs e)
 		{
-			ApplyLabelColor(s, ThemeColors2.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
+			ApplyLabelColor(sender, ThemeColors2.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
 		}
 
 		/// <summary>
 		/// The old fore colour is kept in Tag as a decimal ARGB string for OnLabelHoverRestore, and
 		/// the icon is recoloured from old to new. Color.Empty keeps the current colour.
 		/// </summary>
-		private static void ApplyLabelColor(object s, Color newColor)
+		private static void ApplyLabelColor(object sender, Color newColor)
 		{
-			Label label = s as Label;
+			Label label = sender as Label;
 			if (label != null)
 			{
 				Color foreColor = label.ForeColor;
@@ -407,14 +407,14 @@ namespace RenriNo
 			}
 		}
 
-		private void OnLabelHoverRestore(object s, EventArgs e)
+		private void OnLabelHoverRestore(object sender, EventArgs e)
 		{
-			Label label = s as Label;
+			Label label = sender as Label;
 			if (label != null)
 			{
 				object tag = label.Tag;
-				string text = (tag != null) ? tag.ToString() : null;
-				if (!string.IsNullOrEmpty(text))
+				string savedArgb = (tag != null) ? tag.ToString() : null;
+				if (!string.IsNullOrEmpty(savedArgb))
 				{
 					Color currentColor = label.ForeColor;
 					// Tag must hold an int ARGB string here; int.Parse throws on any other text.
@@ -432,25 +432,24 @@ namespace RenriNo
 		/// The sender's Name picks the matching tile or switch. A null sender or an unknown name
 		/// gives DcCBlbl.
 		/// </summary>
-		private object GetLabelIcon(object sender, bool isButton)
+		private object GetLinkedControl(object sender, bool senderIsLabel)
 		{
-			string text;
-			if (!isButton)
+			string name;
+			if (!senderIsLabel)
 			{
 				PictureBox pictureBox = sender as PictureBox;
-				text = ((pictureBox != null) ? pictureBox.Name : null);
+				name = ((pictureBox != null) ? pictureBox.Name : null);
 			}
 			else
 			{
 				Label label = sender as Label;
-				text = ((label != null) ? label.Name : null);
+				name = ((label != null) ? label.Name : null);
 			}
-			string str = text;
-			if (str == null)
+			if (name == null)
 			{
 				return this.DcCBlbl;
 			}
-			switch (str)
+			switch (name)
 			{
 			case "SpywareDefenderSB":
 				return this.SpywareCBlbl;
@@ -487,10 +486,10 @@ namespace RenriNo
 
 		private Label FindLabelByName(string name)
 		{
-			Control[] array = this.Controls.Find(name, true);
+			Control[] matches = this.Controls.Find(name, true);
 			// Finds the first control with this name at any depth; a missing or non-Label control
 			// yields spPCCleanlbl.
-			return (array.FirstOrDefault<Control>() as Label) ?? this.spPCCleanlbl;
+			return (matches.FirstOrDefault<Control>() as Label) ?? this.spPCCleanlbl;
 		}
 
 		private Label GetAppLabel(SULogic.App appName)
@@ -643,11 +642,11 @@ namespace RenriNo
 			return this.GetBrightness(color) < 130;
 		}
 
-		private void RunProcessWorker(object p)
+		private void RunProcessWorker(object state)
 		{
-			object[] array = (object[])p;
-			SULogic.App appName = (SULogic.App)array[0];
-			string args = (string)array[1];
+			object[] parameters = (object[])state;
+			SULogic.App appName = (SULogic.App)parameters[0];
+			string args = (string)parameters[1];
 			string fileName = string.Format("bin/{0}.exe", appName);
 			Process process = null;
 			try
@@ -712,10 +711,9 @@ namespace RenriNo
 			}
 			finally
 			{
-				Process process2 = process;
-				if (process2 != null)
+				if (process != null)
 				{
-					process2.Dispose();
+					process.Dispose();
 				}
 			}
 		}
@@ -735,11 +733,11 @@ namespace RenriNo
 				MessageBox.Show(Strings.BinDirectoryNotFound, Strings.Main_OpenProcessBtnClick_File_not_found_error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			bool flag;
+			bool noJoin;
 			// "-nojoin" is a flag for this method only and never reaches the tool. Without it the
 			// calling thread blocks until the tool exits, and when that is the UI thread, status
 			// lines posted through BeginInvoke are only shown afterwards.
-			if (flag = args.Contains("-nojoin"))
+			if (noJoin = args.Contains("-nojoin"))
 			{
 				args = args.Replace("-nojoin", string.Empty).Trim();
 			}
@@ -752,13 +750,12 @@ namespace RenriNo
 			{
 				IsBackground = true
 			};
-			object[] array = new object[]
+			thread.Start(new object[]
 			{
 				appName,
 				args
-			};
-			thread.Start(array);
-			if (!flag)
+			});
+			if (!noJoin)
 			{
 				thread.Join();
 			}
@@ -788,20 +785,20 @@ namespace RenriNo
 						if (Enum.IsDefined(typeof(SULogic.App), data[1]))
 						{
 							response = string.Join("|", data);
-							SULogic.App appName2 = (SULogic.App)Enum.Parse(typeof(SULogic.App), data[1]);
+							SULogic.App appName = (SULogic.App)Enum.Parse(typeof(SULogic.App), data[1]);
 							if (string.Equals(data[0], "ssu-add", StringComparison.OrdinalIgnoreCase))
 							{
 								SULogic.AddAddonEntry(response.Replace(data[0] + "|", string.Empty));
-								this.AddOrReplaceDefragRow(this.GetAppLabel(appName2), data[2], data[3]);
+								this.AddOrReplaceDefragRow(this.GetAppLabel(appName), data[2], data[3]);
 							}
 							else if (string.Equals(data[0], "ssu-status", StringComparison.OrdinalIgnoreCase) || string.Equals(data[0], "ssu-tempstatus", StringComparison.OrdinalIgnoreCase))
 							{
-								this.ProcessStatusMessage(this.GetAppLabel(appName2), response);
+								this.ProcessStatusMessage(this.GetAppLabel(appName), response);
 								this.spOvarallSummary.Text = data[2];
 							}
 							else if (string.Equals(data[0], "schedulerunnow", StringComparison.OrdinalIgnoreCase))
 							{
-								this.LaunchApplication(appName2, data[2], data[3]);
+								this.LaunchApplication(appName, data[2], data[3]);
 							}
 							else if (string.Equals(data[0], "scheduleadd", StringComparison.OrdinalIgnoreCase))
 							{
@@ -830,7 +827,7 @@ namespace RenriNo
 						{
 							BackOfficeService.Reload();
 						}
-						string[] data2 = response.Split(new char[]
+						string[] fields = response.Split(new char[]
 						{
 							'|'
 						});
@@ -838,15 +835,15 @@ namespace RenriNo
 						// Tags so either label opens it through OnTagLinkClick.
 						if (response.Contains("SSU-HeaderMessage|"))
 						{
-							SULogic.AddConfigEntry("HeaderMessage", response.Replace(data2[0] + "|", string.Empty));
-							this.MHeaderLbl.Text = data2[1];
-							this.MBodyLbl.Text = data2[2];
-							this.MHeaderLbl.Tag = data2[3];
-							this.MBodyLbl.Tag = data2[3];
+							SULogic.AddConfigEntry("HeaderMessage", response.Replace(fields[0] + "|", string.Empty));
+							this.MHeaderLbl.Text = fields[1];
+							this.MBodyLbl.Text = fields[2];
+							this.MHeaderLbl.Tag = fields[3];
+							this.MBodyLbl.Tag = fields[3];
 						}
 						else if (response.Contains("SSU-Update|Available|"))
 						{
-							if (MessageBox.Show(string.Format(Strings.UpdateAvailableWarning, data2[2], data2[3]), Strings.UpdateAvailableTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand) == DialogResult.Yes)
+							if (MessageBox.Show(string.Format(Strings.UpdateAvailableWarning, fields[2], fields[3]), Strings.UpdateAvailableTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand) == DialogResult.Yes)
 							{
 								this.RunApp(SULogic.App.sHelper, "-update -now -nojoin");
 							}
@@ -857,17 +854,17 @@ namespace RenriNo
 						}
 						else if (response.Contains("SSU-SPrice|"))
 						{
-							SULogic.AddConfigEntry("SPrice", data2[1]);
-							LicenseInfo.Price = data2[1];
+							SULogic.AddConfigEntry("SPrice", fields[1]);
+							LicenseInfo.Price = fields[1];
 						}
 						else if (response.Contains("SSU-Log|"))
 						{
 							SULogic.LogMessage(response.Replace("SSU-Log|", ""));
 						}
 					}
-					catch (Exception value)
+					catch (Exception ex)
 					{
-						SULogic.LogError(value, false, "E:ASC1");
+						SULogic.LogError(ex, false, "E:ASC1");
 					}
 					return;
 				}

@@ -342,7 +342,7 @@ namespace RenriNo
 			this.DebloatHealthLbl.TabIndex = 100;
 			this.DebloatHealthLbl.Text = "Debloat/Slim Windows";
 			this.toolTip.SetToolTip(this.DebloatHealthLbl, "Speeds up your PC by debloating and slimming down Windows 10/11. ");
-			this.DebloatHealthLbl.Click += new EventHandler(this.OnSecondaryOpenClick);
+			this.DebloatHealthLbl.Click += new EventHandler(this.OnOpenPrivacyGuardClick);
 			this.DebloatHealthLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
 			this.DebloatHealthLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
@@ -1491,7 +1491,7 @@ namespace RenriNo
 			this.tlsScheduleMngr.Text = "Schedule Manager";
 			this.tlsScheduleMngr.TextAlign = ContentAlignment.MiddleRight;
 			this.toolTip.SetToolTip(this.tlsScheduleMngr, "Manages your scheduled tasks.");
-			this.tlsScheduleMngr.Click += new EventHandler(this.OnNoJoinClick);
+			this.tlsScheduleMngr.Click += new EventHandler(this.OnScheduleManagerClick);
 			this.tlsScheduleMngr.MouseEnter += new EventHandler(this.OnLabelHoverEnter);
 			this.tlsScheduleMngr.MouseLeave += new EventHandler(this.OnLabelHoverLeave);
 			// 
@@ -1756,7 +1756,7 @@ namespace RenriNo
 			this.SettingsLbl.Size = new Size(49, 15);
 			this.SettingsLbl.TabIndex = 85;
 			this.SettingsLbl.Text = "Settings";
-			this.SettingsLbl.Click += new EventHandler(this.OnEmptyArgsClick);
+			this.SettingsLbl.Click += new EventHandler(this.OnSettingsClick);
 			this.SettingsLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
 			this.SettingsLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
@@ -1939,7 +1939,7 @@ namespace RenriNo
 			this.OpenStatusSoftwareLbl.TabIndex = 100;
 			this.OpenStatusSoftwareLbl.Text = "...";
 			this.OpenStatusSoftwareLbl.TextAlign = ContentAlignment.TopRight;
-			this.OpenStatusSoftwareLbl.Click += new EventHandler(this.OnTileClick);
+			this.OpenStatusSoftwareLbl.Click += new EventHandler(this.OnOpenStatusSoftwareClick);
 			this.OpenStatusSoftwareLbl.MouseEnter += new EventHandler(this.OnLabelHoverReset);
 			this.OpenStatusSoftwareLbl.MouseLeave += new EventHandler(this.OnLabelHoverRestore);
 			// 
