@@ -165,8 +165,8 @@ namespace RenriNo
         /// <summary>
         /// MouseLeave swaps the colours back, so the two handlers must stay paired.
         /// </summary>
-        private void X_MouseEnter(object sender,EventArgs e) => (sender as PictureBox).Image = ThemeColors2.Highlite(((PictureBox)sender).Image,Color.FromArgb(98,98,98),Color.Crimson,100);
-        private void X_MouseLeave(object sender,EventArgs e) => ((PictureBox)sender).Image = ThemeColors2.Highlite(((PictureBox)sender).Image,Color.Crimson,Color.FromArgb(98,98,98),100);
+        private void X_MouseEnter(object sender,EventArgs e) => (sender as PictureBox).Image = ThemeColors.Highlite(((PictureBox)sender).Image,Color.FromArgb(98,98,98),Color.Crimson,100);
+        private void X_MouseLeave(object sender,EventArgs e) => ((PictureBox)sender).Image = ThemeColors.Highlite(((PictureBox)sender).Image,Color.Crimson,Color.FromArgb(98,98,98),100);
 
 		private void ClosePB_Click(object sender,EventArgs e)=> Close();
         private void LinePictureBox_Click(object sender, EventArgs e)

@@ -770,7 +770,7 @@ namespace RenriNo
             if (label != null)
             {
                 toggle.Checked = isChecked;
-                label.ForeColor = (isChecked ? ThemeColors2.GetColor((ThemeColorType)7, Color.DarkGray) : ThemeColors2.GetColor((ThemeColorType)8, Color.LightGray));
+                label.ForeColor = (isChecked ? ThemeColors.GetColor((ThemeColorType)7, Color.DarkGray) : ThemeColors.GetColor((ThemeColorType)8, Color.LightGray));
 
                 // Saved under the switch's control name as "True" or "False".
                 SULogic.AddConfigEntry(toggle.Name, isChecked.ToString()); 
@@ -876,7 +876,7 @@ namespace RenriNo
             // theme colour, with white or black text chosen by its darkness.
             if (lbl.Name != SULogic.CurrentStatus)
             {
-                var highlight = ControlPaint.Light(ThemeColors2.GetColor((ThemeColorType)0, lbl.BackColor), 1.5f);
+                var highlight = ControlPaint.Light(ThemeColors.GetColor((ThemeColorType)0, lbl.BackColor), 1.5f);
                 lbl.BackColor = highlight;
                 lbl.ForeColor = IsDarkColor(highlight) ? Color.White : Color.Black;
             }
@@ -897,7 +897,7 @@ namespace RenriNo
             }
 
             label.BackColor = Color.Transparent;
-            label.ForeColor = ThemeColors2.GetColor((ThemeColorType)7, label.ForeColor);
+            label.ForeColor = ThemeColors.GetColor((ThemeColorType)7, label.ForeColor);
         }
         #endregion
     }

@@ -31,8 +31,8 @@ namespace RenriNo
 			// name falls back to spPCCleanlbl.
 			Label selectedTab = this.FindLabelByName(SULogic.CurrentStatus);
 			selectedTab.BackColor = Color.Transparent;
-			selectedTab.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-			Color backColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.BackColor);
+			selectedTab.ForeColor = ThemeColors.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+			Color backColor = ThemeColors.GetColor(ThemeColorType.StatusList, label.BackColor);
 			label.BackColor = backColor;
 			// Text contrast follows the new back colour: white on dark, black on light.
 			label.ForeColor = (this.IsDarkColor(backColor) ? Color.White : Color.Black);
@@ -270,7 +270,7 @@ namespace RenriNo
 		{
 			// The selected status entry is recognised by its StatusList back colour, which
 			// OnSectionLabelClick sets. Labels are tested in this order, and the first match wins.
-			Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
+			Color color = ThemeColors.GetColor(ThemeColorType.StatusList, Color.Empty);
 			if (this.spPCCleanlbl.BackColor == color)
 			{
 				this.RunApp(SULogic.App.PCCleaner, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.PCCleaner, false)));
@@ -315,10 +315,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color color = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-				Color color2 = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				Color color = ThemeColors.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				Color color2 = ThemeColors.GetColor(ThemeColorType.StatusList, label.ForeColor);
 				label.ForeColor = color2;
-				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
+				label.Image = ThemeColors.Highlite(label.Image, color, color2, 100);
 			}
 		}
 
@@ -327,10 +327,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color color = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
-				Color color2 = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				Color color = ThemeColors.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				Color color2 = ThemeColors.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
 				label.ForeColor = color2;
-				label.Image = ThemeColors2.Highlite(label.Image, color, color2, 100);
+				label.Image = ThemeColors.Highlite(label.Image, color, color2, 100);
 			}
 		}
 
@@ -356,13 +356,13 @@ namespace RenriNo
 		private void OnPictureHoverEnter(object sender, EventArgs e)
 		{
 			PictureBox pictureBox = sender as PictureBox;
-			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(98, 98, 98), Color.FromArgb(56, 200, 177), 100);
+			pictureBox.Image = ThemeColors.Highlite(pictureBox.Image, Color.FromArgb(98, 98, 98), Color.FromArgb(56, 200, 177), 100);
 		}
 
 		private void OnPictureHoverLeave(object sender, EventArgs e)
 		{
 			PictureBox pictureBox = sender as PictureBox;
-			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
+			pictureBox.Image = ThemeColors.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
 		}
 
 		private void OnLabelHoverLight(object s, EventArgs e)
@@ -376,12 +376,12 @@ namespace RenriNo
 
 		private void OnLabelHoverReset(object s, EventArgs e)
 		{
-			ApplyLabelColor(s, ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty));
+			ApplyLabelColor(s, ThemeColors.GetColor(ThemeColorType.StatusList, Color.Empty));
 		}
 
 		private void OnLabelHoverHighlight(object s, EventArgs e)
 		{
-			ApplyLabelColor(s, ThemeColors2.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
+			ApplyLabelColor(s, ThemeColors.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
 		}
 
 		/// <summary>
@@ -402,7 +402,7 @@ namespace RenriNo
 				label.ForeColor = newColor;
 				if (label.Image != null)
 				{
-					label.Image = ThemeColors2.Highlite(label.Image, foreColor, newColor, 100);
+					label.Image = ThemeColors.Highlite(label.Image, foreColor, newColor, 100);
 				}
 			}
 		}
@@ -422,7 +422,7 @@ namespace RenriNo
 					label.ForeColor = targetColor;
 					if (label.Image != null)
 					{
-						label.Image = ThemeColors2.Highlite(label.Image, currentColor, targetColor, 100);
+						label.Image = ThemeColors.Highlite(label.Image, currentColor, targetColor, 100);
 					}
 				}
 			}

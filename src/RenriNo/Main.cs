@@ -380,7 +380,7 @@ namespace RenriNo
             }
 
             // Runs on every ApplyTheme call and replaces the image with its recoloured copy.
-            MetroQTUpgradeLbl.Image = ThemeColors2.Highlite(MetroQTUpgradeLbl.Image, Color.White, Color.Crimson, 100);
+            MetroQTUpgradeLbl.Image = ThemeColors.Highlite(MetroQTUpgradeLbl.Image, Color.White, Color.Crimson, 100);
 
             // Each key must be a ThemeColorType name, since Enum.Parse is case-sensitive, and each
             // value must be an HTML colour. A bad entry throws and only that entry is skipped.
@@ -418,11 +418,11 @@ namespace RenriNo
             switch (ColorTypes)
             {
                 case ThemeColorType.LabelForeground:
-                    var highliteColor = ThemeColors2.Highlite(MetroQTLbl1.Image);
+                    var highliteColor = ThemeColors.Highlite(MetroQTLbl1.Image);
                     var controls = GetLabelGroup(LabelGroup.Headers);
                     foreach (var control in controls)
                     {
-                        var img = ThemeColors2.Highlite(control.Image, highliteColor, color, 100);
+                        var img = ThemeColors.Highlite(control.Image, highliteColor, color, 100);
                         control.Image = img;
                         control.ForeColor = color;
                     }
@@ -434,7 +434,7 @@ namespace RenriNo
                     Color labelColor;
                     // On a dark page background the accent text is lightened by 0.9 so it stays
                     // readable against it.
-                    if (IsDarkColor(ThemeColors2.GetColor(ThemeColorType.TextBackground, Color.Empty)))
+                    if (IsDarkColor(ThemeColors.GetColor(ThemeColorType.TextBackground, Color.Empty)))
                         labelColor = ControlPaint.Light(color, 0.9f);
                     else
                         labelColor = color;
@@ -505,7 +505,7 @@ namespace RenriNo
                 // ApplyTheme runs.
                 case ThemeColorType.HeaderBackground:
                     SULogic.ActionButton.BackColor = color;
-                    var isDarkTheme = IsDarkColor(ThemeColors2.GetColor(ThemeColorType.TextBackground, Color.Empty));
+                    var isDarkTheme = IsDarkColor(ThemeColors.GetColor(ThemeColorType.TextBackground, Color.Empty));
                     // On a dark page the divider is darkened from the header colour, on a light
                     // one lightened.
                     var dividerColor = isDarkTheme ? ControlPaint.Dark(color, 0.3f) : ControlPaint.Light(color, 1.9f);
@@ -528,12 +528,12 @@ namespace RenriNo
                     // The image is replaced by its recoloured copy, so the next theme change
                     // starts from that copy. This is why the source colour is read from the
                     // current image rather than fixed.
-                    IxvoroLogoPB.Image = ThemeColors2.Highlite(IxvoroLogoPB.Image, ThemeColors2.Highlite(IxvoroLogoPB.Image), color, 100);
+                    IxvoroLogoPB.Image = ThemeColors.Highlite(IxvoroLogoPB.Image, ThemeColors.Highlite(IxvoroLogoPB.Image), color, 100);
                     SettingsLbl.ForeColor = color;
                     TopMenuShowLbl.ForeColor = color;
-                    TopMenuShowLbl.Image = ThemeColors2.Highlite(TopMenuShowLbl.Image, ThemeColors2.Highlite(TopMenuShowLbl.Image), color, 100);
+                    TopMenuShowLbl.Image = ThemeColors.Highlite(TopMenuShowLbl.Image, ThemeColors.Highlite(TopMenuShowLbl.Image), color, 100);
                     TopMenuThemeLbl.ForeColor = color;
-                    TopMenuThemeLbl.Image = ThemeColors2.Highlite(TopMenuThemeLbl.Image, ThemeColors2.Highlite(TopMenuThemeLbl.Image), color, 100);
+                    TopMenuThemeLbl.Image = ThemeColors.Highlite(TopMenuThemeLbl.Image, ThemeColors.Highlite(TopMenuThemeLbl.Image), color, 100);
                     break;
 
                 // Checked settings labels take this colour and unchecked ones take
@@ -554,7 +554,7 @@ namespace RenriNo
                     foreach (Label label1 in labels)
                     {
                         label1.ForeColor = color;
-                        label1.Image = ThemeColors2.Highlite(label1.Image, ThemeColors2.Highlite(label1.Image), color, 100);
+                        label1.Image = ThemeColors.Highlite(label1.Image, ThemeColors.Highlite(label1.Image), color, 100);
                     }
 
                     var labels1 = GetLabelGroup(LabelGroup.StatusList);
@@ -859,7 +859,7 @@ namespace RenriNo
             }
             if (img != null)
             {
-                logsGridView.Rows.Insert(0, ThemeColors2.Resize(img, 20, 20), strs[0], strs[1], strs[2], strs[3]);
+                logsGridView.Rows.Insert(0, ThemeColors.Resize(img, 20, 20), strs[0], strs[1], strs[2], strs[3]);
             }
         }
 
@@ -901,7 +901,7 @@ namespace RenriNo
 
         private void AddOrReplaceDefragRow(Label lb, string s1, string s2)
         {
-            var tcDark = ThemeColors2.GetColor(ThemeColorType.ButtonBackground, Color.Black);
+            var tcDark = ThemeColors.GetColor(ThemeColorType.ButtonBackground, Color.Black);
             // Rows change only while the label's back colour equals the current ButtonBackground
             // colour, which is black if none is set.
             if (lb.BackColor != tcDark) return;

@@ -9,7 +9,7 @@ namespace RenriNo.Classes
 	/// <summary>
 	/// Colours of the loaded theme, and recolouring of the window's icons.
 	/// </summary>
-	internal static class ThemeColors2
+	internal static class ThemeColors
 	{
 		/// <summary>
 		/// The loaded theme's colour for the type, or the fallback where the theme has none or a
