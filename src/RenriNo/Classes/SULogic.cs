@@ -26,7 +26,7 @@ namespace RenriNo.Classes
 		/// </summary>
 		public static string BuildCommandArgs(SULogic.App app, bool isScheduled)
 		{
-			string text = "-autoclose -hide";
+			string args = "-autoclose -hide";
 			string result;
 			switch (app)
 			{
@@ -34,166 +34,164 @@ namespace RenriNo.Classes
 			{
 				if (isScheduled)
 				{
-					text = "-cleannow " + text;
+					args = "-cleannow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				if (SULogic.AppSettings.PCCleaner_Scan == "Full")
 				{
-					text += " -full";
+					args += " -full";
 				}
 				else if (SULogic.AppSettings.PCCleaner_Scan == "Normal")
 				{
-					text += " -normal";
+					args += " -normal";
 				}
 				if (SULogic.AppSettings.PCCleaner_RunWDC)
 				{
-					text += " -wdc";
+					args += " -wdc";
 				}
 				if (SULogic.AppSettings.PCCleaner_SecureDelete)
 				{
-					text += " -sd";
+					args += " -sd";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.StartupManager:
 			{
 				if (isScheduled)
 				{
-					text = "-optimizenow " + text;
+					args = "-optimizenow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				// Each StartupManager category always emits either its enable or its disable
 				// switch.
 				if (!SULogic.AppSettings.StartupManager_IsUserChoice)
 				{
-					text += " -ucDisable";
+					args += " -ucDisable";
 				}
 				else
 				{
-					text += " -uc";
+					args += " -uc";
 				}
 				if (!SULogic.AppSettings.StartupManager_IsNotNeeded)
 				{
-					text += " -nnDisable";
+					args += " -nnDisable";
 				}
 				else
 				{
-					text += " -nn";
+					args += " -nn";
 				}
 				if (!SULogic.AppSettings.StartupManager_IsDangerousFiles)
 				{
-					text += " -dfDisable";
+					args += " -dfDisable";
 				}
 				else
 				{
-					text += " -df";
+					args += " -df";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.ServiceManager:
 			{
 				if (isScheduled)
 				{
-					text = "-optimizenow " + text;
+					args = "-optimizenow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				if (SULogic.AppSettings.ServiceManager_BoostType == "db")
 				{
-					text += " -db";
+					args += " -db";
 				}
 				else if (SULogic.AppSettings.ServiceManager_BoostType == "nb")
 				{
-					text += " -nb";
+					args += " -nb";
 				}
 				else if (SULogic.AppSettings.ServiceManager_BoostType == "mb")
 				{
-					text += " -mb";
+					args += " -mb";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.TuneUP:
 			{
 				if (isScheduled)
 				{
-					text = "-optimizenow " + text;
+					args = "-optimizenow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				if (!SULogic.AppSettings.TuneUp_OptimizeSystem)
 				{
-					text += " -nosystem";
+					args += " -nosystem";
 				}
 				if (SULogic.AppSettings.TuneUp_OptimizeInternet)
 				{
-					text += " -internet";
+					args += " -internet";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.Defragmentor:
 			{
 				if (isScheduled)
 				{
-					text = "-defrag " + text;
+					args = "-defrag " + args;
 				}
 				else
 				{
-					text = "-analyze " + text;
+					args = "-analyze " + args;
 				}
 				if (SULogic.AppSettings.Defrag_Type == "all")
 				{
-					text += " -all";
+					args += " -all";
 				}
 				else if (SULogic.AppSettings.Defrag_Type == "sys")
 				{
-					text += " -sys";
+					args += " -sys";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.SpywareDefender:
 			{
-				string text2;
 				if (isScheduled)
 				{
-					text2 = "-protect " + text;
+					args = "-protect " + args;
 				}
 				else
 				{
-					text2 = "-scannow " + text;
+					args = "-scannow " + args;
 				}
-				text = text2;
 				if (!SULogic.AppSettings.SpywareDefender_IsInternetExplorer)
 				{
-					text += " -noie";
+					args += " -noie";
 				}
 				if (!SULogic.AppSettings.SpywareDefender_IsGoogleChrome)
 				{
-					text += " -nogc";
+					args += " -nogc";
 				}
 				if (!SULogic.AppSettings.SpywareDefender_IsFirefox)
 				{
-					text += " -nomf";
+					args += " -nomf";
 				}
 				if (!SULogic.AppSettings.SpywareDefender_IsRestrictedSites)
 				{
-					text += " -nors";
+					args += " -nors";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			default:
