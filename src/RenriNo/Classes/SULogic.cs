@@ -220,16 +220,16 @@ namespace RenriNo.Classes
 		/// </summary>
 		internal static void AddConfigEntry(string fileName, string programArgument)
 		{
-			bool exsists = false;
+			bool exists = false;
 			SULogic.ConfigEntries.ForEach(delegate(string[] item)
 			{
 				if (string.Equals(item[0], fileName, StringComparison.InvariantCultureIgnoreCase))
 				{
-					exsists = true;
+					exists = true;
 					item[1] = programArgument;
 				}
 			});
-			if (!exsists)
+			if (!exists)
 			{
 				SULogic.ConfigEntries.Add(new string[]
 				{
@@ -242,13 +242,13 @@ namespace RenriNo.Classes
 		internal static void WriteConfigFile()
 		{
 			// This folder is separate from DataFolder, which is under Common.
-			string text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Ixvoro\\SystemUtilities\\");
-			if (!Directory.Exists(text))
+			string configFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Ixvoro\\SystemUtilities\\");
+			if (!Directory.Exists(configFolder))
 			{
-				Directory.CreateDirectory(text);
+				Directory.CreateDirectory(configFolder);
 			}
 			// The file is rewritten on every call with the current entries.
-			using (StreamWriter streamWriter = new StreamWriter(text + "Utility-Config.ini", false))
+			using (StreamWriter streamWriter = new StreamWriter(configFolder + "Utility-Config.ini", false))
 			{
 				SULogic.ConfigEntries.ForEach(delegate(string[] item)
 				{
@@ -313,10 +313,9 @@ namespace RenriNo.Classes
 
 		internal static void LoadScheduleFile()
 		{
-			List<ScheduledTask> list = SULogic.ScheduledTasks;
 			// Every task is dropped before the file is reparsed, so a reload does not add the
 			// file's "in:" tasks a second time.
-			list.Clear();
+			SULogic.ScheduledTasks.Clear();
 			if (File.Exists(SULogic.DataFolder + "SSU-Schedule.ini"))
 			{
 				using (StreamReader streamReader = new StreamReader(SULogic.DataFolder + "SSU-Schedule.ini"))
@@ -349,22 +348,22 @@ namespace RenriNo.Classes
 			{
 				if (readTask.Contains("|"))
 				{
-					string[] array = readTask.Split(new char[]
+					string[] fields = readTask.Split(new char[]
 					{
 						'|'
 					});
 					// Any second field other than exactly "yes" drops the line without logging.
-					if (!(array[1] != "yes"))
+					if (fields[1] == "yes")
 					{
-						array[0] = array[0].Replace(" ", string.Empty);
+						fields[0] = fields[0].Replace(" ", string.Empty);
 						ScheduledTask scheduledTask = new ScheduledTask();
-						scheduledTask.IsOneTime = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0 || array[5].IndexOf("in:", StringComparison.OrdinalIgnoreCase) >= 0);
+						scheduledTask.IsOneTime = (fields[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0 || fields[5].IndexOf("in:", StringComparison.OrdinalIgnoreCase) >= 0);
 						SULogic.App app;
-						if (array[0] == "1-ClickMaintenance")
+						if (fields[0] == "1-ClickMaintenance")
 						{
 							app = SULogic.App.OneClickCM;
 						}
-						else if (string.Equals(array[0], "ramcleaner", StringComparison.InvariantCultureIgnoreCase))
+						else if (string.Equals(fields[0], "ramcleaner", StringComparison.InvariantCultureIgnoreCase))
 						{
 							app = SULogic.App.MemoryCleaner;
 						}
@@ -373,42 +372,42 @@ namespace RenriNo.Classes
 							// IsDefined is case-sensitive, so names must match an App member
 							// exactly; the ignoreCase flag on Parse below changes nothing after
 							// this check.
-							if (!Enum.IsDefined(typeof(SULogic.App), array[0]))
+							if (!Enum.IsDefined(typeof(SULogic.App), fields[0]))
 							{
 								return;
 							}
-							app = (SULogic.App)Enum.Parse(typeof(SULogic.App), array[0], true);
+							app = (SULogic.App)Enum.Parse(typeof(SULogic.App), fields[0], true);
 						}
-						scheduledTask.Content = array[5];
+						scheduledTask.Content = fields[5];
 						if (!scheduledTask.IsOneTime)
 						{
-							scheduledTask.TimeToDo = array[4];
+							scheduledTask.TimeToDo = fields[4];
 							scheduledTask.IsRepeatable = true;
 						}
 						else
 						{
-							scheduledTask.IsRepeatable = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0);
+							scheduledTask.IsRepeatable = (fields[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0);
 							// The number sits between the colon and the first dash, so "every:3-x"
 							// gives 3. A non-numeric value throws FormatException, and the line is
 							// logged and skipped.
-							int num = int.Parse(array[5].Split(new char[]
+							int countdown = int.Parse(fields[5].Split(new char[]
 							{
 								':'
 							})[1].Split(new char[]
 							{
 								'-'
 							})[0]);
-							scheduledTask.Counter = num;
+							scheduledTask.Counter = countdown;
 							// SetTime is filled only for "every:"; "in:"
 							// sets Counter alone.
 							if (scheduledTask.IsRepeatable)
 							{
-								scheduledTask.SetTime = num;
+								scheduledTask.SetTime = countdown;
 							}
 						}
 						scheduledTask.Report = app;
-						scheduledTask.Method = array[2];
-						scheduledTask.DayOfWeek = array[3];
+						scheduledTask.Method = fields[2];
+						scheduledTask.DayOfWeek = fields[3];
 						SULogic.ScheduledTasks.Add(scheduledTask);
 					}
 				}
