@@ -452,11 +452,11 @@ namespace RenriNo.Classes
 					}
 					if (taskDescription.Contains("Use="))
 					{
-						string[] array = taskDescription.Split(new char[]
+						string[] parts = taskDescription.Split(new char[]
 						{
 							'='
 						});
-						arguments = arguments + " -import=" + array[1];
+						arguments = arguments + " -import=" + parts[1];
 					}
 					break;
 				}
@@ -513,21 +513,21 @@ namespace RenriNo.Classes
 				// Counts down 60 one-second ticks on the calling thread, blocking it for up to
 				// about a minute. StateFlags[1] is the go-ahead: if it reads 0 at any tick the
 				// loop ends, and the command below runs only if it is still 1.
-				int num = 60;
-				while (num > 0)
+				int secondsLeft = 60;
+				while (secondsLeft > 0)
 				{
-					string text = "System Shutting Down in " + num.ToString();
+					string title = "System Shutting Down in " + secondsLeft.ToString();
 					if (taskName != "Shutdown")
 					{
-						text = "System Restarting in " + num.ToString();
+						title = "System Restarting in " + secondsLeft.ToString();
 					}
-					nIcon.ShowBalloonTip(1000, text, Strings.SystemShuttingDownWarning, ToolTipIcon.Info);
+					nIcon.ShowBalloonTip(1000, title, Strings.SystemShuttingDownWarning, ToolTipIcon.Info);
 					Thread.Sleep(1000);
 					if (SULogic.StateFlags[1] == 0)
 					{
-						num = 0;
+						secondsLeft = 0;
 					}
-					num--;
+					secondsLeft--;
 				}
 				if (SULogic.StateFlags[1] == 1)
 				{
@@ -568,9 +568,9 @@ namespace RenriNo.Classes
 		private static void RunShutdownCommand(string taskName, string taskDescription)
 		{
 			// Task names other than "Shutdown" and "Restart" do nothing.
-			if (!(taskName == "Shutdown"))
+			if (taskName != "Shutdown")
 			{
-				if (!(taskName == "Restart"))
+				if (taskName != "Restart")
 				{
 					return;
 				}
@@ -592,18 +592,18 @@ namespace RenriNo.Classes
 			}
 			else
 			{
-				string fileName2 = "shutdown";
-				string arguments2;
+				string fileName = "shutdown";
+				string arguments;
 				// Compared exactly, as in the restart branch; any other text adds /f.
 				if (taskDescription == "Normal Mode")
 				{
-					arguments2 = "/s /t 0";
+					arguments = "/s /t 0";
 				}
 				else
 				{
-					arguments2 = "/s /f /t 0";
+					arguments = "/s /f /t 0";
 				}
-				Process.Start(fileName2, arguments2);
+				Process.Start(fileName, arguments);
 				return;
 			}
 		}
@@ -611,7 +611,7 @@ namespace RenriNo.Classes
 		internal static void OpenHelperPage(string openTo)
 		{
 			string arguments = "";
-			if (!(openTo == "about"))
+			if (openTo != "about")
 			{
 				if (openTo == "license")
 				{
@@ -638,20 +638,20 @@ namespace RenriNo.Classes
 			SULogic.StartSUHelper("sHelper.exe", arguments);
 		}
 
-		private static void StartSUHelper(string process, string SUHelperArguments)
+		private static void StartSUHelper(string fileName, string SUHelperArguments)
 		{
 			// Disposing the Process component releases only this object; the started helper keeps
 			// running.
-			using (Process process2 = new Process())
+			using (Process process = new Process())
 			{
 				try
 				{
-					process2.StartInfo = new ProcessStartInfo(process)
+					process.StartInfo = new ProcessStartInfo(fileName)
 					{
 						WorkingDirectory = "bin",
 						Arguments = SUHelperArguments
 					};
-					process2.Start();
+					process.Start();
 				}
 				catch (Exception ex)
 				{
