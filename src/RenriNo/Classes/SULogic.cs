@@ -677,36 +677,36 @@ namespace RenriNo.Classes
 		{
 			// The report stays in the temp folder for sHelper to read through -error -path; it is
 			// not deleted here.
-			string text = Path.GetTempFileName();
-			using (StreamWriter streamWriter = new StreamWriter(text))
+			string reportPath = Path.GetTempFileName();
+			using (StreamWriter streamWriter = new StreamWriter(reportPath))
 			{
 				streamWriter.WriteLine("Name: {0} | Culture: {1}", Application.ProductName, Application.CurrentCulture);
 				streamWriter.WriteLine("Version: {0}", Application.ProductVersion);
 				streamWriter.WriteLine("<OperatingSystem>");
 				streamWriter.WriteLine("<Framework>");
 				streamWriter.WriteLine();
-				streamWriter.WriteLine("Exception Message: " + Environment.NewLine + ((ex != null) ? ex.ToString() : null));
+				streamWriter.WriteLine("Exception Message: " + Environment.NewLine + ex?.ToString());
 			}
-			SULogic.StartSUHelper("sHelper.exe", "-error -path=\"" + text + "\"");
+			SULogic.StartSUHelper("sHelper.exe", "-error -path=\"" + reportPath + "\"");
 		}
 
 		internal static string GetOverallStatus(out double result)
 		{
-			int num = 0;
-			int num2 = 0;
+			int done = 0;
+			int total = 0;
 			// Each entry's last '|' field is "done/total". Entries "PCCleaner|Good|8/10" and
 			// "TuneUP|Fair|3/5" sum to 11/15 = 0.733, shown as "73.3%" with the Satisfactory
 			// prefix. Entries that fail to parse add to neither sum.
-			foreach (string text in SULogic.StatusEntries)
+			foreach (string entry in SULogic.StatusEntries)
 			{
 				try
 				{
-					string[] array = text.Substring(text.LastIndexOf('|') + 1).Split(new char[]
+					string[] counts = entry.Substring(entry.LastIndexOf('|') + 1).Split(new char[]
 					{
 						'/'
 					});
-					num += int.Parse(array[0]);
-					num2 += int.Parse(array[1]);
+					done += int.Parse(counts[0]);
+					total += int.Parse(counts[1]);
 				}
 				catch
 				{
@@ -714,9 +714,9 @@ namespace RenriNo.Classes
 			}
 			// With no usable entries this is 0.0/0.0, which is NaN. Every comparison with NaN is
 			// false, so the Excellent prefix is returned.
-			result = (double)num / (double)num2;
-			string text2 = string.Format("{0:0.0%}", result);
-			string result2;
+			result = (double)done / total;
+			string percent = string.Format("{0:0.0%}", result);
+			string status;
 			// Above 0.9 is Excellent and above 0.65 is Satisfactory. Anything lower gets the plain
 			// PCStatus prefix from either inner branch.
 			if (result <= 0.9)
@@ -725,20 +725,20 @@ namespace RenriNo.Classes
 				{
 					if (result > 0.32)
 					{
-						return Strings.PCStatus + text2;
+						return Strings.PCStatus + percent;
 					}
-					result2 = Strings.PCStatus + text2;
+					status = Strings.PCStatus + percent;
 				}
 				else
 				{
-					result2 = Strings.PCStatusSatisfactory + text2;
+					status = Strings.PCStatusSatisfactory + percent;
 				}
 			}
 			else
 			{
-				result2 = Strings.PCStatusExcellent + text2;
+				status = Strings.PCStatusExcellent + percent;
 			}
-			return result2;
+			return status;
 		}
 
 		internal static void ShowVideoTutorial()
@@ -956,7 +956,7 @@ namespace RenriNo.Classes
 
 		private static string ConvertOffsetToPercent(string offset)
 		{
-			string empty;
+			string percent;
 			try
 			{
 				// "0/0" is handled here because 0.0/0.0 would format as NaN. "3/4" gives "75.0%".
@@ -964,27 +964,27 @@ namespace RenriNo.Classes
 				// counts as 0.
 				if (!(offset == "0/0"))
 				{
-					string[] array = offset.Split(new char[]
+					string[] parts = offset.Split(new char[]
 					{
 						'/'
 					});
-					int num;
-					int.TryParse(array[0], out num);
-					int num2;
-					int.TryParse(array[1], out num2);
-					double num3 = (double)num / (double)num2;
-					empty = string.Format("{0:0.0%}", num3);
+					int done;
+					int.TryParse(parts[0], out done);
+					int total;
+					int.TryParse(parts[1], out total);
+					double ratio = (double)done / total;
+					percent = string.Format("{0:0.0%}", ratio);
 				}
 				else
 				{
-					empty = "0.0%";
+					percent = "0.0%";
 				}
 			}
 			catch
 			{
-				empty = "0.0%";
+				percent = "0.0%";
 			}
-			return empty;
+			return percent;
 		}
 
 		/// <summary>
