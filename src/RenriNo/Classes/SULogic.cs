@@ -823,38 +823,38 @@ namespace RenriNo.Classes
 		}
 
 		/// <summary>
-		/// When isExceptionNull is true only Message is written, otherwise the full ToString. exs
+		/// When messageOnly is true only Message is written, otherwise the full ToString. ex
 		/// is dereferenced either way, so it must not be null. Write failures propagate to the
 		/// caller, including from catch blocks that call this.
 		/// </summary>
-		internal static void LogError(Exception exs, bool isExceptionNull, string extra)
+		internal static void LogError(Exception ex, bool messageOnly, string extra)
 		{
 			using (StreamWriter streamWriter = new StreamWriter("bin\\SSU-ErrorLogs.txt", true, Encoding.UTF8))
 			{
-				streamWriter.WriteLine("SSU {0}: {1}", extra, isExceptionNull ? exs.Message : exs.ToString());
+				streamWriter.WriteLine("SSU {0}: {1}", extra, messageOnly ? ex.Message : ex.ToString());
 				streamWriter.WriteLine();
 				streamWriter.WriteLine();
 			}
 		}
 
-		internal static void RefreshPanelStatus(Label name, Label status, DataGridView sumSumGrid)
+		internal static void RefreshPanelStatus(Label name, Label status, DataGridView statusGrid)
 		{
 			SULogic.App app = SULogic.GetApp(name.Name);
-			sumSumGrid.Rows.Clear();
+			statusGrid.Rows.Clear();
 			foreach (string entry in SULogic.AddonEntries)
 			{
 				try
 				{
-					string[] array = entry.Split(new char[]
+					string[] fields = entry.Split(new char[]
 					{
 						'|'
 					});
-					if (string.Equals(array[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
+					if (string.Equals(fields[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
 					{
-						sumSumGrid.Rows.Add(new object[]
+						statusGrid.Rows.Add(new object[]
 						{
-							array[1],
-							array[2]
+							fields[1],
+							fields[2]
 						});
 					}
 				}
@@ -867,14 +867,14 @@ namespace RenriNo.Classes
 			{
 				try
 				{
-					string[] array = entry.Split(new char[]
+					string[] fields = entry.Split(new char[]
 					{
 						'|'
 					});
-					if (string.Equals(array[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
+					if (string.Equals(fields[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
 					{
 						// The last matching entry wins, and the status stays empty if none match.
-						status.Text = array[1];
+						status.Text = fields[1];
 					}
 				}
 				catch
@@ -883,25 +883,25 @@ namespace RenriNo.Classes
 			}
 		}
 
-		internal static void LoadStatusRows(DataGridView summarySumGrid)
+		internal static void LoadStatusRows(DataGridView summaryGrid)
 		{
-			summarySumGrid.Rows.Clear();
+			summaryGrid.Rows.Clear();
 			foreach (string entry in SULogic.StatusEntries)
 			{
 				try
 				{
-					string[] array = entry.Split(new char[]
+					string[] fields = entry.Split(new char[]
 					{
 						'|'
 					});
 					// Entries need three '|' fields. Shorter ones throw, are logged as E:SSSum1
 					// and get no row.
-					string val = SULogic.ConvertOffsetToPercent(array[2]);
-					summarySumGrid.Rows.Add(new object[]
+					string percent = SULogic.ConvertOffsetToPercent(fields[2]);
+					summaryGrid.Rows.Add(new object[]
 					{
-						SULogic.ConvertAppNameToProperName(array[0]),
-						array[1],
-						val
+						SULogic.ConvertAppNameToProperName(fields[0]),
+						fields[1],
+						percent
 					});
 				}
 				catch (Exception ex)
@@ -1182,7 +1182,7 @@ namespace RenriNo.Classes
 
 		internal static void DeleteLogFiles()
 		{
-			string[] array = new string[]
+			string[] fileNames = new string[]
 			{
 				"SSU-Logs.txt",
 				"SSU-Schedule.ini",
@@ -1190,16 +1190,16 @@ namespace RenriNo.Classes
 				"ssu-settings.ini",
 				"SSU-ErrorLogs.txt"
 			};
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < fileNames.Length; i++)
 			{
-				string p = array[i];
+				string fileName = fileNames[i];
 				try
 				{
 					// Each file is tried separately, so one failed delete does not stop the
 					// others.
-					if (File.Exists("bin\\" + p))
+					if (File.Exists("bin\\" + fileName))
 					{
-						File.Delete("bin\\" + p);
+						File.Delete("bin\\" + fileName);
 					}
 				}
 				catch (Exception ex)
@@ -1214,9 +1214,9 @@ namespace RenriNo.Classes
 					File.Delete(SULogic.DataFolder + "ssu-settings.json");
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				SULogic.LogError(ex2, true, "E:DOS1");
+				SULogic.LogError(ex, true, "E:DOS1");
 			}
 		}
 
@@ -1243,15 +1243,15 @@ namespace RenriNo.Classes
 			{
 				// ParseExact throws FormatException for anything not in MM-dd-yyyy, and it is not
 				// caught here.
-				DateTime dt = DateTime.ParseExact(fileContents[1], "MM-dd-yyyy", CultureInfo.InvariantCulture);
+				DateTime lastChecked = DateTime.ParseExact(fileContents[1], "MM-dd-yyyy", CultureInfo.InvariantCulture);
 				// A future date sets StateFlags[4]. A date less than three days old, or in the
 				// future, marks the update as checked: two days old counts, four days old does
 				// not.
-				if (dt > DateTime.Now)
+				if (lastChecked > DateTime.Now)
 				{
 					SULogic.StateFlags[4] = 1;
 				}
-				if (dt.AddDays(3.0) > DateTime.Now)
+				if (lastChecked.AddDays(3.0) > DateTime.Now)
 				{
 					SULogic.AppSettings.UpdateChecked = true;
 				}
@@ -1260,27 +1260,27 @@ namespace RenriNo.Classes
 
 		internal static void CreateFolderProtectorShortcut()
 		{
-			string text = Directory.GetCurrentDirectory() + "\\bin\\FolderProtector.lnk";
-			string text2 = Directory.GetCurrentDirectory() + "\\bin\\BackupManager.exe";
-			string text3 = Directory.GetCurrentDirectory() + "\\bin\\tempShortcutCreator.vbs";
+			string shortcutPath = Directory.GetCurrentDirectory() + "\\bin\\FolderProtector.lnk";
+			string targetPath = Directory.GetCurrentDirectory() + "\\bin\\BackupManager.exe";
+			string scriptPath = Directory.GetCurrentDirectory() + "\\bin\\tempShortcutCreator.vbs";
 			// An existing shortcut is opened straight away. Otherwise a VBScript is written and
 			// run to create it through WScript.Shell.
-			if (File.Exists(text))
+			if (File.Exists(shortcutPath))
 			{
-				Process.Start("explorer.exe", text);
+				Process.Start("explorer.exe", shortcutPath);
 				return;
 			}
 			try
 			{
-				using (StreamWriter streamWriter = new StreamWriter(text3))
+				using (StreamWriter streamWriter = new StreamWriter(scriptPath))
 				{
 					streamWriter.WriteLine("Set oWS = WScript.CreateObject(\"WScript.Shell\")");
-					streamWriter.WriteLine("sLinkFile = \"" + text + "\"");
+					streamWriter.WriteLine("sLinkFile = \"" + shortcutPath + "\"");
 					streamWriter.WriteLine("Set oLink = oWS.CreateShortcut(sLinkFile)");
-					streamWriter.WriteLine("    oLink.TargetPath = \"" + text2 + "\"");
+					streamWriter.WriteLine("    oLink.TargetPath = \"" + targetPath + "\"");
 					streamWriter.WriteLine("    oLink.Arguments = \"-folder\"");
 					streamWriter.WriteLine("    oLink.Description = \"Ixvoro Folder Protector\"");
-					streamWriter.WriteLine("    oLink.IconLocation = \"" + text2 + "\"");
+					streamWriter.WriteLine("    oLink.IconLocation = \"" + targetPath + "\"");
 					streamWriter.WriteLine("    oLink.WorkingDirectory = \"" + Directory.GetCurrentDirectory() + "\\bin\"");
 					streamWriter.WriteLine("oLink.Save");
 				}
@@ -1288,7 +1288,7 @@ namespace RenriNo.Classes
 				{
 					StartInfo = 
 					{
-						FileName = text3
+						FileName = scriptPath
 					}
 				};
 				// Shell-executing the .vbs starts the default script host. Waiting ensures the
@@ -1297,9 +1297,9 @@ namespace RenriNo.Classes
 				process.Start();
 				process.WaitForExit();
 				process.Close();
-				if (File.Exists(text3))
+				if (File.Exists(scriptPath))
 				{
-					File.Delete(text3);
+					File.Delete(scriptPath);
 				}
 			}
 			catch (Exception ex)
@@ -1307,7 +1307,7 @@ namespace RenriNo.Classes
 				MessageBox.Show(Strings.SULogic_RunFolderProtector_Error_creating_the_ + ex.Message, Strings.Main_Error_, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			Process.Start("explorer.exe", text);
+			Process.Start("explorer.exe", shortcutPath);
 		}
 
 		internal static void OpenUrl(string urlAddress)
