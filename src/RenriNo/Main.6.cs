@@ -58,7 +58,7 @@ namespace RenriNo
                 }
                 else
                 {
-                    LaunchApplication(st.Report, st.Method, st.Content);
+                    LaunchApplication(st.App, st.Name, st.Content);
                     if (!st.IsRepeatable)
                     {
                         SULogic.ScheduledTasks.Remove(st);
@@ -81,13 +81,13 @@ namespace RenriNo
                 // The return prevents a second launch from the full comparison.
                 if (string.Equals(st.DayOfWeek, "everyday", StringComparison.OrdinalIgnoreCase) && st.TimeToDo.ToLower() == timeNow.Split(',')[1])
                 {
-                    LaunchApplication(st.Report, st.Method, st.Content);
+                    LaunchApplication(st.App, st.Name, st.Content);
                     return;
                 }
 
                 if (dotime == timeNow)
                 {
-                    LaunchApplication(st.Report, st.Method, st.Content);
+                    LaunchApplication(st.App, st.Name, st.Content);
                 }
             }
         }

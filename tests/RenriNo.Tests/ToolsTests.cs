@@ -222,7 +222,7 @@ namespace RenriNo.Tests
                 Assert.Equal(1, SULogic.StateFlags[2]);
                 Assert.Equal("Guide", SULogic.PendingItems.Single().Description);
                 Assert.Contains("SSU E:ASC1", File.ReadAllText(errors));
-                Assert.Contains(SULogic.ScheduledTasks, t => t.Report == SULogic.App.PCCleaner && t.Method == "Clean" && t.TimeToDo == "02:05:pm");
+                Assert.Contains(SULogic.ScheduledTasks, t => t.App == SULogic.App.PCCleaner && t.Name == "Clean" && t.TimeToDo == "02:05:pm");
                 Assert.Equal("Offer|Half price", L(main, "MHeaderLbl").Text + "|" + L(main, "MBodyLbl").Text);
                 Assert.Contains("http://127.0.0.1/offer", Answer("OK", () => Click(main, "MBodyLbl")));
             }

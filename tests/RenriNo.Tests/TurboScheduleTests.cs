@@ -123,10 +123,10 @@ namespace RenriNo.Tests
             File.WriteAllText(Data("SSU-Schedule.ini"), countdown + "Defragmentor|yes|Old|Every Monday|01:00:AM|1\n");
             using (Main main = Start())
             {
-                Assert.Equal(new[] { "Soon", "Old" }, SULogic.ScheduledTasks.Select(t => t.Method));
+                Assert.Equal(new[] { "Soon", "Old" }, SULogic.ScheduledTasks.Select(t => t.Name));
                 File.WriteAllText(Data("SSU-Schedule.ini"), countdown + "Defragmentor|yes|Saved|Every Monday|01:00:AM|1\n");
                 Reflect.Call(main, "OnNoJoinClick", null, EventArgs.Empty);
-                Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Method).SequenceEqual(new[] { "Soon", "Saved" })));
+                Assert.True(TestRuntime.WaitFor(() => SULogic.ScheduledTasks.Select(t => t.Name).SequenceEqual(new[] { "Soon", "Saved" })));
             }
         });
 

@@ -405,8 +405,8 @@ namespace RenriNo.Classes
 								scheduledTask.SetTime = countdown;
 							}
 						}
-						scheduledTask.Report = app;
-						scheduledTask.Method = fields[2];
+						scheduledTask.App = app;
+						scheduledTask.Name = fields[2];
 						scheduledTask.DayOfWeek = fields[3];
 						SULogic.ScheduledTasks.Add(scheduledTask);
 					}

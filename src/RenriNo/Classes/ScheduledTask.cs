@@ -7,10 +7,10 @@ namespace RenriNo.Classes
 	internal sealed class ScheduledTask
 	{
 		/// <summary>The tool or action the task runs.</summary>
-		internal SULogic.App Report { get; set; }
+		internal SULogic.App App { get; set; }
 
 		/// <summary>The task's name, third field of the line.</summary>
-		internal string Method { get; set; }
+		internal string Name { get; set; }
 
 		/// <summary>The sixth field of the line, handed to the run as its schedule.</summary>
 		internal string Content { get; set; }
