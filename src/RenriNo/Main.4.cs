@@ -51,25 +51,25 @@ namespace RenriNo
             LayoutMetrics object1 = new LayoutMetrics();
 
             List<Label> LabelsOrButtonsToSetTextSize = new List<Label>() { DcCBlbl, svmCBlbl, defragCBlbl, MemoryCBlbl };
-            object1.Completed = 0;
-            LabelsOrButtonsToSetTextSize.ForEach(object1.LabelsOrButtonsToSetTextSize);
-            // StateFlags[5] holds the previous pass's Completed, so only the change is added to
-            // the width. For example, 40 last time and 55 now widens the form by 15.
-            object1.Total = object1.Completed - StateFlags[5];
+            object1.LeftColumnWidth = 0;
+            LabelsOrButtonsToSetTextSize.ForEach(object1.MeasureLeftLabel);
+            // StateFlags[5] holds the previous pass's LeftColumnWidth, so only the change is added
+            // to the width. For example, 40 last time and 55 now widens the form by 15.
+            object1.LeftColumnChange = object1.LeftColumnWidth - StateFlags[5];
 
             List<Label> InsideLabelButtons = new List<Label>() { smCBlbl, TuCBlbl, SpywareCBlbl, DebloatHealthLbl };
             List<PictureBox> InsideBorderPictures = new List<PictureBox>() { StartupManagerSB, TuneUpSB, SpywareDefenderSB, debloatWin10PB };
-            InsideLabelButtons.ForEach(object1.InsideLabelButtons);
-            InsideBorderPictures.ForEach(object1.InsideBorderPictures);
-            object1.Failed = 0;
-            InsideLabelButtons.ForEach(object1.ResultLabelsOrButtonsToSetTextSize);
-            int ResultLabelTotalChange = object1.Failed - StateFlags[6];
+            InsideLabelButtons.ForEach(object1.MoveRightLabel);
+            InsideBorderPictures.ForEach(object1.MoveRightPicture);
+            object1.RightColumnWidth = 0;
+            InsideLabelButtons.ForEach(object1.MeasureRightLabel);
+            int ResultLabelTotalChange = object1.RightColumnWidth - StateFlags[6];
 
-            // These must be stored only after Total and ResultLabelTotalChange have read the old
-            // values, or the next call would measure from the wrong baseline.
-            StateFlags[5] = object1.Completed;
-            StateFlags[6] = object1.Failed;
-            this.Size = new Size(this.Width + object1.Total + ResultLabelTotalChange, this.Height);
+            // These must be stored only after LeftColumnChange and ResultLabelTotalChange have read
+            // the old values, or the next call would measure from the wrong baseline.
+            StateFlags[5] = object1.LeftColumnWidth;
+            StateFlags[6] = object1.RightColumnWidth;
+            this.Size = new Size(this.Width + object1.LeftColumnChange + ResultLabelTotalChange, this.Height);
 
             IxvoroLogoPB.Location = new Point(titleHeaderLbl.Width + 5, IxvoroLogoPB.Location.Y);
 
