@@ -768,7 +768,7 @@ namespace RenriNo
             if (label != null)
             {
                 toggle.Checked = isChecked;
-                label.ForeColor = (isChecked ? ThemeColors2.GetColor(ThemeColorType.CategorySwitchboxForeground, Color.DarkGray) : ThemeColors2.GetColor(ThemeColorType.CategorySwitchboxBackground, Color.LightGray));
+                label.ForeColor = (isChecked ? ThemeColors.GetColor(ThemeColorType.CategorySwitchboxForeground, Color.DarkGray) : ThemeColors.GetColor(ThemeColorType.CategorySwitchboxBackground, Color.LightGray));
 
                 // Saved under the switch's control name as "True" or "False".
                 SULogic.AddConfigEntry(toggle.Name, isChecked.ToString()); 
@@ -874,7 +874,7 @@ namespace RenriNo
             // theme colour, with white or black text chosen by its darkness.
             if (lbl.Name != SULogic.CurrentStatus)
             {
-                var highlight = ControlPaint.Light(ThemeColors2.GetColor(ThemeColorType.StatusList, lbl.BackColor), 1.5f);
+                var highlight = ControlPaint.Light(ThemeColors.GetColor(ThemeColorType.StatusList, lbl.BackColor), 1.5f);
                 lbl.BackColor = highlight;
                 lbl.ForeColor = IsDarkColor(highlight) ? Color.White : Color.Black;
             }
@@ -895,7 +895,7 @@ namespace RenriNo
             }
 
             label.BackColor = Color.Transparent;
-            label.ForeColor = ThemeColors2.GetColor(ThemeColorType.CategorySwitchboxForeground, label.ForeColor);
+            label.ForeColor = ThemeColors.GetColor(ThemeColorType.CategorySwitchboxForeground, label.ForeColor);
         }
         #endregion
     }

@@ -31,8 +31,8 @@ namespace RenriNo
 			// name falls back to spPCCleanlbl.
 			Label previousSelection = this.FindLabelByName(SULogic.CurrentStatus);
 			previousSelection.BackColor = Color.Transparent;
-			previousSelection.ForeColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-			Color backColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.BackColor);
+			previousSelection.ForeColor = ThemeColors.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+			Color backColor = ThemeColors.GetColor(ThemeColorType.StatusList, label.BackColor);
 			label.BackColor = backColor;
 			// Text contrast follows the new back colour: white on dark, black on light.
 			label.ForeColor = (this.IsDarkColor(backColor) ? Color.White : Color.Black);
@@ -270,7 +270,7 @@ namespace RenriNo
 		{
 			// The selected status entry is recognised by its StatusList back colour, which
 			// OnSectionLabelClick sets. Labels are tested in this order, and the first match wins.
-			Color selectedColor = ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty);
+			Color selectedColor = ThemeColors.GetColor(ThemeColorType.StatusList, Color.Empty);
 			if (this.spPCCleanlbl.BackColor == selectedColor)
 			{
 				this.RunApp(SULogic.App.PCCleaner, ReportFormatter.Format(SULogic.BuildCommandArgs(SULogic.App.PCCleaner, false)));
@@ -315,10 +315,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color normalColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
-				Color hoverColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				Color normalColor = ThemeColors.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				Color hoverColor = ThemeColors.GetColor(ThemeColorType.StatusList, label.ForeColor);
 				label.ForeColor = hoverColor;
-				label.Image = ThemeColors2.Highlite(label.Image, normalColor, hoverColor, 100);
+				label.Image = ThemeColors.Highlite(label.Image, normalColor, hoverColor, 100);
 			}
 		}
 
@@ -327,10 +327,10 @@ namespace RenriNo
 			Label label = sender as Label;
 			if (label != null)
 			{
-				Color hoverColor = ThemeColors2.GetColor(ThemeColorType.StatusList, label.ForeColor);
-				Color normalColor = ThemeColors2.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
+				Color hoverColor = ThemeColors.GetColor(ThemeColorType.StatusList, label.ForeColor);
+				Color normalColor = ThemeColors.GetColor(ThemeColorType.PrimaryBackColor, label.ForeColor);
 				label.ForeColor = normalColor;
-				label.Image = ThemeColors2.Highlite(label.Image, hoverColor, normalColor, 100);
+				label.Image = ThemeColors.Highlite(label.Image, hoverColor, normalColor, 100);
 			}
 		}
 
@@ -356,13 +356,13 @@ namespace RenriNo
 		private void OnPictureHoverEnter(object sender, EventArgs e)
 		{
 			PictureBox pictureBox = sender as PictureBox;
-			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(98, 98, 98), Color.FromArgb(56, 200, 177), 100);
+			pictureBox.Image = ThemeColors.Highlite(pictureBox.Image, Color.FromArgb(98, 98, 98), Color.FromArgb(56, 200, 177), 100);
 		}
 
 		private void OnPictureHoverLeave(object sender, EventArgs e)
 		{
 			PictureBox pictureBox = sender as PictureBox;
-			pictureBox.Image = ThemeColors2.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
+			pictureBox.Image = ThemeColors.Highlite(pictureBox.Image, Color.FromArgb(56, 200, 177), Color.FromArgb(98, 98, 98), 100);
 		}
 
 		private void OnLabelHoverLight(object sender, EventArgs e)
@@ -376,12 +376,12 @@ namespace RenriNo
 
 		private void OnLabelHoverReset(object sender, EventArgs e)
 		{
-			ApplyLabelColor(sender, ThemeColors2.GetColor(ThemeColorType.StatusList, Color.Empty));
+			ApplyLabelColor(sender, ThemeColors.GetColor(ThemeColorType.StatusList, Color.Empty));
 		}
 
 		private void OnLabelHoverHighlight(object sender, EventArgs e)
 		{
-			ApplyLabelColor(sender, ThemeColors2.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
+			ApplyLabelColor(sender, ThemeColors.GetColor(ThemeColorType.PrimarySelectColor, Color.Empty));
 		}
 
 		/// <summary>
@@ -402,7 +402,7 @@ namespace RenriNo
 				label.ForeColor = newColor;
 				if (label.Image != null)
 				{
-					label.Image = ThemeColors2.Highlite(label.Image, foreColor, newColor, 100);
+					label.Image = ThemeColors.Highlite(label.Image, foreColor, newColor, 100);
 				}
 			}
 		}
@@ -422,7 +422,7 @@ namespace RenriNo
 					label.ForeColor = targetColor;
 					if (label.Image != null)
 					{
-						label.Image = ThemeColors2.Highlite(label.Image, currentColor, targetColor, 100);
+						label.Image = ThemeColors.Highlite(label.Image, currentColor, targetColor, 100);
 					}
 				}
 			}

@@ -27,7 +27,7 @@ namespace RenriNo.Classes
 		/// </summary>
 		public static string BuildCommandArgs(SULogic.App app, bool isScheduled)
 		{
-			string text = "-autoclose -hide";
+			string args = "-autoclose -hide";
 			string result;
 			switch (app)
 			{
@@ -35,166 +35,164 @@ namespace RenriNo.Classes
 			{
 				if (isScheduled)
 				{
-					text = "-cleannow " + text;
+					args = "-cleannow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				if (SULogic.AppSettings.PCCleaner_Scan == "Full")
 				{
-					text += " -full";
+					args += " -full";
 				}
 				else if (SULogic.AppSettings.PCCleaner_Scan == "Normal")
 				{
-					text += " -normal";
+					args += " -normal";
 				}
 				if (SULogic.AppSettings.PCCleaner_RunWDC)
 				{
-					text += " -wdc";
+					args += " -wdc";
 				}
 				if (SULogic.AppSettings.PCCleaner_SecureDelete)
 				{
-					text += " -sd";
+					args += " -sd";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.StartupManager:
 			{
 				if (isScheduled)
 				{
-					text = "-optimizenow " + text;
+					args = "-optimizenow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				// Each StartupManager category always emits either its enable or its disable
 				// switch.
 				if (!SULogic.AppSettings.StartupManager_IsUserChoice)
 				{
-					text += " -ucDisable";
+					args += " -ucDisable";
 				}
 				else
 				{
-					text += " -uc";
+					args += " -uc";
 				}
 				if (!SULogic.AppSettings.StartupManager_IsNotNeeded)
 				{
-					text += " -nnDisable";
+					args += " -nnDisable";
 				}
 				else
 				{
-					text += " -nn";
+					args += " -nn";
 				}
 				if (!SULogic.AppSettings.StartupManager_IsDangerousFiles)
 				{
-					text += " -dfDisable";
+					args += " -dfDisable";
 				}
 				else
 				{
-					text += " -df";
+					args += " -df";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.ServiceManager:
 			{
 				if (isScheduled)
 				{
-					text = "-optimizenow " + text;
+					args = "-optimizenow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				if (SULogic.AppSettings.ServiceManager_BoostType == "db")
 				{
-					text += " -db";
+					args += " -db";
 				}
 				else if (SULogic.AppSettings.ServiceManager_BoostType == "nb")
 				{
-					text += " -nb";
+					args += " -nb";
 				}
 				else if (SULogic.AppSettings.ServiceManager_BoostType == "mb")
 				{
-					text += " -mb";
+					args += " -mb";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.TuneUP:
 			{
 				if (isScheduled)
 				{
-					text = "-optimizenow " + text;
+					args = "-optimizenow " + args;
 				}
 				else
 				{
-					text = "-scannow " + text;
+					args = "-scannow " + args;
 				}
 				if (!SULogic.AppSettings.TuneUp_OptimizeSystem)
 				{
-					text += " -nosystem";
+					args += " -nosystem";
 				}
 				if (SULogic.AppSettings.TuneUp_OptimizeInternet)
 				{
-					text += " -internet";
+					args += " -internet";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.Defragmentor:
 			{
 				if (isScheduled)
 				{
-					text = "-defrag " + text;
+					args = "-defrag " + args;
 				}
 				else
 				{
-					text = "-analyze " + text;
+					args = "-analyze " + args;
 				}
 				if (SULogic.AppSettings.Defrag_Type == "all")
 				{
-					text += " -all";
+					args += " -all";
 				}
 				else if (SULogic.AppSettings.Defrag_Type == "sys")
 				{
-					text += " -sys";
+					args += " -sys";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			case SULogic.App.SpywareDefender:
 			{
-				string text2;
 				if (isScheduled)
 				{
-					text2 = "-protect " + text;
+					args = "-protect " + args;
 				}
 				else
 				{
-					text2 = "-scannow " + text;
+					args = "-scannow " + args;
 				}
-				text = text2;
 				if (!SULogic.AppSettings.SpywareDefender_IsInternetExplorer)
 				{
-					text += " -noie";
+					args += " -noie";
 				}
 				if (!SULogic.AppSettings.SpywareDefender_IsGoogleChrome)
 				{
-					text += " -nogc";
+					args += " -nogc";
 				}
 				if (!SULogic.AppSettings.SpywareDefender_IsFirefox)
 				{
-					text += " -nomf";
+					args += " -nomf";
 				}
 				if (!SULogic.AppSettings.SpywareDefender_IsRestrictedSites)
 				{
-					text += " -nors";
+					args += " -nors";
 				}
-				result = text;
+				result = args;
 				break;
 			}
 			default:
@@ -223,16 +221,16 @@ namespace RenriNo.Classes
 		/// </summary>
 		internal static void AddConfigEntry(string fileName, string programArgument)
 		{
-			bool exsists = false;
+			bool exists = false;
 			SULogic.ConfigEntries.ForEach(delegate(string[] item)
 			{
 				if (string.Equals(item[0], fileName, StringComparison.InvariantCultureIgnoreCase))
 				{
-					exsists = true;
+					exists = true;
 					item[1] = programArgument;
 				}
 			});
-			if (!exsists)
+			if (!exists)
 			{
 				SULogic.ConfigEntries.Add(new string[]
 				{
@@ -245,13 +243,13 @@ namespace RenriNo.Classes
 		internal static void WriteConfigFile()
 		{
 			// This folder is separate from DataFolder, which is under Common.
-			string text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Ixvoro\\SystemUtilities\\");
-			if (!Directory.Exists(text))
+			string configFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Ixvoro\\SystemUtilities\\");
+			if (!Directory.Exists(configFolder))
 			{
-				Directory.CreateDirectory(text);
+				Directory.CreateDirectory(configFolder);
 			}
 			// The file is rewritten on every call with the current entries.
-			using (StreamWriter streamWriter = new StreamWriter(text + "Utility-Config.ini", false))
+			using (StreamWriter streamWriter = new StreamWriter(configFolder + "Utility-Config.ini", false))
 			{
 				SULogic.ConfigEntries.ForEach(delegate(string[] item)
 				{
@@ -316,10 +314,9 @@ namespace RenriNo.Classes
 
 		internal static void LoadScheduleFile()
 		{
-			List<ScheduledTask> list = SULogic.ScheduledTasks;
 			// Every task is dropped before the file is reparsed, so a reload does not add the
 			// file's "in:" tasks a second time.
-			list.Clear();
+			SULogic.ScheduledTasks.Clear();
 			if (File.Exists(SULogic.DataFolder + "SSU-Schedule.ini"))
 			{
 				using (StreamReader streamReader = new StreamReader(SULogic.DataFolder + "SSU-Schedule.ini"))
@@ -352,22 +349,22 @@ namespace RenriNo.Classes
 			{
 				if (readTask.Contains("|"))
 				{
-					string[] array = readTask.Split(new char[]
+					string[] fields = readTask.Split(new char[]
 					{
 						'|'
 					});
 					// Any second field other than exactly "yes" drops the line without logging.
-					if (!(array[1] != "yes"))
+					if (fields[1] == "yes")
 					{
-						array[0] = array[0].Replace(" ", string.Empty);
+						fields[0] = fields[0].Replace(" ", string.Empty);
 						ScheduledTask scheduledTask = new ScheduledTask();
-						scheduledTask.IsOneTime = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0 || array[5].IndexOf("in:", StringComparison.OrdinalIgnoreCase) >= 0);
+						scheduledTask.IsOneTime = (fields[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0 || fields[5].IndexOf("in:", StringComparison.OrdinalIgnoreCase) >= 0);
 						SULogic.App app;
-						if (array[0] == "1-ClickMaintenance")
+						if (fields[0] == "1-ClickMaintenance")
 						{
 							app = SULogic.App.OneClickCM;
 						}
-						else if (string.Equals(array[0], "ramcleaner", StringComparison.InvariantCultureIgnoreCase))
+						else if (string.Equals(fields[0], "ramcleaner", StringComparison.InvariantCultureIgnoreCase))
 						{
 							app = SULogic.App.MemoryCleaner;
 						}
@@ -376,42 +373,42 @@ namespace RenriNo.Classes
 							// IsDefined is case-sensitive, so names must match an App member
 							// exactly; the ignoreCase flag on Parse below changes nothing after
 							// this check.
-							if (!Enum.IsDefined(typeof(SULogic.App), array[0]))
+							if (!Enum.IsDefined(typeof(SULogic.App), fields[0]))
 							{
 								return;
 							}
-							app = (SULogic.App)Enum.Parse(typeof(SULogic.App), array[0], true);
+							app = (SULogic.App)Enum.Parse(typeof(SULogic.App), fields[0], true);
 						}
-						scheduledTask.Content = array[5];
+						scheduledTask.Content = fields[5];
 						if (!scheduledTask.IsOneTime)
 						{
-							scheduledTask.TimeToDo = array[4];
+							scheduledTask.TimeToDo = fields[4];
 							scheduledTask.IsRepeatable = true;
 						}
 						else
 						{
-							scheduledTask.IsRepeatable = (array[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0);
+							scheduledTask.IsRepeatable = (fields[5].IndexOf("every:", StringComparison.OrdinalIgnoreCase) >= 0);
 							// The number sits between the colon and the first dash, so "every:3-x"
 							// gives 3. A non-numeric value throws FormatException, and the line is
 							// logged and skipped.
-							int num = int.Parse(array[5].Split(new char[]
+							int countdown = int.Parse(fields[5].Split(new char[]
 							{
 								':'
 							})[1].Split(new char[]
 							{
 								'-'
 							})[0]);
-							scheduledTask.Counter = num;
+							scheduledTask.Counter = countdown;
 							// SetTime is filled only for "every:"; "in:"
 							// sets Counter alone.
 							if (scheduledTask.IsRepeatable)
 							{
-								scheduledTask.SetTime = num;
+								scheduledTask.SetTime = countdown;
 							}
 						}
-						scheduledTask.Report = app;
-						scheduledTask.Method = array[2];
-						scheduledTask.DayOfWeek = array[3];
+						scheduledTask.App = app;
+						scheduledTask.Name = fields[2];
+						scheduledTask.DayOfWeek = fields[3];
 						SULogic.ScheduledTasks.Add(scheduledTask);
 					}
 				}
@@ -456,11 +453,11 @@ namespace RenriNo.Classes
 					}
 					if (taskDescription.Contains("Use="))
 					{
-						string[] array = taskDescription.Split(new char[]
+						string[] parts = taskDescription.Split(new char[]
 						{
 							'='
 						});
-						arguments = arguments + " -import=" + array[1];
+						arguments = arguments + " -import=" + parts[1];
 					}
 					break;
 				}
@@ -517,21 +514,21 @@ namespace RenriNo.Classes
 				// Counts down 60 one-second ticks on the calling thread, blocking it for up to
 				// about a minute. StateFlags[1] is the go-ahead: if it reads 0 at any tick the
 				// loop ends, and the command below runs only if it is still 1.
-				int num = 60;
-				while (num > 0)
+				int secondsLeft = 60;
+				while (secondsLeft > 0)
 				{
-					string text = "System Shutting Down in " + num.ToString();
+					string title = "System Shutting Down in " + secondsLeft.ToString();
 					if (taskName != "Shutdown")
 					{
-						text = "System Restarting in " + num.ToString();
+						title = "System Restarting in " + secondsLeft.ToString();
 					}
-					nIcon.ShowBalloonTip(1000, text, Strings.SystemShuttingDownWarning, ToolTipIcon.Info);
+					nIcon.ShowBalloonTip(1000, title, Strings.SystemShuttingDownWarning, ToolTipIcon.Info);
 					Thread.Sleep(1000);
 					if (SULogic.StateFlags[1] == 0)
 					{
-						num = 0;
+						secondsLeft = 0;
 					}
-					num--;
+					secondsLeft--;
 				}
 				if (SULogic.StateFlags[1] == 1)
 				{
@@ -572,9 +569,9 @@ namespace RenriNo.Classes
 		private static void RunShutdownCommand(string taskName, string taskDescription)
 		{
 			// Task names other than "Shutdown" and "Restart" do nothing.
-			if (!(taskName == "Shutdown"))
+			if (taskName != "Shutdown")
 			{
-				if (!(taskName == "Restart"))
+				if (taskName != "Restart")
 				{
 					return;
 				}
@@ -596,18 +593,18 @@ namespace RenriNo.Classes
 			}
 			else
 			{
-				string fileName2 = "shutdown";
-				string arguments2;
+				string fileName = "shutdown";
+				string arguments;
 				// Compared exactly, as in the restart branch; any other text adds /f.
 				if (taskDescription == "Normal Mode")
 				{
-					arguments2 = "/s /t 0";
+					arguments = "/s /t 0";
 				}
 				else
 				{
-					arguments2 = "/s /f /t 0";
+					arguments = "/s /f /t 0";
 				}
-				Process.Start(fileName2, arguments2);
+				Process.Start(fileName, arguments);
 				return;
 			}
 		}
@@ -615,7 +612,7 @@ namespace RenriNo.Classes
 		internal static void OpenHelperPage(string openTo)
 		{
 			string arguments = "";
-			if (!(openTo == "about"))
+			if (openTo != "about")
 			{
 				if (openTo == "license")
 				{
@@ -642,20 +639,20 @@ namespace RenriNo.Classes
 			SULogic.StartSUHelper("sHelper.exe", arguments);
 		}
 
-		private static void StartSUHelper(string process, string SUHelperArguments)
+		private static void StartSUHelper(string fileName, string SUHelperArguments)
 		{
 			// Disposing the Process component releases only this object; the started helper keeps
 			// running.
-			using (Process process2 = new Process())
+			using (Process process = new Process())
 			{
 				try
 				{
-					process2.StartInfo = new ProcessStartInfo(process)
+					process.StartInfo = new ProcessStartInfo(fileName)
 					{
 						WorkingDirectory = "bin",
 						Arguments = SUHelperArguments
 					};
-					process2.Start();
+					process.Start();
 				}
 				catch (Exception ex)
 				{
@@ -681,36 +678,36 @@ namespace RenriNo.Classes
 		{
 			// The report stays in the temp folder for sHelper to read through -error -path; it is
 			// not deleted here.
-			string text = Path.GetTempFileName();
-			using (StreamWriter streamWriter = new StreamWriter(text))
+			string reportPath = Path.GetTempFileName();
+			using (StreamWriter streamWriter = new StreamWriter(reportPath))
 			{
 				streamWriter.WriteLine("Name: {0} | Culture: {1}", Application.ProductName, Application.CurrentCulture);
 				streamWriter.WriteLine("Version: {0}", Application.ProductVersion);
 				streamWriter.WriteLine("<OperatingSystem>");
 				streamWriter.WriteLine("<Framework>");
 				streamWriter.WriteLine();
-				streamWriter.WriteLine("Exception Message: " + Environment.NewLine + ((ex != null) ? ex.ToString() : null));
+				streamWriter.WriteLine("Exception Message: " + Environment.NewLine + ex?.ToString());
 			}
-			SULogic.StartSUHelper("sHelper.exe", "-error -path=\"" + text + "\"");
+			SULogic.StartSUHelper("sHelper.exe", "-error -path=\"" + reportPath + "\"");
 		}
 
 		internal static string GetOverallStatus(out double result)
 		{
-			int num = 0;
-			int num2 = 0;
+			int done = 0;
+			int total = 0;
 			// Each entry's last '|' field is "done/total". Entries "PCCleaner|Good|8/10" and
 			// "TuneUP|Fair|3/5" sum to 11/15 = 0.733, shown as "73.3%" with the Satisfactory
 			// prefix. Entries that fail to parse add to neither sum.
-			foreach (string text in SULogic.StatusEntries)
+			foreach (string entry in SULogic.StatusEntries)
 			{
 				try
 				{
-					string[] array = text.Substring(text.LastIndexOf('|') + 1).Split(new char[]
+					string[] counts = entry.Substring(entry.LastIndexOf('|') + 1).Split(new char[]
 					{
 						'/'
 					});
-					num += int.Parse(array[0]);
-					num2 += int.Parse(array[1]);
+					done += int.Parse(counts[0]);
+					total += int.Parse(counts[1]);
 				}
 				catch
 				{
@@ -718,9 +715,9 @@ namespace RenriNo.Classes
 			}
 			// With no usable entries this is 0.0/0.0, which is NaN. Every comparison with NaN is
 			// false, so the Excellent prefix is returned.
-			result = (double)num / (double)num2;
-			string text2 = string.Format("{0:0.0%}", result);
-			string result2;
+			result = (double)done / total;
+			string percent = string.Format("{0:0.0%}", result);
+			string status;
 			// Above 0.9 is Excellent and above 0.65 is Satisfactory. Anything lower gets the plain
 			// PCStatus prefix from either inner branch.
 			if (result <= 0.9)
@@ -729,20 +726,20 @@ namespace RenriNo.Classes
 				{
 					if (result > 0.32)
 					{
-						return Strings.PCStatus + text2;
+						return Strings.PCStatus + percent;
 					}
-					result2 = Strings.PCStatus + text2;
+					status = Strings.PCStatus + percent;
 				}
 				else
 				{
-					result2 = Strings.PCStatusSatisfactory + text2;
+					status = Strings.PCStatusSatisfactory + percent;
 				}
 			}
 			else
 			{
-				result2 = Strings.PCStatusExcellent + text2;
+				status = Strings.PCStatusExcellent + percent;
 			}
-			return result2;
+			return status;
 		}
 
 		internal static void ShowVideoTutorial()
@@ -827,38 +824,38 @@ namespace RenriNo.Classes
 		}
 
 		/// <summary>
-		/// When isExceptionNull is true only Message is written, otherwise the full ToString. exs
+		/// When messageOnly is true only Message is written, otherwise the full ToString. ex
 		/// is dereferenced either way, so it must not be null. Write failures propagate to the
 		/// caller, including from catch blocks that call this.
 		/// </summary>
-		internal static void LogError(Exception exs, bool isExceptionNull, string extra)
+		internal static void LogError(Exception ex, bool messageOnly, string extra)
 		{
 			using (StreamWriter streamWriter = new StreamWriter("bin\\SSU-ErrorLogs.txt", true, Encoding.UTF8))
 			{
-				streamWriter.WriteLine("SSU {0}: {1}", extra, isExceptionNull ? exs.Message : exs.ToString());
+				streamWriter.WriteLine("SSU {0}: {1}", extra, messageOnly ? ex.Message : ex.ToString());
 				streamWriter.WriteLine();
 				streamWriter.WriteLine();
 			}
 		}
 
-		internal static void RefreshPanelStatus(Label name, Label status, DataGridView sumSumGrid)
+		internal static void RefreshPanelStatus(Label name, Label status, DataGridView statusGrid)
 		{
 			SULogic.App app = SULogic.GetApp(name.Name);
-			sumSumGrid.Rows.Clear();
+			statusGrid.Rows.Clear();
 			foreach (string entry in SULogic.AddonEntries)
 			{
 				try
 				{
-					string[] array = entry.Split(new char[]
+					string[] fields = entry.Split(new char[]
 					{
 						'|'
 					});
-					if (string.Equals(array[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
+					if (string.Equals(fields[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
 					{
-						sumSumGrid.Rows.Add(new object[]
+						statusGrid.Rows.Add(new object[]
 						{
-							array[1],
-							array[2]
+							fields[1],
+							fields[2]
 						});
 					}
 				}
@@ -871,14 +868,14 @@ namespace RenriNo.Classes
 			{
 				try
 				{
-					string[] array = entry.Split(new char[]
+					string[] fields = entry.Split(new char[]
 					{
 						'|'
 					});
-					if (string.Equals(array[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
+					if (string.Equals(fields[0], app.ToString(), StringComparison.OrdinalIgnoreCase))
 					{
 						// The last matching entry wins, and the status stays empty if none match.
-						status.Text = array[1];
+						status.Text = fields[1];
 					}
 				}
 				catch
@@ -887,25 +884,25 @@ namespace RenriNo.Classes
 			}
 		}
 
-		internal static void LoadStatusRows(DataGridView summarySumGrid)
+		internal static void LoadStatusRows(DataGridView summaryGrid)
 		{
-			summarySumGrid.Rows.Clear();
+			summaryGrid.Rows.Clear();
 			foreach (string entry in SULogic.StatusEntries)
 			{
 				try
 				{
-					string[] array = entry.Split(new char[]
+					string[] fields = entry.Split(new char[]
 					{
 						'|'
 					});
 					// Entries need three '|' fields. Shorter ones throw, are logged as E:SSSum1
 					// and get no row.
-					string val = SULogic.ConvertOffsetToPercent(array[2]);
-					summarySumGrid.Rows.Add(new object[]
+					string percent = SULogic.ConvertOffsetToPercent(fields[2]);
+					summaryGrid.Rows.Add(new object[]
 					{
-						SULogic.ConvertAppNameToProperName(array[0]),
-						array[1],
-						val
+						SULogic.ConvertAppNameToProperName(fields[0]),
+						fields[1],
+						percent
 					});
 				}
 				catch (Exception ex)
@@ -960,7 +957,7 @@ namespace RenriNo.Classes
 
 		private static string ConvertOffsetToPercent(string offset)
 		{
-			string empty;
+			string percent;
 			try
 			{
 				// "0/0" is handled here because 0.0/0.0 would format as NaN. "3/4" gives "75.0%".
@@ -968,27 +965,27 @@ namespace RenriNo.Classes
 				// counts as 0.
 				if (!(offset == "0/0"))
 				{
-					string[] array = offset.Split(new char[]
+					string[] parts = offset.Split(new char[]
 					{
 						'/'
 					});
-					int num;
-					int.TryParse(array[0], out num);
-					int num2;
-					int.TryParse(array[1], out num2);
-					double num3 = (double)num / (double)num2;
-					empty = string.Format("{0:0.0%}", num3);
+					int done;
+					int.TryParse(parts[0], out done);
+					int total;
+					int.TryParse(parts[1], out total);
+					double ratio = (double)done / total;
+					percent = string.Format("{0:0.0%}", ratio);
 				}
 				else
 				{
-					empty = "0.0%";
+					percent = "0.0%";
 				}
 			}
 			catch
 			{
-				empty = "0.0%";
+				percent = "0.0%";
 			}
-			return empty;
+			return percent;
 		}
 
 		/// <summary>
@@ -1186,7 +1183,7 @@ namespace RenriNo.Classes
 
 		internal static void DeleteLogFiles()
 		{
-			string[] array = new string[]
+			string[] fileNames = new string[]
 			{
 				"SSU-Logs.txt",
 				"SSU-Schedule.ini",
@@ -1194,16 +1191,16 @@ namespace RenriNo.Classes
 				"ssu-settings.ini",
 				"SSU-ErrorLogs.txt"
 			};
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < fileNames.Length; i++)
 			{
-				string p = array[i];
+				string fileName = fileNames[i];
 				try
 				{
 					// Each file is tried separately, so one failed delete does not stop the
 					// others.
-					if (File.Exists("bin\\" + p))
+					if (File.Exists("bin\\" + fileName))
 					{
-						File.Delete("bin\\" + p);
+						File.Delete("bin\\" + fileName);
 					}
 				}
 				catch (Exception ex)
@@ -1218,9 +1215,9 @@ namespace RenriNo.Classes
 					File.Delete(SULogic.DataFolder + "ssu-settings.json");
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				SULogic.LogError(ex2, true, "E:DOS1");
+				SULogic.LogError(ex, true, "E:DOS1");
 			}
 		}
 
@@ -1247,15 +1244,15 @@ namespace RenriNo.Classes
 			{
 				// ParseExact throws FormatException for anything not in MM-dd-yyyy, and it is not
 				// caught here.
-				DateTime dt = DateTime.ParseExact(fileContents[1], "MM-dd-yyyy", CultureInfo.InvariantCulture);
+				DateTime lastChecked = DateTime.ParseExact(fileContents[1], "MM-dd-yyyy", CultureInfo.InvariantCulture);
 				// A future date sets StateFlags[4]. A date less than three days old, or in the
 				// future, marks the update as checked: two days old counts, four days old does
 				// not.
-				if (dt > DateTime.Now)
+				if (lastChecked > DateTime.Now)
 				{
 					SULogic.StateFlags[4] = 1;
 				}
-				if (dt.AddDays(3.0) > DateTime.Now)
+				if (lastChecked.AddDays(3.0) > DateTime.Now)
 				{
 					SULogic.AppSettings.UpdateChecked = true;
 				}
@@ -1264,27 +1261,27 @@ namespace RenriNo.Classes
 
 		internal static void CreateFolderProtectorShortcut()
 		{
-			string text = Directory.GetCurrentDirectory() + "\\bin\\FolderProtector.lnk";
-			string text2 = Directory.GetCurrentDirectory() + "\\bin\\BackupManager.exe";
-			string text3 = Directory.GetCurrentDirectory() + "\\bin\\tempShortcutCreator.vbs";
+			string shortcutPath = Directory.GetCurrentDirectory() + "\\bin\\FolderProtector.lnk";
+			string targetPath = Directory.GetCurrentDirectory() + "\\bin\\BackupManager.exe";
+			string scriptPath = Directory.GetCurrentDirectory() + "\\bin\\tempShortcutCreator.vbs";
 			// An existing shortcut is opened straight away. Otherwise a VBScript is written and
 			// run to create it through WScript.Shell.
-			if (File.Exists(text))
+			if (File.Exists(shortcutPath))
 			{
-				Process.Start("explorer.exe", text);
+				Process.Start("explorer.exe", shortcutPath);
 				return;
 			}
 			try
 			{
-				using (StreamWriter streamWriter = new StreamWriter(text3))
+				using (StreamWriter streamWriter = new StreamWriter(scriptPath))
 				{
 					streamWriter.WriteLine("Set oWS = WScript.CreateObject(\"WScript.Shell\")");
-					streamWriter.WriteLine("sLinkFile = \"" + text + "\"");
+					streamWriter.WriteLine("sLinkFile = \"" + shortcutPath + "\"");
 					streamWriter.WriteLine("Set oLink = oWS.CreateShortcut(sLinkFile)");
-					streamWriter.WriteLine("    oLink.TargetPath = \"" + text2 + "\"");
+					streamWriter.WriteLine("    oLink.TargetPath = \"" + targetPath + "\"");
 					streamWriter.WriteLine("    oLink.Arguments = \"-folder\"");
 					streamWriter.WriteLine("    oLink.Description = \"Ixvoro Folder Protector\"");
-					streamWriter.WriteLine("    oLink.IconLocation = \"" + text2 + "\"");
+					streamWriter.WriteLine("    oLink.IconLocation = \"" + targetPath + "\"");
 					streamWriter.WriteLine("    oLink.WorkingDirectory = \"" + Directory.GetCurrentDirectory() + "\\bin\"");
 					streamWriter.WriteLine("oLink.Save");
 				}
@@ -1292,7 +1289,7 @@ namespace RenriNo.Classes
 				{
 					StartInfo = 
 					{
-						FileName = text3
+						FileName = scriptPath
 					}
 				};
 				// Shell-executing the .vbs starts the default script host. Waiting ensures the
@@ -1301,9 +1298,9 @@ namespace RenriNo.Classes
 				process.Start();
 				process.WaitForExit();
 				process.Close();
-				if (File.Exists(text3))
+				if (File.Exists(scriptPath))
 				{
-					File.Delete(text3);
+					File.Delete(scriptPath);
 				}
 			}
 			catch (Exception ex)
@@ -1311,7 +1308,7 @@ namespace RenriNo.Classes
 				MessageBox.Show(Strings.SULogic_RunFolderProtector_Error_creating_the_ + ex.Message, Strings.Main_Error_, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			Process.Start("explorer.exe", text);
+			Process.Start("explorer.exe", shortcutPath);
 		}
 
 		internal static void OpenUrl(string urlAddress)
