@@ -13,28 +13,28 @@ namespace RenriNo
 {
     internal sealed partial class Main : Form
     {
-        private void ApplyCulture(string language, bool InitialStart = false)
+        private void ApplyCulture(string language, bool initialStart = false)
         {
             try
             {
                 language = language.Trim();
                 // On initial start English needs no reload, but the finally block still runs
                 // UpdateLayout after this return.
-                if (InitialStart && language.Equals("en", StringComparison.InvariantCultureIgnoreCase)) return;
+                if (initialStart && language.Equals("en", StringComparison.InvariantCultureIgnoreCase)) return;
                 SULogic.AppSettings.CurrentCulture = language;
                 LangHelper.SaveCurrentCulture(language);
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(language);
                 Strings.Culture = new System.Globalization.CultureInfo(language);
 
                 // Log panel labels and the title are left out of the language load.
-                var LabelsToIgnore = GetLabelGroup(LabelGroup.LogPanel).ToList();
-                LabelsToIgnore.Add(vLbl);
+                var labelsToIgnore = GetLabelGroup(LabelGroup.LogPanel).ToList();
+                labelsToIgnore.Add(vLbl);
 
-                LangHelper.LoadNewLanguage(LangHelper.ProgramName.MainProgram, this, language, LabelsToIgnore).ForEach(ApplyTooltipOrLabel);
+                LangHelper.LoadNewLanguage(LangHelper.ProgramName.MainProgram, this, language, labelsToIgnore).ForEach(ApplyTooltipOrLabel);
 
                 // AutoSize is turned off after loading, so the new text does not resize the help
                 // labels.
-                GetLabelGroup(LabelGroup.LogPanelHelp).ToList().ForEach(HelpLabels => HelpLabels.AutoSize = false);
+                GetLabelGroup(LabelGroup.LogPanelHelp).ToList().ForEach(helpLabel => helpLabel.AutoSize = false);
             }
             catch (Exception ex)
             {
@@ -48,28 +48,28 @@ namespace RenriNo
         }
         private void UpdateLayout()
         {
-            LayoutMetrics object1 = new LayoutMetrics();
+            LayoutMetrics metrics = new LayoutMetrics();
 
-            List<Label> LabelsOrButtonsToSetTextSize = new List<Label>() { DcCBlbl, svmCBlbl, defragCBlbl, MemoryCBlbl };
-            object1.LeftColumnWidth = 0;
-            LabelsOrButtonsToSetTextSize.ForEach(object1.MeasureLeftLabel);
+            List<Label> leftColumnLabels = new List<Label>() { DcCBlbl, svmCBlbl, defragCBlbl, MemoryCBlbl };
+            metrics.LeftColumnWidth = 0;
+            leftColumnLabels.ForEach(metrics.MeasureLeftLabel);
             // StateFlags[5] holds the previous pass's LeftColumnWidth, so only the change is added
             // to the width. For example, 40 last time and 55 now widens the form by 15.
-            object1.LeftColumnChange = object1.LeftColumnWidth - StateFlags[5];
+            metrics.LeftColumnChange = metrics.LeftColumnWidth - StateFlags[5];
 
-            List<Label> InsideLabelButtons = new List<Label>() { smCBlbl, TuCBlbl, SpywareCBlbl, DebloatHealthLbl };
-            List<PictureBox> InsideBorderPictures = new List<PictureBox>() { StartupManagerSB, TuneUpSB, SpywareDefenderSB, debloatWin10PB };
-            InsideLabelButtons.ForEach(object1.MoveRightLabel);
-            InsideBorderPictures.ForEach(object1.MoveRightPicture);
-            object1.RightColumnWidth = 0;
-            InsideLabelButtons.ForEach(object1.MeasureRightLabel);
-            int ResultLabelTotalChange = object1.RightColumnWidth - StateFlags[6];
+            List<Label> rightColumnLabels = new List<Label>() { smCBlbl, TuCBlbl, SpywareCBlbl, DebloatHealthLbl };
+            List<PictureBox> rightColumnSwitches = new List<PictureBox>() { StartupManagerSB, TuneUpSB, SpywareDefenderSB, debloatWin10PB };
+            rightColumnLabels.ForEach(metrics.MoveRightLabel);
+            rightColumnSwitches.ForEach(metrics.MoveRightPicture);
+            metrics.RightColumnWidth = 0;
+            rightColumnLabels.ForEach(metrics.MeasureRightLabel);
+            int rightColumnChange = metrics.RightColumnWidth - StateFlags[6];
 
-            // These must be stored only after LeftColumnChange and ResultLabelTotalChange have read
+            // These must be stored only after LeftColumnChange and rightColumnChange have read
             // the old values, or the next call would measure from the wrong baseline.
-            StateFlags[5] = object1.LeftColumnWidth;
-            StateFlags[6] = object1.RightColumnWidth;
-            this.Size = new Size(this.Width + object1.LeftColumnChange + ResultLabelTotalChange, this.Height);
+            StateFlags[5] = metrics.LeftColumnWidth;
+            StateFlags[6] = metrics.RightColumnWidth;
+            this.Size = new Size(this.Width + metrics.LeftColumnChange + rightColumnChange, this.Height);
 
             IxvoroLogoPB.Location = new Point(titleHeaderLbl.Width + 5, IxvoroLogoPB.Location.Y);
 
