@@ -478,20 +478,20 @@ namespace RenriNo
 
                     if (taskItems != null)
                     {
-                        taskItems.Add($"{Strings.CMS_OneClickMaintenanceAnalyze}", null, new EventHandler(this.TurnOffMaintenanceMode));
-                        taskItems.Add($"{Strings.CMS_OneClickMaintenanceOptimize}", null, new EventHandler(this.TurnOnMaintenanceMode));
-                        taskItems.Add($"{Strings.CMS_CreateSystemRestore}", null, new EventHandler(RefreshSettings));
+                        taskItems.Add($"{Strings.CMS_OneClickMaintenanceAnalyze}", null, new EventHandler(this.OnTaskAnalyzeClick));
+                        taskItems.Add($"{Strings.CMS_OneClickMaintenanceOptimize}", null, new EventHandler(this.OnTaskOptimizeClick));
+                        taskItems.Add($"{Strings.CMS_CreateSystemRestore}", null, new EventHandler(OnCreateSystemRestoreClick));
                     }
 
                     if (helpItems != null)
                     {
-                        helpItems.Add($"{Strings.CMS_QuickHelp}", null, new EventHandler(RunAutomaticTasks));
+                        helpItems.Add($"{Strings.CMS_QuickHelp}", null, new EventHandler(OnQuickHelpClick));
                         helpItems.Add($"{Strings.CMS_HelpFile}", null, new EventHandler(OpenHelp));
                         helpItems.Add("First-timer Tutorial", null, new EventHandler(ShowFirstRun));
                         helpItems.Add($"{Strings.CMS_VisitHomePage}", null, new EventHandler(OpenWebsite));
                         helpItems.Add($"{Strings.CMS_CheckForUpdate}", null, new EventHandler(CheckForUpdates));
                         helpItems.Add("EULA", null, new EventHandler(OpenLicense));
-                        helpItems.Add("Registration Details", null, new EventHandler(this.QueueDeferredAction));
+                        helpItems.Add("Registration Details", null, new EventHandler(this.OnRegistrationDetailsClick));
                         helpItems.Add($"{Strings.CMS_SendFeedback}", null, new EventHandler(SendFeedback));
                         helpItems.Add($"{Strings.CMS_About}", null, new EventHandler(ShowAbout));
                     }
@@ -509,9 +509,9 @@ namespace RenriNo
                 }
                 else if (menuName == "1Click")
                 {
-                    menu.Items.Add($"{Strings.CMS_AnalyzeOnly}", null, new EventHandler(this.TurnOffMaintenanceAlt));
-                    menu.Items.Add($"{Strings.CMS_AnalyzeOptimize}", null, new EventHandler(this.TurnOnMaintenanceAlt));
-                    menu.Items.Add($"{Strings.CMS_Settings}", null, new EventHandler(this.RunOneClickMaintenance));
+                    menu.Items.Add($"{Strings.CMS_AnalyzeOnly}", null, new EventHandler(this.OnOneClickAnalyzeClick));
+                    menu.Items.Add($"{Strings.CMS_AnalyzeOptimize}", null, new EventHandler(this.OnOneClickOptimizeClick));
+                    menu.Items.Add($"{Strings.CMS_Settings}", null, new EventHandler(this.OnOneClickSettingsClick));
                 }
                 
                 // The menu opens 10 pixels below the cursor. An unknown menu name shows an empty

@@ -340,7 +340,7 @@ namespace RenriNo
 
 		private void OnShowRegistrationClick(object sender, EventArgs e)
 		{
-			SULogic.ShowRegisterForm(new Action(this.RefreshLogCount));
+			SULogic.ShowRegisterForm(new Action(this.RefreshPendingUpdates));
 		}
 
 		private void OnThemeMenuClick(object sender, EventArgs e)
@@ -663,11 +663,11 @@ namespace RenriNo
 					EnableRaisingEvents = true
 				};
 				process.OutputDataReceived += this.OnProcessOutputReceived;
-				// EnableRaisingEvents is what lets Exited fire, so ScheduleManager's exit applies
-				// the defaults.
+				// EnableRaisingEvents is what lets Exited fire, so ScheduleManager's exit rereads
+				// the schedule file.
 				if (appName == SULogic.App.ScheduleManager)
 				{
-					process.Exited += this.ApplyDefaults;
+					process.Exited += this.OnScheduleManagerExited;
 				}
 				process.Start();
 				process.BeginOutputReadLine();
@@ -815,7 +815,7 @@ namespace RenriNo
 						}
 						if (response == "SSU|ShowRegistration")
 						{
-							SULogic.ShowRegisterForm(new Action(this.RefreshLogCount));
+							SULogic.ShowRegisterForm(new Action(this.RefreshPendingUpdates));
 						}
 						else if (response == "SSU|ReloadMC")
 						{

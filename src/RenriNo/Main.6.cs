@@ -46,48 +46,48 @@ namespace RenriNo
         /// One-time tasks count down once per call and fire when the counter reaches zero; weekly
         /// tasks fire on an exact weekday and minute match.
         /// </summary>
-        private void ProcessScheduledTask(ScheduledTask st)
+        private void ProcessScheduledTask(ScheduledTask task)
         {
-            if (st.IsOneTime)
+            if (task.IsOneTime)
             {
                 // With Counter at 3, the task fires on the third call.
-                st.Counter--;
-                if (st.Counter > 0)
+                task.Counter--;
+                if (task.Counter > 0)
                 {
                     return;
                 }
                 else
                 {
-                    LaunchApplication(st.App, st.Name, st.Content);
-                    if (!st.IsRepeatable)
+                    LaunchApplication(task.App, task.Name, task.Content);
+                    if (!task.IsRepeatable)
                     {
-                        SULogic.ScheduledTasks.Remove(st);
+                        SULogic.ScheduledTasks.Remove(task);
                         return;
                     }
                     // Repeatable tasks restart the countdown from SetTime instead of being
                     // removed.
-                    st.Counter = st.SetTime;
+                    task.Counter = task.SetTime;
                 }
             }
             else
             {
-                // Produces keys like "every monday,02:05:pm", so st.DayOfWeek must carry the
+                // Produces keys like "every monday,02:05:pm", so task.DayOfWeek must carry the
                 // "Every " prefix to match. Matching is exact to the minute.
                 string timeNow = "Every " + DateTime.Now.DayOfWeek.ToString() + "," + DateTime.Now.ToString("hh:mm:tt", CultureInfo.InvariantCulture);
                 timeNow = timeNow.ToLower();
-                string dotime = (st.DayOfWeek + "," + st.TimeToDo).ToLower();
+                string taskTime = (task.DayOfWeek + "," + task.TimeToDo).ToLower();
 
                 // "everyday" skips the weekday and compares only the time part after the comma.
                 // The return prevents a second launch from the full comparison.
-                if (string.Equals(st.DayOfWeek, "everyday", StringComparison.OrdinalIgnoreCase) && st.TimeToDo.ToLower() == timeNow.Split(',')[1])
+                if (string.Equals(task.DayOfWeek, "everyday", StringComparison.OrdinalIgnoreCase) && task.TimeToDo.ToLower() == timeNow.Split(',')[1])
                 {
-                    LaunchApplication(st.App, st.Name, st.Content);
+                    LaunchApplication(task.App, task.Name, task.Content);
                     return;
                 }
 
-                if (dotime == timeNow)
+                if (taskTime == timeNow)
                 {
-                    LaunchApplication(st.App, st.Name, st.Content);
+                    LaunchApplication(task.App, task.Name, task.Content);
                 }
             }
         }
@@ -97,26 +97,26 @@ namespace RenriNo
 
         private void HideMainWindow(object sender, EventArgs e) => Hide();
 
-        private void TurnOffMaintenanceMode(object sender, EventArgs e) => StartScanAsync(false);
+        private void OnTaskAnalyzeClick(object sender, EventArgs e) => StartScanAsync(false);
 
-        private void TurnOnMaintenanceMode(object sender, EventArgs e) => StartScanAsync(true);
+        private void OnTaskOptimizeClick(object sender, EventArgs e) => StartScanAsync(true);
 
-        private void QueueDeferredAction(object sender, EventArgs e)
+        private void OnRegistrationDetailsClick(object sender, EventArgs e)
         {
-            SULogic.ShowRegisterForm(new Action(RefreshLogCount));
+            SULogic.ShowRegisterForm(new Action(RefreshPendingUpdates));
         }
 
-        private void TurnOffMaintenanceAlt(object sender, EventArgs e)
+        private void OnOneClickAnalyzeClick(object sender, EventArgs e)
         {
             StartScanAsync(false);
         }
 
-        private void TurnOnMaintenanceAlt(object sender, EventArgs e)
+        private void OnOneClickOptimizeClick(object sender, EventArgs e)
         {
             StartScanAsync(true);
         }
 
-        private void RunOneClickMaintenance(object sender, EventArgs e)
+        private void OnOneClickSettingsClick(object sender, EventArgs e)
         {
             OpenSettingsWindow("-ocm", true);
         }
@@ -145,12 +145,12 @@ namespace RenriNo
 
         #region Context Menu Section
 
-        private void RefreshSettings(object sender, EventArgs e)
+        private void OnCreateSystemRestoreClick(object sender, EventArgs e)
         {
             SULogic.StartSystemRestore();
         }
 
-        private void RunAutomaticTasks(object sender, EventArgs e)
+        private void OnQuickHelpClick(object sender, EventArgs e)
         {
             SULogic.ShowVideoTutorial();
         }
@@ -163,8 +163,8 @@ namespace RenriNo
 
         private void ShowFirstRun(object sender, EventArgs e)
         {
-            FirstRun fr = new FirstRun();
-            fr.Show();
+            FirstRun firstRun = new FirstRun();
+            firstRun.Show();
         }
 
         private void OpenWebsite(object sender, EventArgs e)
@@ -192,7 +192,7 @@ namespace RenriNo
             SULogic.OpenHelperPage("about");
         }
 
-        private void ApplyDefaults(object sender, EventArgs e)
+        private void OnScheduleManagerExited(object sender, EventArgs e)
         {
             SULogic.LoadScheduleFile();
         }
@@ -226,12 +226,12 @@ namespace RenriNo
                 return;
             }
 
-            var sender = data[0] as Label;
+            var label = data[0] as Label;
             var text = data[1].ToString();
 
-            if (sender != null)
+            if (label != null)
             {
-                LangHelper.ResizeLabel(this, sender, text);
+                LangHelper.ResizeLabel(this, label, text);
             }
         }
 
@@ -239,16 +239,16 @@ namespace RenriNo
 
         #region Item & tasks
 
-        private void LogDefragCancelled(DataGridViewRow item)
+        private void LogDefragCancelled(DataGridViewRow row)
         {
             // Pipe-separated status message that names the row's first cell.
-            HandleStatusMessage("SSU-Add|Defragmentor|" + item.Cells[0].Value + "|Cancelled...");
+            HandleStatusMessage("SSU-Add|Defragmentor|" + row.Cells[0].Value + "|Cancelled...");
         }
 
-        private bool IsPleaseWaitRow(DataGridViewRow selector)
+        private bool IsPleaseWaitRow(DataGridViewRow row)
         {
             // The substring match is case-sensitive.
-            return selector.Cells[1].Value.ToString().Contains("Please Wait");
+            return row.Cells[1].Value.ToString().Contains("Please Wait");
         }
 
         private void ResetLabelImage(Label label)

@@ -16,8 +16,6 @@ using IxvoroHelper.Models.SU;
 using IxvoroHelper.UI;
 using RenriNo.Classes;
 using Resources;
-using NoFocusButton = IxvoroHelper.UI.NoFocusButton;
-using File = System.IO.File;
 
 namespace RenriNo
 {
@@ -277,8 +275,8 @@ namespace RenriNo
         private void LoadVersionInfo(object sender, EventArgs e)
         {
             #region UI
-            var spl = Application.ProductVersion.Split('.');
-            vLbl.Text = @"v" + spl[0] + "." + spl[1] + "." + spl[2];
+            var versionParts = Application.ProductVersion.Split('.');
+            vLbl.Text = @"v" + versionParts[0] + "." + versionParts[1] + "." + versionParts[2];
             #endregion
 
             #region Main Logic
@@ -293,8 +291,7 @@ namespace RenriNo
             string os = IxvoroLogic.GetOsInfo(true);
             // Any result other than "11", including an empty one, is shown as Windows 10.
             var osVer = os == "11" ? "11" : "10";
-            os = osVer;
-            osInfoLbl.Text = "Windows " + os;
+            osInfoLbl.Text = "Windows " + osVer;
             #endregion
 
             #region Windows Version
@@ -318,8 +315,8 @@ namespace RenriNo
             if (SULogic.ShouldPromptRestorePoint())
             {
                 // FirstRun is shown modeless, so startup continues while it is open.
-                var r = new FirstRun();
-                r.Show();
+                var firstRun = new FirstRun();
+                firstRun.Show();
                 SULogic.PromptRestorePointOnce();
             }
         }
@@ -392,8 +389,8 @@ namespace RenriNo
                 try
                 {
                     Color color = ColorTranslator.FromHtml(theme.Value);
-                    ThemeColorType ColorTypes = (ThemeColorType)Enum.Parse(typeof(ThemeColorType), theme.Key);
-                    ApplyThemeColor(ColorTypes, color);
+                    ThemeColorType colorType = (ThemeColorType)Enum.Parse(typeof(ThemeColorType), theme.Key);
+                    ApplyThemeColor(colorType, color);
                 }
                 catch (Exception ex)
                 {
@@ -414,17 +411,16 @@ namespace RenriNo
         /// <summary>
         /// Sets Theme
         /// </summary>
-        private void ApplyThemeColor(ThemeColorType ColorTypes, Color color)
+        private void ApplyThemeColor(ThemeColorType colorType, Color color)
         {
-            switch (ColorTypes)
+            switch (colorType)
             {
                 case ThemeColorType.LabelForeground:
                     var highliteColor = ThemeColors.Highlite(MetroQTLbl1.Image);
                     var controls = GetLabelGroup(LabelGroup.Headers);
                     foreach (var control in controls)
                     {
-                        var img = ThemeColors.Highlite(control.Image, highliteColor, color, 100);
-                        control.Image = img;
+                        control.Image = ThemeColors.Highlite(control.Image, highliteColor, color, 100);
                         control.ForeColor = color;
                     }
 
@@ -454,24 +450,24 @@ namespace RenriNo
                     LogsPanelStatus.ForeColor = labelColor;
                     StatusGridViewBorderLbl.BackColor = color;
 
-                    var buttons = new List<DataGridView> { logsGridView, StatusGridView, SummaryGridView };
-                    foreach (DataGridView button in buttons)
+                    var grids = new List<DataGridView> { logsGridView, StatusGridView, SummaryGridView };
+                    foreach (DataGridView grid in grids)
                     {
-                        button.RowsDefaultCellStyle.SelectionBackColor = color;
+                        grid.RowsDefaultCellStyle.SelectionBackColor = color;
                         // Selected-row text is white on a dark selection colour and black on a
                         // light one.
-                        button.RowsDefaultCellStyle.SelectionForeColor = IsDarkColor(color) ? Color.White : Color.Black;
+                        grid.RowsDefaultCellStyle.SelectionForeColor = IsDarkColor(color) ? Color.White : Color.Black;
                     }
                     break;
 
                 case ThemeColorType.TextBackground:
                     BackColor = color;
-                    foreach (DataGridView grids in new List<DataGridView> { logsGridView, StatusGridView, SummaryGridView })
+                    foreach (DataGridView grid in new List<DataGridView> { logsGridView, StatusGridView, SummaryGridView })
                     {
-                        grids.RowsDefaultCellStyle.ForeColor = IsDarkColor(color) ? Color.White : Color.Black;
-                        grids.BackgroundColor = color;
-                        grids.RowsDefaultCellStyle.BackColor = color;
-                        grids.GridColor = color;
+                        grid.RowsDefaultCellStyle.ForeColor = IsDarkColor(color) ? Color.White : Color.Black;
+                        grid.BackgroundColor = color;
+                        grid.RowsDefaultCellStyle.BackColor = color;
+                        grid.GridColor = color;
                     }
 
                     Color tableDarkerBackground = color;
@@ -551,15 +547,15 @@ namespace RenriNo
                         }
                     }
 
-                    var labels = GetLabelGroup(LabelGroup.Links);
-                    foreach (Label label1 in labels)
+                    var linkLabels = GetLabelGroup(LabelGroup.Links);
+                    foreach (Label label in linkLabels)
                     {
-                        label1.ForeColor = color;
-                        label1.Image = ThemeColors.Highlite(label1.Image, ThemeColors.Highlite(label1.Image), color, 100);
+                        label.ForeColor = color;
+                        label.Image = ThemeColors.Highlite(label.Image, ThemeColors.Highlite(label.Image), color, 100);
                     }
 
-                    var labels1 = GetLabelGroup(LabelGroup.StatusList);
-                    foreach (Label label in labels1)
+                    var statusLabels = GetLabelGroup(LabelGroup.StatusList);
+                    foreach (Label label in statusLabels)
                     {
                         // The selected About label keeps its own colour.
                         if (FindLabelByName(SULogic.CurrentStatus) != label)
@@ -601,15 +597,15 @@ namespace RenriNo
         {
             #region other vars
             // The trailing separator is required because file names are appended with + below.
-            var loc = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"Ixvoro\SystemUtilities\");
-            var Switches = GetSwitchboxGroup(LabelGroup.Switches);
+            var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"Ixvoro\SystemUtilities\");
+            var switches = GetSwitchboxGroup(LabelGroup.Switches);
             #endregion
 
             #region from config file
             // With updateDataOnly the config file is skipped, but update data is always reread.
-            if (!updateDataOnly && File.Exists(loc + "Utility-Config.ini"))
+            if (!updateDataOnly && File.Exists(folder + "Utility-Config.ini"))
             {
-                using (var sr = new StreamReader(loc + "Utility-Config.ini"))
+                using (var sr = new StreamReader(folder + "Utility-Config.ini"))
                 {
                     // Each line is Name:Value. Any exception, such as a missing value or a
                     // non-boolean value for a switch, skips just that line.
@@ -618,19 +614,19 @@ namespace RenriNo
                         {
                             #region read strings
                             var isCorrect = true;
-                            var strs = sr.ReadLine();
-                            if (string.IsNullOrEmpty(strs)) continue;
-                            var val = strs.Split(':');
+                            var line = sr.ReadLine();
+                            if (string.IsNullOrEmpty(line)) continue;
+                            var entry = line.Split(':');
                             #endregion
                             #region find item
-                            var item = Switches.FirstOrDefault(i => i.Name == val[0]);
+                            var item = switches.FirstOrDefault(i => i.Name == entry[0]);
                             #endregion
                             #region check for difference and assign new value
                             // A line whose value differs from its switch toggles the switch and is
                             // then neither stored nor applied below. Only lines that match their
                             // switch, or name no switch, reach AddConfigEntry.
                             if (item != null)
-                                if (((PegaSwitchbox)item).Checked != bool.Parse(val[1]))
+                                if (item.Checked != bool.Parse(entry[1]))
                                 {
                                     ToggleSwitch(item, true);
                                     isCorrect = false;
@@ -639,16 +635,16 @@ namespace RenriNo
                             if (!isCorrect) continue;
 
                             #region load
-                            SULogic.AddConfigEntry(val[0], val[1]);
+                            SULogic.AddConfigEntry(entry[0], entry[1]);
                             // Every entry except TurboLoadStartup goes to ApplyUpdateCheckEntry.
                             // TurboLoadStartup acts only on "1"; any other value leaves turbo as
                             // it is.
-                            if (!string.Equals(val[0], "TurboLoadStartup", StringComparison.InvariantCultureIgnoreCase))
+                            if (!string.Equals(entry[0], "TurboLoadStartup", StringComparison.InvariantCultureIgnoreCase))
                             {
-                                SULogic.ApplyUpdateCheckEntry(val);
+                                SULogic.ApplyUpdateCheckEntry(entry);
                                 continue;
                             }
-                            if (val[1] == "1")
+                            if (entry[1] == "1")
                                 TurnTurboOn();
                             #endregion
                         }
@@ -667,8 +663,8 @@ namespace RenriNo
             SULogic.PendingItems.Clear();
             #endregion
 
-            if (!File.Exists(loc + "Update-Data.ini")) return;
-            using (var sr = new StreamReader(loc + "Update-Data.ini"))
+            if (!File.Exists(folder + "Update-Data.ini")) return;
+            using (var sr = new StreamReader(folder + "Update-Data.ini"))
             {
                 while (sr.Peek() >= 0)
                 {
@@ -744,7 +740,7 @@ namespace RenriNo
             Application.ExitThread();
         }
 
-        private void OpenSettingsWindow(string nm, bool reset)
+        private void OpenSettingsWindow(string args, bool reset)
         {
             // The executable path is resolved against this process's current directory.
             // WorkingDirectory applies only to the started tool.
@@ -757,7 +753,7 @@ namespace RenriNo
                     {
                         UseShellExecute = false,
                         WorkingDirectory = @"bin",
-                        Arguments = nm
+                        Arguments = args
                     };
                     proc.EnableRaisingEvents = true;
                     // When the settings tool exits, both the config and the update data are
@@ -818,49 +814,49 @@ namespace RenriNo
         /// Expects Tool|field|field|field: the four fields fill the name and three text columns
         /// next to a 20x20 icon. A line without "|" is ignored.
         /// </summary>
-        private void AddLogEntry(string s)
+        private void AddLogEntry(string line)
         {
-            if (!s.Contains("|"))
+            if (!line.Contains("|"))
             {
                 return;
             }
-            var strs = s.Split('|');
+            var fields = line.Split('|');
             Bitmap img = null;
-            if (strs[0] == "PCCleaner")
+            if (fields[0] == "PCCleaner")
             {
                 img = (Bitmap)tlsPCCleaner.Image;
             }
-            else if (strs[0] == "StartupManager")
+            else if (fields[0] == "StartupManager")
             {
                 img = (Bitmap)tlsStartupManager.Image;
             }
-            else if (strs[0] == "ServiceManager")
+            else if (fields[0] == "ServiceManager")
             {
                 img = (Bitmap)tlsServiceManager.Image;
             }
-            else if (strs[0] == "TuneUP")
+            else if (fields[0] == "TuneUP")
             {
                 img = (Bitmap)tlsTuneUP.Image;
             }
-            else if (strs[0] == "Defragmentor")
+            else if (fields[0] == "Defragmentor")
             {
                 img = (Bitmap)tlsDiskDefrag.Image;
             }
-            else if (strs[0] == "BackupManager")
+            else if (fields[0] == "BackupManager")
             {
                 img = (Bitmap)tlsBackupManager.Image;
             }
-            else if (strs[0] == "SystemUtilities")
+            else if (fields[0] == "SystemUtilities")
             {
                 img = (Bitmap)tlsCleanMemory.Image;
             }
-            else if (strs[2].Contains("Schedule:"))
+            else if (fields[2].Contains("Schedule:"))
             {
                 img = (Bitmap)tlsScheduleMngr.Image;
             }
             if (img != null)
             {
-                logsGridView.Rows.Insert(0, ThemeColors.Resize(img, 20, 20), strs[0], strs[1], strs[2], strs[3]);
+                logsGridView.Rows.Insert(0, ThemeColors.Resize(img, 20, 20), fields[0], fields[1], fields[2], fields[3]);
             }
         }
 
@@ -884,7 +880,7 @@ namespace RenriNo
         #endregion
 
         #region update
-        private void RefreshLogCount()
+        private void RefreshPendingUpdates()
         {
             // At zero the label is hidden; this method never shows it again for a later non-zero
             // count.
@@ -900,23 +896,23 @@ namespace RenriNo
 
         #region defragmenator
 
-        private void AddOrReplaceDefragRow(Label lb, string s1, string s2)
+        private void AddOrReplaceDefragRow(Label label, string name, string detail)
         {
-            var tcDark = ThemeColors.GetColor(ThemeColorType.ButtonBackground, Color.Black);
+            var buttonColor = ThemeColors.GetColor(ThemeColorType.ButtonBackground, Color.Black);
             // Rows change only while the label's back colour equals the current ButtonBackground
             // colour, which is black if none is set.
-            if (lb.BackColor != tcDark) return;
+            if (label.BackColor != buttonColor) return;
 
             // remove the previous row of this disk before adding the new one
-            if (lb.Name == "spDiskDefraglbl")
+            if (label.Name == "spDiskDefraglbl")
             {
                 for (var i = StatusGridView.Rows.Count - 1; i >= 0; i--)
-                    if (StatusGridView.Rows[i].Cells[0].Value.ToString() == s1)
+                    if (StatusGridView.Rows[i].Cells[0].Value.ToString() == name)
                         StatusGridView.Rows.RemoveAt(i);
             }
 
-            // add diskname
-            StatusGridView.Rows.Add(s1, s2);
+            // add the new row
+            StatusGridView.Rows.Add(name, detail);
         }
         #endregion
     }

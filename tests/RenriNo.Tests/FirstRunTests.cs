@@ -143,7 +143,7 @@ namespace RenriNo.Tests
             var main = Start();
             using (var boxes = new Boxes("No"))
             {
-                Reflect.Call(main, "RunAutomaticTasks", null, EventArgs.Empty);
+                Reflect.Call(main, "OnQuickHelpClick", null, EventArgs.Empty);
                 Assert.Equal(new[] { Strings.WatchVideoQuestion, Strings.HowToUse }, boxes.Texts);
             }
         });

@@ -69,7 +69,7 @@ namespace RenriNo.Tests
             Main main = Open("de");
             try
             {
-                Reflect.Call(main, "QueueDeferredAction", null, EventArgs.Empty);
+                Reflect.Call(main, "OnRegistrationDetailsClick", null, EventArgs.Empty);
                 using (var register = Application.OpenForms.OfType<RegisterForm>().Single())
                 {
                     Assert.Equal("Lizenzmodus -", Reflect.Get<Label>(register, "label7").Text);

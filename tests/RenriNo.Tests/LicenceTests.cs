@@ -63,7 +63,7 @@ namespace RenriNo.Tests
             Click(Reflect.Get<PictureBox>(form, "CloseRPB"));
             Assert.True(form.IsDisposed);
 
-            Reflect.Call(main, "QueueDeferredAction", null, EventArgs.Empty);
+            Reflect.Call(main, "OnRegistrationDetailsClick", null, EventArgs.Empty);
             form = Open<RegisterForm>();
             Click(Reflect.Get<PictureBox>(form, "FreeBtnPB"));
             Assert.True(form.IsDisposed);

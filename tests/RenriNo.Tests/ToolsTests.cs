@@ -74,7 +74,7 @@ namespace RenriNo.Tests
                 indicator.VisibleChanged += delegate { busy.Add(indicator.Visible); };
                 Label status = L(main, "conditionStatusLbl"), summary = L(main, "spOvarallSummary");
 
-                Reflect.Call(main, "TurnOffMaintenanceAlt", null, EventArgs.Empty);
+                Reflect.Call(main, "OnOneClickAnalyzeClick", null, EventArgs.Empty);
                 Assert.True(TestRuntime.WaitFor(() => status.Text.EndsWith("%")));
                 Assert.Equal(Strings.PCStatus + "57.9%", status.Text); // (8 + 3 + 0) / (10 + 5 + 4)
                 Assert.Equal(Strings.OneCMBadCond, summary.Text);
@@ -82,7 +82,7 @@ namespace RenriNo.Tests
                 Assert.Equal(new[] { "PCCleaner -scannow -autoclose -hide -normal", "StartupManager -scannow -autoclose -hide -uc -nn -df", "ServiceManager -scannow -autoclose -hide -nb", "TuneUP -scannow -autoclose -hide" }, Calls());
                 Assert.Equal(new[] { true, false }, busy);
 
-                Reflect.Call(main, "TurnOnMaintenanceAlt", null, EventArgs.Empty);
+                Reflect.Call(main, "OnOneClickOptimizeClick", null, EventArgs.Empty);
                 Assert.True(TestRuntime.WaitFor(() => File.Exists(LogFile)));
                 Assert.Contains("SystemUtilities|Optimize|Successfully performed 1-Click Optimization.|", File.ReadAllText(LogFile));
                 Assert.Equal(Strings.OneCMCompletedText + "|" + Strings.OneCMCompletedSummary, status.Text + "|" + summary.Text);
